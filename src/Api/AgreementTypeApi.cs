@@ -192,7 +192,7 @@ namespace Velriren.Api
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
-            Velriren.Client.ApiResponse<AgreementType> localVarResponse = this.Client.Post<AgreementType>("/finance/agreements/types{id}/copy", localVarRequestOptions, this.Configuration);
+            Velriren.Client.ApiResponse<AgreementType> localVarResponse = this.Client.Post<AgreementType>("/finance/agreements/types/{id}/copy", localVarRequestOptions, this.Configuration);
             // With no factory, error replies are not turned into exceptions, and the response is
             // returned to the caller whatever its status.
             if (ExceptionFactory != null)
@@ -259,7 +259,7 @@ namespace Velriren.Api
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
-            Velriren.Client.ApiResponse<AgreementType> localVarResponse = await this.AsynchronousClient.PostAsync<AgreementType>("/finance/agreements/types{id}/copy", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            Velriren.Client.ApiResponse<AgreementType> localVarResponse = await this.AsynchronousClient.PostAsync<AgreementType>("/finance/agreements/types/{id}/copy", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The cancellation token only reaches the HTTP call. Once the response arrives, error
             // conversion always runs.

@@ -1202,7 +1202,7 @@ namespace Velriren.Api
             localVarRequestOptions.Operation = "BillingCyclesApi.PatchProcurementCatalogByParentIdVendorsByIdById";
             localVarRequestOptions.OperationIndex = operationIndex;
 
-            var localVarResponse = this.Client.Patch<BillingCycle>("/procurement/catalog/{parentId}/vendors/{id}{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<BillingCycle>("/procurement/catalog/{parentId}/vendors/{id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("PatchProcurementCatalogByParentIdVendorsByIdById", localVarResponse);
@@ -1258,7 +1258,7 @@ namespace Velriren.Api
             localVarRequestOptions.Operation = "BillingCyclesApi.PatchProcurementCatalogByParentIdVendorsByIdById";
             localVarRequestOptions.OperationIndex = operationIndex;
 
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<BillingCycle>("/procurement/catalog/{parentId}/vendors/{id}{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<BillingCycle>("/procurement/catalog/{parentId}/vendors/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("PatchProcurementCatalogByParentIdVendorsByIdById", localVarResponse);

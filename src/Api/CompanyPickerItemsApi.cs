@@ -1151,9 +1151,8 @@ namespace Velriren.Api
             // thrown before any request is built.
             Velriren.Client.RequestOptions localVarRequestOptions = new Velriren.Client.RequestOptions();
 
-            // No content types are listed for the clear call, so a Content-Type header is added
-            // only if the selector returns one for an empty list.
             String[] _contentTypes = new String[] {
+                "application/json"
             };
             String[] _accepts = new String[] {
                 "application/vnd.velriren.com+json; version=2024.8"
@@ -1167,7 +1166,7 @@ namespace Velriren.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters.Add("clearPickerRequest", Velriren.Client.ClientUtils.ParameterToString(clearPickerRequest)); // path parameter
+            localVarRequestOptions.Data = clearPickerRequest;
             // The clientId header is set the same way as in every other call in this class.
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
 
@@ -1226,6 +1225,7 @@ namespace Velriren.Api
             Velriren.Client.RequestOptions localVarRequestOptions = new Velriren.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
+                "application/json"
             };
             String[] _accepts = new String[] {
                 "application/vnd.velriren.com+json; version=2024.8"
@@ -1239,7 +1239,7 @@ namespace Velriren.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters.Add("clearPickerRequest", Velriren.Client.ClientUtils.ParameterToString(clearPickerRequest)); // path parameter
+            localVarRequestOptions.Data = clearPickerRequest;
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
 
             localVarRequestOptions.Operation = "CompanyPickerItemsApi.PostCompanyCompanyPickerItemsClear";

@@ -499,4 +499,11 @@ namespace Velriren.Api
         Velriren.Client.ApiResponse<AgreementAdjustment> PutFinanceAgreementsByParentIdAdjustmentsByIdWithHttpInfo(int id, int parentId, string clientId, AgreementAdjustment agreementAdjustment, int operationIndex = 0);
         #endregion Synchronous Operations
     }
+
+    /// <summary>
+    /// Every call of <see cref="AgreementAdjustmentsApi"/>, blocking and async.
+    /// </summary>
+    public interface IAgreementAdjustmentsApi : IAgreementAdjustmentsApiSync, IAgreementAdjustmentsApiAsync
+    {
+    }
 }

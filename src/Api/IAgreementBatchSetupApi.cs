@@ -371,4 +371,11 @@ namespace Velriren.Api
         Velriren.Client.ApiResponse<AgreementBatchSetup> PutFinanceBatchSetupsByIdWithHttpInfo(int id, string clientId, AgreementBatchSetup agreementBatchSetup, int operationIndex = 0);
         #endregion Synchronous Operations
     }
+
+    /// <summary>
+    /// Every call of <see cref="AgreementBatchSetupApi"/>, blocking and async.
+    /// </summary>
+    public interface IAgreementBatchSetupApi : IAgreementBatchSetupApiSync, IAgreementBatchSetupApiAsync
+    {
+    }
 }

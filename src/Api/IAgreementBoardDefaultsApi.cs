@@ -499,4 +499,11 @@ namespace Velriren.Api
         Velriren.Client.ApiResponse<BoardDefault> PutFinanceAgreementsByParentIdBoardDefaultsByIdWithHttpInfo(int id, int parentId, string clientId, BoardDefault boardDefault, int operationIndex = 0);
         #endregion Synchronous Operations
     }
+
+    /// <summary>
+    /// Every call of <see cref="AgreementBoardDefaultsApi"/>, blocking and async.
+    /// </summary>
+    public interface IAgreementBoardDefaultsApi : IAgreementBoardDefaultsApiSync, IAgreementBoardDefaultsApiAsync
+    {
+    }
 }

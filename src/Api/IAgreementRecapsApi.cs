@@ -185,4 +185,11 @@ namespace Velriren.Api
         Velriren.Client.ApiResponse<AgreementRecap> GetFinanceAgreementrecapByIdWithHttpInfo(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0);
         #endregion Synchronous Operations
     }
+
+    /// <summary>
+    /// Every call of <see cref="AgreementRecapsApi"/>, blocking and async.
+    /// </summary>
+    public interface IAgreementRecapsApi : IAgreementRecapsApiSync, IAgreementRecapsApiAsync
+    {
+    }
 }

@@ -107,4 +107,11 @@ namespace Velriren.Api
         System.Threading.Tasks.Task<OrderStatus> PutSalesOrdersStatusesByIdAsync(int id, string clientId, OrderStatus orderStatus, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default);
         System.Threading.Tasks.Task<ApiResponse<OrderStatus>> PutSalesOrdersStatusesByIdWithHttpInfoAsync(int id, string clientId, OrderStatus orderStatus, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default);
     }
+
+    /// <summary>
+    /// Every call of <see cref="OrderStatusesApi"/>, blocking and async.
+    /// </summary>
+    public interface IOrderStatusesApi : IOrderStatusesApiSync, IOrderStatusesApiAsync
+    {
+    }
 }

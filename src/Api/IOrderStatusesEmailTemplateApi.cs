@@ -79,4 +79,11 @@ namespace Velriren.Api
         System.Threading.Tasks.Task<OrderStatusEmailTemplate> PutSalesOrdersStatusesByParentIdEmailtemplatesByIdAsync(int id, int parentId, string clientId, OrderStatusEmailTemplate orderStatusEmailTemplate, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default);
         System.Threading.Tasks.Task<ApiResponse<OrderStatusEmailTemplate>> PutSalesOrdersStatusesByParentIdEmailtemplatesByIdWithHttpInfoAsync(int id, int parentId, string clientId, OrderStatusEmailTemplate orderStatusEmailTemplate, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default);
     }
+
+    /// <summary>
+    /// Every call of <see cref="OrderStatusesEmailTemplateApi"/>, blocking and async.
+    /// </summary>
+    public interface IOrderStatusesEmailTemplateApi : IOrderStatusesEmailTemplateApiSync, IOrderStatusesEmailTemplateApiAsync
+    {
+    }
 }

@@ -92,4 +92,11 @@ namespace Velriren.Api
         System.Threading.Tasks.Task<Order> PutSalesOrdersByIdAsync(int id, string clientId, Order order, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default);
         System.Threading.Tasks.Task<ApiResponse<Order>> PutSalesOrdersByIdWithHttpInfoAsync(int id, string clientId, Order order, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default);
     }
+
+    /// <summary>
+    /// Every call of <see cref="OrdersApi"/>, blocking and async.
+    /// </summary>
+    public interface IOrdersApi : IOrdersApiSync, IOrdersApiAsync
+    {
+    }
 }

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using Velriren.Client;
 using Velriren.Model;
 namespace Velriren.Api

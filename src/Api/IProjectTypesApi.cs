@@ -121,4 +121,11 @@ namespace Velriren.Api
         Velriren.Model.ProjectType PutProjectProjectTypesById(int id, string clientId, Velriren.Model.ProjectType projectType, int operationIndex = 0);
         Velriren.Client.ApiResponse<Velriren.Model.ProjectType> PutProjectProjectTypesByIdWithHttpInfo(int id, string clientId, Velriren.Model.ProjectType projectType, int operationIndex = 0);
             }
+
+    /// <summary>
+    /// Every call of <see cref="ProjectTypesApi"/>, blocking and async.
+    /// </summary>
+    public interface IProjectTypesApi : IProjectTypesApiSync, IProjectTypesApiAsync
+    {
+    }
 }

@@ -111,4 +111,11 @@ namespace Velriren.Api
         Velriren.Model.Project PutProjectProjectsById(int id, string clientId, Velriren.Model.Project project, int operationIndex = 0);
         Velriren.Client.ApiResponse<Velriren.Model.Project> PutProjectProjectsByIdWithHttpInfo(int id, string clientId, Velriren.Model.Project project, int operationIndex = 0);
             }
+
+    /// <summary>
+    /// Every call of <see cref="ProjectsApi"/>, blocking and async.
+    /// </summary>
+    public interface IProjectsApi : IProjectsApiSync, IProjectsApiAsync
+    {
+    }
 }

@@ -83,4 +83,11 @@ namespace Velriren.Api
         Velriren.Model.ProjectTeamMember PutProjectProjectsByParentIdTeamMembersById(int id, int parentId, string clientId, Velriren.Model.ProjectTeamMember projectTeamMember, int operationIndex = 0);
         Velriren.Client.ApiResponse<Velriren.Model.ProjectTeamMember> PutProjectProjectsByParentIdTeamMembersByIdWithHttpInfo(int id, int parentId, string clientId, Velriren.Model.ProjectTeamMember projectTeamMember, int operationIndex = 0);
             }
+
+    /// <summary>
+    /// Every call of <see cref="ProjectsTeamMembersApi"/>, blocking and async.
+    /// </summary>
+    public interface IProjectsTeamMembersApi : IProjectsTeamMembersApiSync, IProjectsTeamMembersApiAsync
+    {
+    }
 }

@@ -39,15 +39,15 @@ namespace Velriren.Api
             // Global settings are merged with a configuration holding only the base path, so a
             // null basePath leaves the global base path in effect, which is how the parameterless
             // constructor gets its target.
-            this.Configuration = Client.Configuration.MergeConfigurations(
-                Client.GlobalConfiguration.Instance,
+            this.Configuration = Velriren.Client.Configuration.MergeConfigurations(
+                Velriren.Client.GlobalConfiguration.Instance,
                 new Client.Configuration { BasePath = basePath }
             );
             // The blocking and async clients are separate instances built from the same merged
             // base path; replacing one through its property does not change the other.
             this.Client = new Client.ApiClient(this.Configuration.BasePath);
             this.AsynchronousClient = new Client.ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Velriren.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -62,13 +62,13 @@ namespace Velriren.Api
 
             // The supplied configuration is merged over GlobalConfiguration.Instance, so any value
             // left unset in it falls back to the global one.
-            this.Configuration = Client.Configuration.MergeConfigurations(
-                Client.GlobalConfiguration.Instance,
+            this.Configuration = Velriren.Client.Configuration.MergeConfigurations(
+                Velriren.Client.GlobalConfiguration.Instance,
                 configuration
             );
             this.Client = new Client.ApiClient(this.Configuration.BasePath);
             this.AsynchronousClient = new Client.ApiClient(this.Configuration.BasePath);
-            ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            ExceptionFactory = Velriren.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace Velriren.Api
             this.Client = client;
             this.AsynchronousClient = asyncClient;
             this.Configuration = configuration;
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Velriren.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using RestSharp;
 using Polly;
 
 using Velriren.Client;
-using Velriren.Client.Auth;
 using Velriren.Model;
 
 namespace Velriren.Api

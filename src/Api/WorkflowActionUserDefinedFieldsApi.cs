@@ -394,7 +394,7 @@ namespace Velriren.Api
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<List<WorkflowActionUserDefinedField>>("/system/workflows/userdefinedfields/events{grandparentId}/actions/{parentId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<List<WorkflowActionUserDefinedField>>("/system/workflows/userdefinedfields/events/{grandparentId}/actions/{parentId}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The operation name, without the class prefix, is what the factory sees as the
@@ -503,7 +503,7 @@ namespace Velriren.Api
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<List<WorkflowActionUserDefinedField>>("/system/workflows/userdefinedfields/events{grandparentId}/actions/{parentId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<List<WorkflowActionUserDefinedField>>("/system/workflows/userdefinedfields/events/{grandparentId}/actions/{parentId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // The factory check runs after the awaited request returns; cancellation ends the call
             // before it is reached.
             if (ExceptionFactory != null)

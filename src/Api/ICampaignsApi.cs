@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
+using Velriren.Client;
+using Velriren.Model;
+
+namespace Velriren.Api
+{
+    /// <summary>
+    /// The blocking calls of <see cref="CampaignsApi"/>.
+    /// </summary>
+    public interface ICampaignsApiSync : IApiAccessor
+    {
+        void DeleteMarketingCampaignsById(int id, string clientId, int operationIndex = 0);
+        ApiResponse<Object> DeleteMarketingCampaignsByIdWithHttpInfo(int id, string clientId, int operationIndex = 0);
+        List<Campaign> GetMarketingCampaigns(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<List<Campaign>> GetMarketingCampaignsWithHttpInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        Campaign GetMarketingCampaignsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<Campaign> GetMarketingCampaignsByIdWithHttpInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        List<ActivityReference> GetMarketingCampaignsByIdActivities(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<List<ActivityReference>> GetMarketingCampaignsByIdActivitiesWithHttpInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        Count GetMarketingCampaignsByIdActivitiesCount(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<Count> GetMarketingCampaignsByIdActivitiesCountWithHttpInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        List<OpportunityReference> GetMarketingCampaignsByIdOpportunities(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<List<OpportunityReference>> GetMarketingCampaignsByIdOpportunitiesWithHttpInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        Count GetMarketingCampaignsByIdOpportunitiesCount(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<Count> GetMarketingCampaignsByIdOpportunitiesCountWithHttpInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        Count GetMarketingCampaignsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<Count> GetMarketingCampaignsCountWithHttpInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        Campaign PatchMarketingCampaignsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0);
+        ApiResponse<Campaign> PatchMarketingCampaignsByIdWithHttpInfo(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0);
+        Campaign PostMarketingCampaigns(string clientId, Campaign campaign, int operationIndex = 0);
+        ApiResponse<Campaign> PostMarketingCampaignsWithHttpInfo(string clientId, Campaign campaign, int operationIndex = 0);
+        Campaign PutMarketingCampaignsById(int id, string clientId, Campaign campaign, int operationIndex = 0);
+        ApiResponse<Campaign> PutMarketingCampaignsByIdWithHttpInfo(int id, string clientId, Campaign campaign, int operationIndex = 0);
+    }
+
+    /// <summary>
+    /// The async calls of <see cref="CampaignsApi"/>; each takes an optional CancellationToken.
+    /// </summary>
+    public interface ICampaignsApiAsync : IApiAccessor
+    {
+        Task DeleteMarketingCampaignsByIdAsync(int id, string clientId, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Object>> DeleteMarketingCampaignsByIdWithHttpInfoAsync(int id, string clientId, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<List<Campaign>> GetMarketingCampaignsAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<List<Campaign>>> GetMarketingCampaignsWithHttpInfoAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<Campaign> GetMarketingCampaignsByIdAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Campaign>> GetMarketingCampaignsByIdWithHttpInfoAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<List<ActivityReference>> GetMarketingCampaignsByIdActivitiesAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<List<ActivityReference>>> GetMarketingCampaignsByIdActivitiesWithHttpInfoAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<Count> GetMarketingCampaignsByIdActivitiesCountAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Count>> GetMarketingCampaignsByIdActivitiesCountWithHttpInfoAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<List<OpportunityReference>> GetMarketingCampaignsByIdOpportunitiesAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<List<OpportunityReference>>> GetMarketingCampaignsByIdOpportunitiesWithHttpInfoAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<Count> GetMarketingCampaignsByIdOpportunitiesCountAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Count>> GetMarketingCampaignsByIdOpportunitiesCountWithHttpInfoAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<Count> GetMarketingCampaignsCountAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Count>> GetMarketingCampaignsCountWithHttpInfoAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<Campaign> PatchMarketingCampaignsByIdAsync(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Campaign>> PatchMarketingCampaignsByIdWithHttpInfoAsync(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<Campaign> PostMarketingCampaignsAsync(string clientId, Campaign campaign, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Campaign>> PostMarketingCampaignsWithHttpInfoAsync(string clientId, Campaign campaign, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<Campaign> PutMarketingCampaignsByIdAsync(int id, string clientId, Campaign campaign, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Campaign>> PutMarketingCampaignsByIdWithHttpInfoAsync(int id, string clientId, Campaign campaign, int operationIndex = 0, CancellationToken cancellationToken = default);
+    }
+
+    /// <summary>
+    /// Every call of <see cref="CampaignsApi"/>, blocking and async.
+    /// </summary>
+    public interface ICampaignsApi : ICampaignsApiSync, ICampaignsApiAsync
+    {
+    }
+}

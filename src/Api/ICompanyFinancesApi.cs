@@ -1,0 +1,9 @@
+namespace Velriren.Api
+{
+    /// <summary>
+    /// Every call of <see cref="CompanyFinancesApi"/>, blocking and async.
+    /// </summary>
+    public interface ICompanyFinancesApi : ICompanyFinancesApiSync, ICompanyFinancesApiAsync
+    {
+    }
+}

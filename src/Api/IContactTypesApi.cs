@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
+using Velriren.Client;
+using Velriren.Model;
+
+namespace Velriren.Api
+{
+    /// <summary>
+    /// The blocking calls of <see cref="ContactTypesApi"/>.
+    /// </summary>
+    public interface IContactTypesApiSync : IApiAccessor
+    {
+        void DeleteCompanyContactsTypesById(int id, string clientId, int operationIndex = 0);
+        ApiResponse<Object> DeleteCompanyContactsTypesByIdWithHttpInfo(int id, string clientId, int operationIndex = 0);
+        List<Usage> GetCompanyContactTypesByIdUsagesList(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<List<Usage>> GetCompanyContactTypesByIdUsagesListWithHttpInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        List<ContactType> GetCompanyContactsTypes(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<List<ContactType>> GetCompanyContactsTypesWithHttpInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ContactType GetCompanyContactsTypesById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<ContactType> GetCompanyContactsTypesByIdWithHttpInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ContactTypeInfo GetCompanyContactsTypesByIdInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<ContactTypeInfo> GetCompanyContactsTypesByIdInfoWithHttpInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        Count GetCompanyContactsTypesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<Count> GetCompanyContactsTypesCountWithHttpInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        Count GetCompanyContactsTypesCountInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<Count> GetCompanyContactsTypesCountInfoWithHttpInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        List<ContactTypeInfo> GetCompanyContactsTypesInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ApiResponse<List<ContactTypeInfo>> GetCompanyContactsTypesInfoWithHttpInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0);
+        ContactType PatchCompanyContactsTypesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0);
+        ApiResponse<ContactType> PatchCompanyContactsTypesByIdWithHttpInfo(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0);
+        ContactType PostCompanyContactsTypes(string clientId, ContactType contactType, int operationIndex = 0);
+        ApiResponse<ContactType> PostCompanyContactsTypesWithHttpInfo(string clientId, ContactType contactType, int operationIndex = 0);
+        ContactType PutCompanyContactsTypesById(int id, string clientId, ContactType contactType, int operationIndex = 0);
+        ApiResponse<ContactType> PutCompanyContactsTypesByIdWithHttpInfo(int id, string clientId, ContactType contactType, int operationIndex = 0);
+    }
+
+    /// <summary>
+    /// The async calls of <see cref="ContactTypesApi"/>; each takes an optional CancellationToken.
+    /// </summary>
+    public interface IContactTypesApiAsync : IApiAccessor
+    {
+        Task DeleteCompanyContactsTypesByIdAsync(int id, string clientId, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Object>> DeleteCompanyContactsTypesByIdWithHttpInfoAsync(int id, string clientId, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<List<Usage>> GetCompanyContactTypesByIdUsagesListAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<List<Usage>>> GetCompanyContactTypesByIdUsagesListWithHttpInfoAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<List<ContactType>> GetCompanyContactsTypesAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<List<ContactType>>> GetCompanyContactsTypesWithHttpInfoAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ContactType> GetCompanyContactsTypesByIdAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<ContactType>> GetCompanyContactsTypesByIdWithHttpInfoAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ContactTypeInfo> GetCompanyContactsTypesByIdInfoAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<ContactTypeInfo>> GetCompanyContactsTypesByIdInfoWithHttpInfoAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<Count> GetCompanyContactsTypesCountAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Count>> GetCompanyContactsTypesCountWithHttpInfoAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<Count> GetCompanyContactsTypesCountInfoAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<Count>> GetCompanyContactsTypesCountInfoWithHttpInfoAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<List<ContactTypeInfo>> GetCompanyContactsTypesInfoAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<List<ContactTypeInfo>>> GetCompanyContactsTypesInfoWithHttpInfoAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ContactType> PatchCompanyContactsTypesByIdAsync(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<ContactType>> PatchCompanyContactsTypesByIdWithHttpInfoAsync(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ContactType> PostCompanyContactsTypesAsync(string clientId, ContactType contactType, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<ContactType>> PostCompanyContactsTypesWithHttpInfoAsync(string clientId, ContactType contactType, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ContactType> PutCompanyContactsTypesByIdAsync(int id, string clientId, ContactType contactType, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<ApiResponse<ContactType>> PutCompanyContactsTypesByIdWithHttpInfoAsync(int id, string clientId, ContactType contactType, int operationIndex = 0, CancellationToken cancellationToken = default);
+    }
+
+    /// <summary>
+    /// Every call of <see cref="ContactTypesApi"/>, blocking and async.
+    /// </summary>
+    public interface IContactTypesApi : IContactTypesApiSync, IContactTypesApiAsync
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velriren.Api
+{
+    /// <summary>
+    /// Every call of <see cref="PurchaseOrderStatusesApi"/>, blocking and async.
+    /// </summary>
+    public interface IPurchaseOrderStatusesApi : IPurchaseOrderStatusesApiSync, IPurchaseOrderStatusesApiAsync
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velriren.Api
+{
+    /// <summary>
+    /// Every call of <see cref="ServiceTicketLinkInfosApi"/>, blocking and async.
+    /// </summary>
+    public interface IServiceTicketLinkInfosApi : IServiceTicketLinkInfosApiSync, IServiceTicketLinkInfosApiAsync
+    {
+    }
+}
