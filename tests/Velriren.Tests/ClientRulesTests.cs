@@ -84,11 +84,12 @@ namespace Velriren.Tests
             Assert.Equal(400, refused.ErrorCode);
             Assert.Contains("clientId", refused.ErrorContent);
 
-            // With no factory the failed response comes back as it is.
+            // With no factory the failed response comes back as it is; its body is no list.
             api.ExceptionFactory = null;
-            var response = api.GetCompanyCompaniesByIdWithHttpInfo(9, Jobs.ClientId);
-            Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
-            Assert.Contains("NotFound", response.RawContent);
+            var response = api.GetCompanyCompaniesWithHttpInfo("");
+            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+            Assert.Contains("clientId", response.RawContent);
+            Assert.Null(response.Data);
 
             // A request that gets no response at all fails too.
             var closed = StandInServer.Start();
