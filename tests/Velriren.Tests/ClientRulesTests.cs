@@ -100,6 +100,21 @@ namespace Velriren.Tests
         }
 
         [Fact]
+        public void MendedRequestsReachTheirRoutes()
+        {
+            // The clear request once went out with no body.
+            var config = new Configuration { BasePath = _server.BaseUrl };
+            Assert.Equal("all", new CompanyPickerItemsApi(config).PostCompanyCompanyPickerItemsClear(Jobs.ClientId, new ClearPickerRequest(name: "all")).Name);
+
+            // The vendor patch once went to .../vendors/{id}{id}.
+            var options = new RequestOptions { Data = new CatalogVendors(name: "vendor") };
+            options.HeaderParameters.Add("clientId", Jobs.ClientId);
+            new ApiClient(_server.BaseUrl).Post<CatalogVendors>("/procurement/catalog/3/vendors", options);
+            var rename = new List<PatchOperation> { new PatchOperation(op: "replace", path: "/name", value: "patched") };
+            Assert.Equal("patched", new BillingCyclesApi(config).PatchProcurementCatalogByParentIdVendorsByIdById(1, 3, Jobs.ClientId, rename).Name);
+        }
+
+        [Fact]
         public async System.Threading.Tasks.Task AsyncFormsRaiseOnAwait()
         {
             var api = Companies();
