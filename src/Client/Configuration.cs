@@ -24,15 +24,9 @@ namespace Velriren.Client
         public static readonly ExceptionFactory DefaultExceptionFactory = (methodName, response) =>
         {
             int status = (int)response.StatusCode;
-            if (status >= 400)
-            {
-                return new ApiException(status, string.Format("Error calling {0}: {1}", methodName, response.RawContent), response.RawContent);
-            }
-            if (status == 0)
-            {
-                return new ApiException(status, string.Format("Error calling {0}: {1}", methodName, response.ErrorText), response.ErrorText);
-            }
-            return null;
+            if (status > 0 && status < 400) return null;
+            string content = status == 0 ? response.ErrorText : response.RawContent;
+            return new ApiException(status, string.Format("Error calling {0}: {1}", methodName, content), content);
         };
 
         /// <summary>
@@ -41,7 +35,6 @@ namespace Velriren.Client
         /// </summary>
         public static IReadableConfiguration MergeConfigurations(IReadableConfiguration first, IReadableConfiguration second)
         {
-            if (second == null) return first ?? GlobalConfiguration.Instance;
             return new Configuration { BasePath = second.BasePath ?? first?.BasePath };
         }
     }
