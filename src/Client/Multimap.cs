@@ -33,16 +33,6 @@ namespace Velriren.Client
             }
         }
 
-        /// <summary>
-        /// Gets the values under a name.
-        /// </summary>
-        public List<string> this[string key] => _values[key];
-
-        /// <summary>
-        /// Tells whether a name has values.
-        /// </summary>
-        public bool ContainsKey(string key) => _values.ContainsKey(key);
-
         /// <inheritdoc />
         public IEnumerator<KeyValuePair<string, List<string>>> GetEnumerator() => _values.GetEnumerator();
 

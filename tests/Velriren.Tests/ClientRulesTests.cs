@@ -107,9 +107,7 @@ namespace Velriren.Tests
             Assert.Equal("all", new CompanyPickerItemsApi(config).PostCompanyCompanyPickerItemsClear(Jobs.ClientId, new ClearPickerRequest(name: "all")).Name);
 
             // The vendor patch once went to .../vendors/{id}{id}.
-            var options = new RequestOptions { Data = new CatalogVendors(name: "vendor") };
-            options.HeaderParameters.Add("clientId", Jobs.ClientId);
-            new ApiClient(_server.BaseUrl).Post<CatalogVendors>("/procurement/catalog/3/vendors", options);
+            Jobs.Seed(_server.BaseUrl, "/procurement/catalog/3/vendors", new CatalogVendors(name: "vendor"));
             var rename = new List<PatchOperation> { new PatchOperation(op: "replace", path: "/name", value: "patched") };
             Assert.Equal("patched", new BillingCyclesApi(config).PatchProcurementCatalogByParentIdVendorsByIdById(1, 3, Jobs.ClientId, rename).Name);
         }

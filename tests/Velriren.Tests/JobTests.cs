@@ -36,13 +36,9 @@ namespace Velriren.Tests
         {
             // The /configurations routes only read, so the records are put in place with the
             // library's own client first, under configuration type 4.
-            var client = new ApiClient(_server.BaseUrl);
             foreach (var name in new[] { "Serial number", "Warranty" })
             {
-                var options = new RequestOptions { Data = new ConfigurationTypeQuestionInfo(name: name) };
-                options.PathParameters.Add("parentId", "4");
-                options.HeaderParameters.Add("clientId", Jobs.ClientId);
-                client.Post<ConfigurationTypeQuestionInfo>("/configurations/types/{parentId}/questions", options);
+                Jobs.Seed(_server.BaseUrl, "/configurations/types/4/questions", new ConfigurationTypeQuestionInfo(name: name));
             }
             var questions = new ConfigurationTypeQuestionInfosApi(Config);
             Assert.Equal(new[] { "Serial number", "Warranty" }, questions.GetConfigurationsTypesByParentIdQuestionsInfo(4, Jobs.ClientId).Select(q => q.Name));

@@ -16,6 +16,16 @@ namespace Velriren.Tests
         internal const string ClientId = "1";
 
         /// <summary>
+        /// Puts a record in place on the server with the library's own client, for routes that only read.
+        /// </summary>
+        internal static void Seed<T>(string baseUrl, string path, T record)
+        {
+            var options = new RequestOptions { Data = record };
+            options.HeaderParameters.Add("clientId", ClientId);
+            new ApiClient(baseUrl).Post<T>(path, options);
+        }
+
+        /// <summary>
         /// Runs the whole job through one API class's calls. Records are the project's models,
         /// which all carry an int Id; field names the text member that make sets and label reads.
         /// </summary>
