@@ -157,7 +157,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so failures reach the caller only as exceptions from the
             // factory or the client.
-            DeleteSystemAllowedoriginsByIdWithHttpInfo(id, clientId);
+            DeleteSystemAllowedoriginsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace Velriren.Api
         /// <returns>List&lt;AllowedOrigin&gt;</returns>
         public List<AllowedOrigin> GetSystemAllowedorigins(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<AllowedOrigin>> localVarResponse = GetSystemAllowedoriginsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AllowedOrigin>> localVarResponse = GetSystemAllowedoriginsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned, so status and headers are lost. Use the WithHttpInfo form
             // when they are needed.
             return localVarResponse.Data;
@@ -539,7 +539,7 @@ namespace Velriren.Api
         /// <returns>AllowedOrigin</returns>
         public AllowedOrigin GetSystemAllowedoriginsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<AllowedOrigin> localVarResponse = GetSystemAllowedoriginsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AllowedOrigin> localVarResponse = GetSystemAllowedoriginsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned, so a successful response without a body yields null.
             return localVarResponse.Data;
         }
@@ -764,7 +764,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetSystemAllowedoriginsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemAllowedoriginsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemAllowedoriginsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned. The Count model carries the result.
             return localVarResponse.Data;
         }
@@ -978,7 +978,7 @@ namespace Velriren.Api
         /// <returns>AllowedOrigin</returns>
         public AllowedOrigin PatchSystemAllowedoriginsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<AllowedOrigin> localVarResponse = PatchSystemAllowedoriginsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<AllowedOrigin> localVarResponse = PatchSystemAllowedoriginsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Only Data is returned, which is the entry as the server reports it after the patch.
             return localVarResponse.Data;
         }
@@ -1125,7 +1125,7 @@ namespace Velriren.Api
         /// <returns>AllowedOrigin</returns>
         public AllowedOrigin PostSystemAllowedorigins(string clientId, AllowedOrigin allowedOrigin, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<AllowedOrigin> localVarResponse = PostSystemAllowedoriginsWithHttpInfo(clientId, allowedOrigin);
+            Velriren.Client.ApiResponse<AllowedOrigin> localVarResponse = PostSystemAllowedoriginsWithHttpInfo(clientId, allowedOrigin, operationIndex);
             // Only Data is returned, the created entry as the server returns it, including
             // anything the server assigns.
             return localVarResponse.Data;
@@ -1267,7 +1267,7 @@ namespace Velriren.Api
         /// <returns>AllowedOrigin</returns>
         public AllowedOrigin PutSystemAllowedoriginsById(int id, string clientId, AllowedOrigin allowedOrigin, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<AllowedOrigin> localVarResponse = PutSystemAllowedoriginsByIdWithHttpInfo(id, clientId, allowedOrigin);
+            Velriren.Client.ApiResponse<AllowedOrigin> localVarResponse = PutSystemAllowedoriginsByIdWithHttpInfo(id, clientId, allowedOrigin, operationIndex);
             // Only Data is returned, the entry after replacement.
             return localVarResponse.Data;
         }
