@@ -789,9 +789,9 @@ namespace Velriren.Api
             // above. An empty string passes that check and is placed in {catalogItemIdentifier} as
             // is.
             localVarRequestOptions.PathParameters.Add("catalogItemIdentifier", Velriren.Client.ClientUtils.ParameterToString(catalogItemIdentifier)); // path parameter
-            // warehouseBinId is a required int and is always added to the path parameters,
+            // warehouseBinId is a required int and is always added to the query parameters,
             // whatever its value.
-            localVarRequestOptions.PathParameters.Add("warehouseBinId", Velriren.Client.ClientUtils.ParameterToString(warehouseBinId)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "warehouseBinId", warehouseBinId)); // query parameter
             // Optional filters follow the same null-means-omitted rule as the list calls.
             if (conditions != null)
                 localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions)); // query parameter
@@ -917,7 +917,7 @@ namespace Velriren.Api
             // {catalogItemIdentifier}.
             localVarRequestOptions.PathParameters.Add("catalogItemIdentifier", Velriren.Client.ClientUtils.ParameterToString(catalogItemIdentifier)); // path parameter
             // Always added, because an int cannot be omitted.
-            localVarRequestOptions.PathParameters.Add("warehouseBinId", Velriren.Client.ClientUtils.ParameterToString(warehouseBinId)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "warehouseBinId", warehouseBinId)); // query parameter
             // Null omits the filter.
             if (conditions != null)
                 localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions)); // query parameter
