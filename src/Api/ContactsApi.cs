@@ -222,7 +222,7 @@ namespace Velriren.Api
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
             // transferContactId has no default in the signature, so every caller must supply a
             // value; 0 is sent as "0" rather than left out.
-            localVarRequestOptions.PathParameters.Add("transferContactId", Velriren.Client.ClientUtils.ParameterToString(transferContactId)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "transferContactId", transferContactId)); // query parameter
             // clientId travels as a request header named clientId. It is never placed in the path
             // or query in any operation of this class.
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
@@ -315,7 +315,7 @@ namespace Velriren.Api
             // the same arguments.
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
             // transferContactId is always sent, including 0, because an int has no absent state.
-            localVarRequestOptions.PathParameters.Add("transferContactId", Velriren.Client.ClientUtils.ParameterToString(transferContactId)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "transferContactId", transferContactId)); // query parameter
             // Header name and value match the sync form, so the two paths authenticate
             // identically.
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
@@ -2087,7 +2087,7 @@ namespace Velriren.Api
 
             // companyId has no default, so every caller must supply it; 0 is formatted and sent
             // like any other value.
-            localVarRequestOptions.PathParameters.Add("companyId", Velriren.Client.ClientUtils.ParameterToString(companyId)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "companyId", companyId)); // query parameter
             // Null-only rule for filters.
             if (conditions != null)
                 localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions)); // query parameter
@@ -2205,7 +2205,7 @@ namespace Velriren.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Always sent, including 0.
-            localVarRequestOptions.PathParameters.Add("companyId", Velriren.Client.ClientUtils.ParameterToString(companyId)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "companyId", companyId)); // query parameter
             // Null-only rule.
             if (conditions != null)
                 localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions)); // query parameter
