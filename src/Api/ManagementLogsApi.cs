@@ -216,9 +216,9 @@ namespace Velriren.Api
             // The id is an int, so it is always present and is converted to text for substitution
             // into the route.
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
-            // Sent as a path parameter named filePath; the value must be one of the paths returned
+            // Sent as a query parameter named filePath; the value must be one of the paths returned
             // by the log listing for the same device.
-            localVarRequestOptions.PathParameters.Add("filePath", Velriren.Client.ClientUtils.ParameterToString(filePath)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "filePath", filePath)); // query parameter
             // Each optional filter is added to the query string only when the caller gave a value,
             // so a null leaves the server default in place, while an empty string is still sent.
             if (conditions != null)
@@ -352,7 +352,7 @@ namespace Velriren.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("filePath", Velriren.Client.ClientUtils.ParameterToString(filePath)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "filePath", filePath)); // query parameter
             if (conditions != null)
             {
                 localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions)); // query parameter
