@@ -209,8 +209,8 @@ this.ExceptionFactory = Velriren.Client.Configuration.DefaultExceptionFactory;
             // Each path value is converted to a string before it goes into the options. For
             // example, an id of 26 is passed as the string "26".
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("useDefaultFlag", Velriren.Client.ClientUtils.ParameterToString(useDefaultFlag)); // path parameter
-            localVarRequestOptions.PathParameters.Add("lastmodified", Velriren.Client.ClientUtils.ParameterToString(lastmodified)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "useDefaultFlag", useDefaultFlag)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "lastmodified", lastmodified)); // query parameter
             // Each optional filter, sort, field or paging value is sent only when it is not null.
             // An empty string is not null, so it is still sent as a query value.
             if (conditions != null)
@@ -334,8 +334,8 @@ this.ExceptionFactory = Velriren.Client.Configuration.DefaultExceptionFactory;
 
             // The path values are converted to strings the same way as in the synchronous method.
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("useDefaultFlag", Velriren.Client.ClientUtils.ParameterToString(useDefaultFlag)); // path parameter
-            localVarRequestOptions.PathParameters.Add("lastmodified", Velriren.Client.ClientUtils.ParameterToString(lastmodified)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "useDefaultFlag", useDefaultFlag)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "lastmodified", lastmodified)); // query parameter
             // Null optional values are left out of the query string, just as in the synchronous
             // method.
             if (conditions != null)
