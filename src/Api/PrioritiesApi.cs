@@ -879,7 +879,7 @@ namespace Velriren.Api
 
             // The id key fills the {id} placeholder in /service/priorities/{id}/image.
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("lastModified", Velriren.Client.ClientUtils.ParameterToString(lastModified)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "lastModified", lastModified)); // query parameter
             // The optional query keys follow the same rule as in the other reads: they are added
             // only when non-null.
             if (conditions != null)
@@ -1005,7 +1005,7 @@ namespace Velriren.Api
 
             // The id key fills {id} in the image path, as in the blocking variant.
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("lastModified", Velriren.Client.ClientUtils.ParameterToString(lastModified)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "lastModified", lastModified)); // query parameter
             if (conditions != null)
             {
                 localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions));
