@@ -2062,7 +2062,7 @@ namespace Velriren.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters.Add("url", Velriren.Client.ClientUtils.ParameterToString(url)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "url", url));
             // The optional query values are built exactly as for the list call.
             if (conditions != null)
             {
