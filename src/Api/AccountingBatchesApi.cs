@@ -158,7 +158,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteFinanceAccountingBatchesById(int id, string clientId, int operationIndex = 0)
         {
-            DeleteFinanceAccountingBatchesByIdWithHttpInfo(id, clientId);
+            DeleteFinanceAccountingBatchesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are dropped; use the
             // WithHttpInfo form to see them.
-            Velriren.Client.ApiResponse<List<AccountingBatch>> localVarResponse = GetFinanceAccountingBatchesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AccountingBatch>> localVarResponse = GetFinanceAccountingBatchesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This value is whatever the client deserialized. The list is not checked here for
             // null or emptiness.
             return localVarResponse.Data;
@@ -523,7 +523,7 @@ namespace Velriren.Api
         {
             // Fetches a single batch. The id goes into the path, and the same optional query
             // parameters as the list are sent when set.
-            Velriren.Client.ApiResponse<AccountingBatch> localVarResponse = GetFinanceAccountingBatchesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AccountingBatch> localVarResponse = GetFinanceAccountingBatchesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -717,7 +717,7 @@ namespace Velriren.Api
         {
             // The count call accepts the same filter and paging arguments as the list and forwards
             // them unchanged.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAccountingBatchesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAccountingBatchesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -895,7 +895,7 @@ namespace Velriren.Api
         public GLExport PostFinanceAccountingBatches(string clientId, CreateAccountingBatchRequest createAccountingBatchRequest, int operationIndex = 0)
         {
             // Creates a batch from the request body and returns the GLExport result body only.
-            Velriren.Client.ApiResponse<GLExport> localVarResponse = PostFinanceAccountingBatchesWithHttpInfo(clientId, createAccountingBatchRequest);
+            Velriren.Client.ApiResponse<GLExport> localVarResponse = PostFinanceAccountingBatchesWithHttpInfo(clientId, createAccountingBatchRequest, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1031,7 +1031,7 @@ namespace Velriren.Api
         public GLExport PostFinanceAccountingBatchesByIdExport(int id, string clientId, ExportAccountingBatchRequest exportAccountingBatchRequest, int operationIndex = 0)
         {
             // Exports one batch identified by id, using an ExportAccountingBatchRequest body.
-            Velriren.Client.ApiResponse<GLExport> localVarResponse = PostFinanceAccountingBatchesByIdExportWithHttpInfo(id, clientId, exportAccountingBatchRequest);
+            Velriren.Client.ApiResponse<GLExport> localVarResponse = PostFinanceAccountingBatchesByIdExportWithHttpInfo(id, clientId, exportAccountingBatchRequest, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1170,7 +1170,7 @@ namespace Velriren.Api
         {
             // Exports without a batch id. It uses the same request body type as the single-batch
             // export but a different path.
-            Velriren.Client.ApiResponse<GLExport> localVarResponse = PostFinanceAccountingExportWithHttpInfo(clientId, exportAccountingBatchRequest);
+            Velriren.Client.ApiResponse<GLExport> localVarResponse = PostFinanceAccountingExportWithHttpInfo(clientId, exportAccountingBatchRequest, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body; status code and headers are dropped. Callers
             // that need them should use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<AccountingPackageSetup>> localVarResponse = GetFinanceAccountingPackageSetupWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AccountingPackageSetup>> localVarResponse = GetFinanceAccountingPackageSetupWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. Nothing here checks it for null before
             // returning.
             return localVarResponse.Data;
@@ -263,8 +263,7 @@ namespace Velriren.Api
             // Labels the request for the client layer. It must stay in step with the method name,
             // because it is the only operation identity passed down.
             localVarRequestOptions.Operation = "AccountingPackageSetupsApi.GetFinanceAccountingPackageSetup";
-            // Passed through unchanged. The blocking wrapper above does not forward its own
-            // operationIndex, so calls through it always send the default 0.
+            // Passed through unchanged.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -422,9 +421,8 @@ namespace Velriren.Api
         /// <returns>AccountingPackageSetup</returns>
         public AccountingPackageSetup GetFinanceAccountingPackageSetupById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Returns only the single record body. Status and headers are discarded, and
-            // operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<AccountingPackageSetup> localVarResponse = GetFinanceAccountingPackageSetupByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Returns only the single record body. Status and headers are discarded.
+            Velriren.Client.ApiResponse<AccountingPackageSetup> localVarResponse = GetFinanceAccountingPackageSetupByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -659,7 +657,7 @@ namespace Velriren.Api
         {
             // Returns only the Count body. The paging and ordering arguments are still forwarded
             // to the server.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAccountingPackageSetupCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAccountingPackageSetupCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -771,8 +769,7 @@ namespace Velriren.Api
         /// <returns>Task of Count</returns>
         public async System.Threading.Tasks.Task<Count> GetFinanceAccountingPackageSetupCountAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // The async count wrapper forwards operationIndex and the token, unlike the blocking
-            // wrapper.
+            // The async count wrapper forwards operationIndex and the token.
             Velriren.Client.ApiResponse<Count> localVarResponse = await GetFinanceAccountingPackageSetupCountWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
@@ -873,9 +870,8 @@ namespace Velriren.Api
         /// <returns>AccountingPackageSetup</returns>
         public AccountingPackageSetup PatchFinanceAccountingPackageSetupById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // patchOperation is not forwarded with operationIndex. The null check in the
-            // WithHttpInfo form rejects a null list before anything is sent.
-            Velriren.Client.ApiResponse<AccountingPackageSetup> localVarResponse = PatchFinanceAccountingPackageSetupByIdWithHttpInfo(id, clientId, patchOperation);
+            // The null check in the WithHttpInfo form rejects a null list before anything is sent.
+            Velriren.Client.ApiResponse<AccountingPackageSetup> localVarResponse = PatchFinanceAccountingPackageSetupByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1019,7 +1015,7 @@ namespace Velriren.Api
         {
             // Sends the whole record. Fields left at their defaults are sent as they are, unlike
             // the patch operation.
-            Velriren.Client.ApiResponse<AccountingPackageSetup> localVarResponse = PutFinanceAccountingPackageSetupByIdWithHttpInfo(id, clientId, accountingPackageSetup);
+            Velriren.Client.ApiResponse<AccountingPackageSetup> localVarResponse = PutFinanceAccountingPackageSetupByIdWithHttpInfo(id, clientId, accountingPackageSetup, operationIndex);
             return localVarResponse.Data;
         }
 

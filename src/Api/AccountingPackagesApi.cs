@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body; status code and headers stay in the full
             // response, which the WithHttpInfo form exposes.
-            ApiResponse<List<AccountingPackage>> localVarResponse = GetFinanceAccountingPackagesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<AccountingPackage>> localVarResponse = GetFinanceAccountingPackagesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -381,7 +381,7 @@ namespace Velriren.Api
         {
             // The ID form returns one package, not a list, even though it takes the same paging
             // and filter arguments as the list call.
-            ApiResponse<AccountingPackage> localVarResponse = GetFinanceAccountingPackagesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<AccountingPackage> localVarResponse = GetFinanceAccountingPackagesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -582,7 +582,7 @@ namespace Velriren.Api
         {
             // Returns the Count body only; the same filters apply, so the count reflects the
             // conditions passed.
-            ApiResponse<Count> localVarResponse = GetFinanceAccountingPackagesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetFinanceAccountingPackagesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

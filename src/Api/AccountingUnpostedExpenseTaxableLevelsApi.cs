@@ -134,7 +134,7 @@ namespace Velriren.Api
         /// <returns>List&lt;UnpostedExpenseTaxableLevel&gt;</returns>
         public List<UnpostedExpenseTaxableLevel> GetFinanceAccountingUnpostedexpensesByParentIdTaxableLevels(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<UnpostedExpenseTaxableLevel>> localVarResponse = GetFinanceAccountingUnpostedexpensesByParentIdTaxableLevelsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<UnpostedExpenseTaxableLevel>> localVarResponse = GetFinanceAccountingUnpostedexpensesByParentIdTaxableLevelsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -330,7 +330,7 @@ namespace Velriren.Api
         /// <returns>UnpostedExpenseTaxableLevel</returns>
         public UnpostedExpenseTaxableLevel GetFinanceAccountingUnpostedexpensesByParentIdTaxableLevelsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<UnpostedExpenseTaxableLevel> localVarResponse = GetFinanceAccountingUnpostedexpensesByParentIdTaxableLevelsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<UnpostedExpenseTaxableLevel> localVarResponse = GetFinanceAccountingUnpostedexpensesByParentIdTaxableLevelsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -530,7 +530,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetFinanceAccountingUnpostedexpensesByParentIdTaxableLevelsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAccountingUnpostedexpensesByParentIdTaxableLevelsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAccountingUnpostedexpensesByParentIdTaxableLevelsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

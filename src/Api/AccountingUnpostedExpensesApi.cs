@@ -179,10 +179,9 @@ namespace Velriren.Api
         /// <returns>List&lt;UnpostedExpense&gt;</returns>
         public List<Velriren.Model.UnpostedExpense> GetFinanceAccountingUnpostedexpenses(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // The blocking wrapper forwards only the filter and paging arguments. It returns only
-            // Data, so status code and headers are dropped, and a response the factory let through
-            // can yield whatever Data holds for a non-success status.
-            Velriren.Client.ApiResponse<List<Velriren.Model.UnpostedExpense>> localVarResponse = GetFinanceAccountingUnpostedexpensesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // It returns only Data, so status code and headers are dropped, and a response the
+            // factory let through can yield whatever Data holds for a non-success status.
+            Velriren.Client.ApiResponse<List<Velriren.Model.UnpostedExpense>> localVarResponse = GetFinanceAccountingUnpostedexpensesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as is. An empty result list and a missing body are passed on
             // exactly as the client deserialized them.
             return localVarResponse.Data;
@@ -289,8 +288,6 @@ namespace Velriren.Api
             // The operation string includes the class prefix, unlike the name later passed to the
             // exception factory. The client side may use it for per-operation handling.
             localVarRequestOptions.Operation = "AccountingUnpostedExpensesApi.GetFinanceAccountingUnpostedexpenses";
-            // Blocking calls reach this point through the public wrapper without an operation
-            // index, so the default of zero is what gets stored in that path.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -429,8 +426,7 @@ namespace Velriren.Api
             // This is the same operation label as the blocking variant, so per-operation settings
             // apply to both paths equally.
             localVarRequestOptions.Operation = "AccountingUnpostedExpensesApi.GetFinanceAccountingUnpostedexpenses";
-            // Unlike the blocking path, the caller's operationIndex actually reaches this point
-            // through the async wrapper.
+            // The caller's operationIndex reaches this point through the async wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -474,7 +470,7 @@ namespace Velriren.Api
         {
             // The id is an int and is always present, so no null check exists for it. Only the
             // client id is validated.
-            Velriren.Client.ApiResponse<Velriren.Model.UnpostedExpense> localVarResponse = GetFinanceAccountingUnpostedexpensesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.UnpostedExpense> localVarResponse = GetFinanceAccountingUnpostedexpensesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized record is returned. A missing record surfaces either as a
             // thrown exception or as whatever the client leaves in Data, depending on the factory.
             return localVarResponse.Data;
@@ -569,7 +565,6 @@ namespace Velriren.Api
             // The operation label carries the ById suffix, so per-operation handling can tell it
             // apart from the list call.
             localVarRequestOptions.Operation = "AccountingUnpostedExpensesApi.GetFinanceAccountingUnpostedexpensesById";
-            // Through the blocking wrapper, this is always the default zero.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -740,7 +735,7 @@ namespace Velriren.Api
             // The count wrapper forwards the same filters as the list call, so passing the same
             // conditions to both should count the records the list would page through. Paging
             // values are forwarded too, and their effect on a count is decided by the server.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceAccountingUnpostedexpensesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceAccountingUnpostedexpensesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the Count model is returned, and status and headers are dropped.
             return localVarResponse.Data;
         }
@@ -826,7 +821,6 @@ namespace Velriren.Api
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
             // The operation label carries the Count suffix.
             localVarRequestOptions.Operation = "AccountingUnpostedExpensesApi.GetFinanceAccountingUnpostedexpensesCount";
-            // Through the blocking wrapper, this stays zero.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request

@@ -173,7 +173,7 @@ namespace Velriren.Api
         {
             // Only the parsed body is returned. Status code and headers are dropped, so callers
             // who need them must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<UnpostedPayments> localVarResponse = GetFinanceAccountingUnpostedPaymentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<UnpostedPayments> localVarResponse = GetFinanceAccountingUnpostedPaymentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -392,7 +392,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetFinanceAccountingUnpostedPaymentsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAccountingUnpostedPaymentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAccountingUnpostedPaymentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -585,7 +585,7 @@ namespace Velriren.Api
         {
             // Returns the list as parsed from the body. An empty result set gives whatever the
             // deserializer produces for an empty array.
-            Velriren.Client.ApiResponse<List<UnpostedPayments>> localVarResponse = GetFinanceAccountingUnpostedpaymentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<UnpostedPayments>> localVarResponse = GetFinanceAccountingUnpostedpaymentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -150,7 +150,7 @@ namespace Velriren.Api
             // response are dropped. Use the WithHttpInfo variant to see them.
             ApiResponse<List<UnpostedProcurementTaxableLevel>> localVarResponse =
                 GetFinanceAccountingUnpostedprocurementByParentIdTaxableLevelsWithHttpInfo(parentId, clientId,
-                    conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+                    conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -419,7 +419,7 @@ namespace Velriren.Api
             ApiResponse<UnpostedProcurementTaxableLevel> localVarResponse =
                 GetFinanceAccountingUnpostedprocurementByParentIdTaxableLevelsByIdWithHttpInfo(id, parentId,
                     clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize,
-                    pageId);
+                    pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -679,7 +679,7 @@ namespace Velriren.Api
             ApiResponse<Count> localVarResponse =
                 GetFinanceAccountingUnpostedprocurementByParentIdTaxableLevelsCountWithHttpInfo(parentId,
                     clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize,
-                    pageId);
+                    pageId, operationIndex);
             return localVarResponse.Data;
         }
 

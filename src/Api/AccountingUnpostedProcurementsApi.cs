@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // The blocking wrapper returns only Data and drops the status code and headers; use
             // the WithHttpInfo form to see them.
-            Velriren.Client.ApiResponse<List<UnpostedProcurement>> localVarResponse = GetFinanceAccountingUnpostedprocurementWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<UnpostedProcurement>> localVarResponse = GetFinanceAccountingUnpostedprocurementWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -360,7 +360,7 @@ namespace Velriren.Api
         /// <returns>UnpostedProcurement</returns>
         public UnpostedProcurement GetFinanceAccountingUnpostedprocurementById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<UnpostedProcurement> localVarResponse = GetFinanceAccountingUnpostedprocurementByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<UnpostedProcurement> localVarResponse = GetFinanceAccountingUnpostedprocurementByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -543,7 +543,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetFinanceAccountingUnpostedprocurementCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAccountingUnpostedprocurementCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAccountingUnpostedprocurementCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

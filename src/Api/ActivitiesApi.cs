@@ -113,7 +113,7 @@ namespace Velriren.Api
 
         public void DeleteSalesActivitiesById(int id, string clientId, int operationIndex = 0)
         {
-            DeleteSalesActivitiesByIdWithHttpInfo(id, clientId);
+            DeleteSalesActivitiesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace Velriren.Api
         /// </summary>
         public System.Collections.Generic.List<Velriren.Model.Activity> GetSalesActivities(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.Activity>> localVarResponse = GetSalesActivitiesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.Activity>> localVarResponse = GetSalesActivitiesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -344,7 +344,7 @@ namespace Velriren.Api
         /// </summary>
         public Velriren.Model.Activity GetSalesActivitiesById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Activity> localVarResponse = GetSalesActivitiesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Activity> localVarResponse = GetSalesActivitiesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -460,7 +460,7 @@ namespace Velriren.Api
         /// </summary>
         public Velriren.Model.Count GetSalesActivitiesCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesActivitiesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesActivitiesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -572,7 +572,7 @@ namespace Velriren.Api
         /// </summary>
         public Velriren.Model.Activity PatchSalesActivitiesById(int id, string clientId, System.Collections.Generic.List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Activity> localVarResponse = PatchSalesActivitiesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.Activity> localVarResponse = PatchSalesActivitiesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -682,7 +682,7 @@ namespace Velriren.Api
         /// </summary>
         public Velriren.Model.Activity PostSalesActivities(string clientId, Velriren.Model.Activity activity, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Activity> localVarResponse = PostSalesActivitiesWithHttpInfo(clientId, activity);
+            Velriren.Client.ApiResponse<Velriren.Model.Activity> localVarResponse = PostSalesActivitiesWithHttpInfo(clientId, activity, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -789,7 +789,7 @@ namespace Velriren.Api
         /// </summary>
         public Velriren.Model.Activity PutSalesActivitiesById(int id, string clientId, Velriren.Model.Activity activity, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Activity> localVarResponse = PutSalesActivitiesByIdWithHttpInfo(id, clientId, activity);
+            Velriren.Client.ApiResponse<Velriren.Model.Activity> localVarResponse = PutSalesActivitiesByIdWithHttpInfo(id, clientId, activity, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -170,7 +170,7 @@ namespace Velriren.Api
         {
             // The blocking form unwraps the response and returns only the deserialized body.
             // Status code and headers are available only through the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<Velriren.Model.ActivityStatusInfo> localVarResponse = GetSalesActivitiesStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ActivityStatusInfo> localVarResponse = GetSalesActivitiesStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -381,8 +381,7 @@ namespace Velriren.Api
             // Uses the same operation name as the blocking form, so both forms are reported under
             // one name.
             localVarRequestOptions.Operation = "ActivityStatusInfosApi.GetSalesActivitiesStatusesByIdInfo";
-            // Unlike the blocking wrapper, the async wrapper forwards the caller's operationIndex
-            // to this method.
+            // The async wrapper forwards the caller's operationIndex to this method.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -422,7 +421,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized list. To tell an empty result from other outcomes, use
             // the WithHttpInfo variant, which exposes the status code.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ActivityStatusInfo>> localVarResponse = GetSalesActivitiesStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ActivityStatusInfo>> localVarResponse = GetSalesActivitiesStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -646,7 +645,7 @@ namespace Velriren.Api
         {
             // Returns only the Count body. The sort and paging arguments are still sent to the
             // count endpoint as given.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesActivitiesStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesActivitiesStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -195,7 +195,7 @@ namespace Velriren.Api
         {
             // Only the side effect matters here. The ApiResponse, with its status and headers, is
             // discarded.
-            DeleteTimeActivitystopwatchesByIdWithHttpInfo(id, clientId);
+            DeleteTimeActivitystopwatchesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace Velriren.Api
                     page,
                     pageSize,
                     pageId
-                );
+                , operationIndex);
             // The status code and headers are discarded here. Callers that need them should use
             // the WithHttpInfo variant.
             return localVarResponse.Data;
@@ -810,7 +810,7 @@ namespace Velriren.Api
                     page,
                     pageSize,
                     pageId
-                );
+                , operationIndex);
             // Status and headers are discarded.
             return localVarResponse.Data;
         }
@@ -1195,7 +1195,7 @@ namespace Velriren.Api
                 page,
                 pageSize,
                 pageId
-            );
+            , operationIndex);
             // Only the Count body is returned.
             return localVarResponse.Data;
         }
@@ -1543,7 +1543,7 @@ namespace Velriren.Api
             // The patch returns the stopwatch as the server sends it back after applying the
             // operations.
             ApiResponse<ActivityStopwatch> localVarResponse =
-                PatchTimeActivitystopwatchesByIdWithHttpInfo(id, clientId, patchOperation);
+                PatchTimeActivitystopwatchesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Only the updated stopwatch is returned.
             return localVarResponse.Data;
         }
@@ -1789,7 +1789,7 @@ namespace Velriren.Api
             ApiResponse<ActivityStopwatch> localVarResponse = PostTimeActivitystopwatchesWithHttpInfo(
                 clientId,
                 activityStopwatch
-            );
+            , operationIndex);
             // Only the created stopwatch is returned.
             return localVarResponse.Data;
         }
@@ -2018,7 +2018,7 @@ namespace Velriren.Api
         {
             // The replace sends a whole stopwatch, where patch sends individual operations.
             ApiResponse<ActivityStopwatch> localVarResponse =
-                PutTimeActivitystopwatchesByIdWithHttpInfo(id, clientId, activityStopwatch);
+                PutTimeActivitystopwatchesByIdWithHttpInfo(id, clientId, activityStopwatch, operationIndex);
             // Only the stored stopwatch from the response is returned.
             return localVarResponse.Data;
         }

@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
              // The ApiResponse is discarded. Only exceptions reach the caller, and the status and
              // headers of a successful delete are dropped.
-             DeleteSalesActivitiesTypesByIdWithHttpInfo(id, clientId);
+             DeleteSalesActivitiesTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace Velriren.Api
         {
             // Forwards all filter and paging arguments to the WithHttpInfo form, which does the
             // validation.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ActivityType>> localVarResponse = GetSalesActivitiesTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ActivityType>> localVarResponse = GetSalesActivitiesTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized list is returned. Callers needing status or headers use the
             // WithHttpInfo form.
             return localVarResponse.Data;
@@ -589,7 +589,7 @@ namespace Velriren.Api
         {
             // All filters are forwarded; the id selects the record and the filters go along as
             // query values.
-            Velriren.Client.ApiResponse<Velriren.Model.ActivityType> localVarResponse = GetSalesActivitiesTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ActivityType> localVarResponse = GetSalesActivitiesTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns the single deserialized ActivityType from the response body.
             return localVarResponse.Data;
         }
@@ -833,7 +833,7 @@ namespace Velriren.Api
         public List<Velriren.Model.Usage> GetSalesActivitiesTypesByIdUsages(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The usages lookup for one type; all filters are forwarded.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetSalesActivitiesTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetSalesActivitiesTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns the list of Usage models from the body.
             return localVarResponse.Data;
         }
@@ -1074,7 +1074,7 @@ namespace Velriren.Api
         {
             // Calls the "/usages/list" endpoint, which is separate from "/usages" even though both
             // return Usage lists.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetSalesActivitiesTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetSalesActivitiesTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized list is returned.
             return localVarResponse.Data;
         }
@@ -1314,7 +1314,7 @@ namespace Velriren.Api
         {
             // The count call accepts the same arguments as the list call; each one is forwarded
             // and sent if set.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesActivitiesTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesActivitiesTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns the Count model, not a bare number.
             return localVarResponse.Data;
         }
@@ -1541,7 +1541,7 @@ namespace Velriren.Api
         public Velriren.Model.ActivityType PatchSalesActivitiesTypesById(int id, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the ActivityType from the patch response body.
-            Velriren.Client.ApiResponse<Velriren.Model.ActivityType> localVarResponse = PatchSalesActivitiesTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ActivityType> localVarResponse = PatchSalesActivitiesTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Status and headers are dropped here.
             return localVarResponse.Data;
         }
@@ -1717,7 +1717,7 @@ namespace Velriren.Api
         public Velriren.Model.ActivityType PostSalesActivitiesTypes(string clientId, Velriren.Model.ActivityType activityType, int operationIndex = 0)
         {
             // Create call; returns the ActivityType from the response body.
-            Velriren.Client.ApiResponse<Velriren.Model.ActivityType> localVarResponse = PostSalesActivitiesTypesWithHttpInfo(clientId, activityType);
+            Velriren.Client.ApiResponse<Velriren.Model.ActivityType> localVarResponse = PostSalesActivitiesTypesWithHttpInfo(clientId, activityType, operationIndex);
             // Status and headers are dropped.
             return localVarResponse.Data;
         }
@@ -1887,7 +1887,7 @@ namespace Velriren.Api
         public Velriren.Model.ActivityType PutSalesActivitiesTypesById(int id, string clientId, Velriren.Model.ActivityType activityType, int operationIndex = 0)
         {
             // Sends a whole ActivityType for the given id and returns the server's copy.
-            Velriren.Client.ApiResponse<Velriren.Model.ActivityType> localVarResponse = PutSalesActivitiesTypesByIdWithHttpInfo(id, clientId, activityType);
+            Velriren.Client.ApiResponse<Velriren.Model.ActivityType> localVarResponse = PutSalesActivitiesTypesByIdWithHttpInfo(id, clientId, activityType, operationIndex);
             // Status and headers are dropped.
             return localVarResponse.Data;
         }

@@ -159,7 +159,7 @@ namespace Velriren.Api
         {
             // Only the side effect matters here. The response from the HttpInfo call is discarded,
             // and failures surface only as exceptions thrown inside it.
-            DeleteCompanyAddressFormatsByIdWithHttpInfo(id, clientId);
+            DeleteCompanyAddressFormatsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Status and headers from the response are dropped for callers
             // of this overload.
-            Velriren.Client.ApiResponse<List<AddressFormat>> localVarResponse = GetCompanyAddressFormatsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AddressFormat>> localVarResponse = GetCompanyAddressFormatsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -431,8 +431,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;AddressFormat&gt;</returns>
         public async System.Threading.Tasks.Task<List<AddressFormat>> GetCompanyAddressFormatsAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            // Unlike the sync wrapper, the async wrapper forwards operationIndex and the token to
-            // the HttpInfo method.
+            // The async wrapper forwards operationIndex and the token to the HttpInfo method.
             Velriren.Client.ApiResponse<List<AddressFormat>> localVarResponse = await GetCompanyAddressFormatsWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -533,7 +532,7 @@ namespace Velriren.Api
         public AddressFormat GetCompanyAddressFormatsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only Data is returned. Callers needing the status must use the HttpInfo variant.
-            Velriren.Client.ApiResponse<AddressFormat> localVarResponse = GetCompanyAddressFormatsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AddressFormat> localVarResponse = GetCompanyAddressFormatsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -733,7 +732,7 @@ namespace Velriren.Api
         {
             // The count endpoint accepts the same filter set as the list call, so a count can
             // match a filtered listing.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyAddressFormatsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyAddressFormatsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -918,7 +917,7 @@ namespace Velriren.Api
         public AddressFormat PatchCompanyAddressFormatsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only Data is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<AddressFormat> localVarResponse = PatchCompanyAddressFormatsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<AddressFormat> localVarResponse = PatchCompanyAddressFormatsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1067,7 +1066,7 @@ namespace Velriren.Api
         public AddressFormat PostCompanyAddressFormats(string clientId, AddressFormat addressFormat, int operationIndex = 0)
         {
             // Only Data is returned. The status of the create is dropped.
-            Velriren.Client.ApiResponse<AddressFormat> localVarResponse = PostCompanyAddressFormatsWithHttpInfo(clientId, addressFormat);
+            Velriren.Client.ApiResponse<AddressFormat> localVarResponse = PostCompanyAddressFormatsWithHttpInfo(clientId, addressFormat, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1207,7 +1206,7 @@ namespace Velriren.Api
         public AddressFormat PutCompanyAddressFormatsById(int id, string clientId, AddressFormat addressFormat, int operationIndex = 0)
         {
             // Only Data is returned from the replacement.
-            Velriren.Client.ApiResponse<AddressFormat> localVarResponse = PutCompanyAddressFormatsByIdWithHttpInfo(id, clientId, addressFormat);
+            Velriren.Client.ApiResponse<AddressFormat> localVarResponse = PutCompanyAddressFormatsByIdWithHttpInfo(id, clientId, addressFormat, operationIndex);
             return localVarResponse.Data;
         }
 

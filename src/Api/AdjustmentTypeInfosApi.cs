@@ -157,7 +157,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers, including any paging headers,
             // are dropped. Use the WithHttpInfo variant to keep them.
-            Velriren.Client.ApiResponse<AdjustmentTypeInfo> localVarResponse = GetProcurementAdjustmentsTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AdjustmentTypeInfo> localVarResponse = GetProcurementAdjustmentsTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -380,7 +380,7 @@ namespace Velriren.Api
         {
             // Only the deserialized list is returned, so paging headers are lost. Use the
             // WithHttpInfo variant to read them.
-            Velriren.Client.ApiResponse<List<AdjustmentTypeInfo>> localVarResponse = GetProcurementAdjustmentsTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AdjustmentTypeInfo>> localVarResponse = GetProcurementAdjustmentsTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -575,7 +575,7 @@ namespace Velriren.Api
         public Count GetProcurementAdjustmentsTypesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The result is a Count model, not a raw number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementAdjustmentsTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementAdjustmentsTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -181,7 +181,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded. A failed delete reaches the caller only as an
             // exception raised inside the HTTP info method.
-            DeleteProcurementAdjustmentsTypesByIdWithHttpInfo(id, clientId);
+            DeleteProcurementAdjustmentsTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace Velriren.Api
         {
             // The blocking list call returns just the deserialized list. Status and headers are
             // dropped, and failures arrive only as exceptions.
-            Velriren.Client.ApiResponse<List<AdjustmentType>> localVarResponse = GetProcurementAdjustmentsTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AdjustmentType>> localVarResponse = GetProcurementAdjustmentsTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -564,7 +564,7 @@ namespace Velriren.Api
         {
             // Returns only the object. A missing id shows up as an exception from the factory, or,
             // without a factory, as whatever Data the client produced.
-            Velriren.Client.ApiResponse<AdjustmentType> localVarResponse = GetProcurementAdjustmentsTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AdjustmentType> localVarResponse = GetProcurementAdjustmentsTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -782,7 +782,7 @@ namespace Velriren.Api
         {
             // Returns the list of usages only. An object with no usages comes back as whatever
             // list the server sends.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementAdjustmentsTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementAdjustmentsTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -993,7 +993,7 @@ namespace Velriren.Api
         {
             // Same parameters and result type as the usages call; only the path ending
             // "/usages/list" differs.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementAdjustmentsTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementAdjustmentsTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1198,7 +1198,7 @@ namespace Velriren.Api
         public Count GetProcurementAdjustmentsTypesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count model, not a number; callers read the total from it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementAdjustmentsTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementAdjustmentsTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1395,7 +1395,7 @@ namespace Velriren.Api
         {
             // Returns the updated object as the server sent it back, not the patch that was
             // applied.
-            Velriren.Client.ApiResponse<AdjustmentType> localVarResponse = PatchProcurementAdjustmentsTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<AdjustmentType> localVarResponse = PatchProcurementAdjustmentsTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1567,7 +1567,7 @@ namespace Velriren.Api
         {
             // Returns the created object as echoed by the server, not the instance that was passed
             // in.
-            Velriren.Client.ApiResponse<AdjustmentType> localVarResponse = PostProcurementAdjustmentsTypesWithHttpInfo(clientId, adjustmentType);
+            Velriren.Client.ApiResponse<AdjustmentType> localVarResponse = PostProcurementAdjustmentsTypesWithHttpInfo(clientId, adjustmentType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1725,7 +1725,7 @@ namespace Velriren.Api
         public AdjustmentType PutProcurementAdjustmentsTypesById(int id, string clientId, AdjustmentType adjustmentType, int operationIndex = 0)
         {
             // Returns the object as stored after the replacement.
-            Velriren.Client.ApiResponse<AdjustmentType> localVarResponse = PutProcurementAdjustmentsTypesByIdWithHttpInfo(id, clientId, adjustmentType);
+            Velriren.Client.ApiResponse<AdjustmentType> localVarResponse = PutProcurementAdjustmentsTypesByIdWithHttpInfo(id, clientId, adjustmentType, operationIndex);
             return localVarResponse.Data;
         }
 

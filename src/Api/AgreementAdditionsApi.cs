@@ -159,7 +159,7 @@ namespace Velriren.Api
         {
             // Only the status and headers are discarded here; any failure still surfaces as an
             // exception from the call below.
-            DeleteFinanceAgreementsByParentIdAdditionsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceAgreementsByParentIdAdditionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace Velriren.Api
         {
             // The Data of the response is returned directly, so a body the client could not read
             // into a list comes back as whatever Data holds rather than as an error.
-            Velriren.Client.ApiResponse<List<Addition>> localVarResponse = GetFinanceAgreementsByParentIdAdditionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Addition>> localVarResponse = GetFinanceAgreementsByParentIdAdditionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -517,7 +517,7 @@ namespace Velriren.Api
         {
             // Returns only the body, so the status code and headers of the reply are not visible
             // to the caller.
-            Velriren.Client.ApiResponse<Addition> localVarResponse = GetFinanceAgreementsByParentIdAdditionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Addition> localVarResponse = GetFinanceAgreementsByParentIdAdditionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -718,7 +718,7 @@ namespace Velriren.Api
         public Count GetFinanceAgreementsByParentIdAdditionsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The count is read from the body as a Count object, not as a plain number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementsByParentIdAdditionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementsByParentIdAdditionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -906,7 +906,7 @@ namespace Velriren.Api
         public Addition PatchFinanceAgreementsByParentIdAdditionsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the updated item as read from the reply body.
-            Velriren.Client.ApiResponse<Addition> localVarResponse = PatchFinanceAgreementsByParentIdAdditionsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Addition> localVarResponse = PatchFinanceAgreementsByParentIdAdditionsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1056,7 +1056,7 @@ namespace Velriren.Api
         /// <returns>Addition</returns>
         public Addition PostFinanceAgreementsByParentIdAdditions(int parentId, string clientId, Addition addition, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Addition> localVarResponse = PostFinanceAgreementsByParentIdAdditionsWithHttpInfo(parentId, clientId, addition);
+            Velriren.Client.ApiResponse<Addition> localVarResponse = PostFinanceAgreementsByParentIdAdditionsWithHttpInfo(parentId, clientId, addition, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1202,7 +1202,7 @@ namespace Velriren.Api
         {
             // Put replaces the item as a whole, unlike the patch call which sends only the listed
             // operations.
-            Velriren.Client.ApiResponse<Addition> localVarResponse = PutFinanceAgreementsByParentIdAdditionsByIdWithHttpInfo(id, parentId, clientId, addition);
+            Velriren.Client.ApiResponse<Addition> localVarResponse = PutFinanceAgreementsByParentIdAdditionsByIdWithHttpInfo(id, parentId, clientId, addition, operationIndex);
             return localVarResponse.Data;
         }
 

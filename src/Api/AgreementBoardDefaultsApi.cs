@@ -181,7 +181,7 @@ namespace Velriren.Api
         {
             // The response is discarded. With the void signature, a failure can show only as an
             // exception from the exception factory.
-            DeleteFinanceAgreementsByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceAgreementsByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; status code and headers are dropped. Use the WithHttpInfo
             // variant when they are needed.
-            Velriren.Client.ApiResponse<List<BoardDefault>> localVarResponse = GetFinanceAgreementsByParentIdBoardDefaultsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardDefault>> localVarResponse = GetFinanceAgreementsByParentIdBoardDefaultsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Whatever the client deserialized is returned as is. This method does not replace a
             // missing body with an empty list.
             return localVarResponse.Data;
@@ -764,7 +764,7 @@ namespace Velriren.Api
         public BoardDefault GetFinanceAgreementsByParentIdBoardDefaultsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the deserialized BoardDefault is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<BoardDefault> localVarResponse = GetFinanceAgreementsByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardDefault> localVarResponse = GetFinanceAgreementsByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returned as the client produced it. This method adds no null handling.
             return localVarResponse.Data;
         }
@@ -1123,7 +1123,7 @@ namespace Velriren.Api
         public Count GetFinanceAgreementsByParentIdBoardDefaultsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the Count body. Status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementsByParentIdBoardDefaultsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementsByParentIdBoardDefaultsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returned as the client deserialized it.
             return localVarResponse.Data;
         }
@@ -1444,7 +1444,7 @@ namespace Velriren.Api
         public BoardDefault PatchFinanceAgreementsByParentIdBoardDefaultsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the BoardDefault from the response body. Status and headers are dropped.
-            Velriren.Client.ApiResponse<BoardDefault> localVarResponse = PatchFinanceAgreementsByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BoardDefault> localVarResponse = PatchFinanceAgreementsByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // Returned as deserialized.
             return localVarResponse.Data;
         }
@@ -1629,7 +1629,7 @@ namespace Velriren.Api
         public BoardDefault PostFinanceAgreementsByParentIdBoardDefaults(int parentId, string clientId, BoardDefault boardDefault, int operationIndex = 0)
         {
             // Returns the BoardDefault from the response body. Status and headers are dropped.
-            Velriren.Client.ApiResponse<BoardDefault> localVarResponse = PostFinanceAgreementsByParentIdBoardDefaultsWithHttpInfo(parentId, clientId, boardDefault);
+            Velriren.Client.ApiResponse<BoardDefault> localVarResponse = PostFinanceAgreementsByParentIdBoardDefaultsWithHttpInfo(parentId, clientId, boardDefault, operationIndex);
             // Returned as deserialized.
             return localVarResponse.Data;
         }
@@ -1809,7 +1809,7 @@ namespace Velriren.Api
         public BoardDefault PutFinanceAgreementsByParentIdBoardDefaultsById(int id, int parentId, string clientId, BoardDefault boardDefault, int operationIndex = 0)
         {
             // Returns the BoardDefault from the response body. Status and headers are dropped.
-            Velriren.Client.ApiResponse<BoardDefault> localVarResponse = PutFinanceAgreementsByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, boardDefault);
+            Velriren.Client.ApiResponse<BoardDefault> localVarResponse = PutFinanceAgreementsByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, boardDefault, operationIndex);
             // Returned as deserialized.
             return localVarResponse.Data;
         }

@@ -138,7 +138,7 @@ namespace Velriren.Api
         /// <returns>AgreementType</returns>
         public AgreementType PostFinanceAgreementsByIdCopy(int id, string clientId, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<AgreementType> localVarResponse = PostFinanceAgreementsByIdCopyWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<AgreementType> localVarResponse = PostFinanceAgreementsByIdCopyWithHttpInfo(id, clientId, operationIndex);
             // Only the payload is returned. The status code and headers are available from the
             // WithHttpInfo variant.
             return localVarResponse.Data;

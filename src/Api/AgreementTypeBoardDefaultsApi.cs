@@ -162,7 +162,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Failures still surface as exceptions thrown inside the
             // WithHttpInfo call.
-            DeleteFinanceAgreementTypesByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceAgreementTypesByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace Velriren.Api
         {
             // Only the Data part is returned, so status and headers are lost. Use the WithHttpInfo
             // variant when they are needed.
-            Velriren.Client.ApiResponse<List<AgreementTypeBoardDefault>> localVarResponse = GetFinanceAgreementTypesByParentIdBoardDefaultsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AgreementTypeBoardDefault>> localVarResponse = GetFinanceAgreementTypesByParentIdBoardDefaultsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null when the factory accepts a response without a body.
             return localVarResponse.Data;
         }
@@ -451,8 +451,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;AgreementTypeBoardDefault&gt;</returns>
         public async System.Threading.Tasks.Task<List<AgreementTypeBoardDefault>> GetFinanceAgreementTypesByParentIdBoardDefaultsAsync(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // The async wrapper forwards operationIndex and the token, unlike the blocking
-            // wrapper, which passes the remaining parameters only.
+            // The async wrapper forwards operationIndex and the token.
             Velriren.Client.ApiResponse<List<AgreementTypeBoardDefault>> localVarResponse = await GetFinanceAgreementTypesByParentIdBoardDefaultsWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Only the data is returned, and status and headers are dropped.
             return localVarResponse.Data;
@@ -563,7 +562,7 @@ namespace Velriren.Api
         {
             // The filter and paging values are forwarded to the by-id request as they are; the
             // shown code does not drop them.
-            Velriren.Client.ApiResponse<AgreementTypeBoardDefault> localVarResponse = GetFinanceAgreementTypesByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AgreementTypeBoardDefault> localVarResponse = GetFinanceAgreementTypesByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null if a response without a body is accepted by the factory.
             return localVarResponse.Data;
         }
@@ -785,7 +784,7 @@ namespace Velriren.Api
         public Count GetFinanceAgreementTypesByParentIdBoardDefaultsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The count wrapper returns only the Count body.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdBoardDefaultsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdBoardDefaultsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null if the factory accepts a response without a body.
             return localVarResponse.Data;
         }
@@ -995,7 +994,7 @@ namespace Velriren.Api
         {
             // The patch list is forwarded unchanged. Nullness is checked in the WithHttpInfo
             // method.
-            Velriren.Client.ApiResponse<AgreementTypeBoardDefault> localVarResponse = PatchFinanceAgreementTypesByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<AgreementTypeBoardDefault> localVarResponse = PatchFinanceAgreementTypesByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // The service's returned object is what this method returns, and Data can be null if
             // the body was empty.
             return localVarResponse.Data;
@@ -1167,7 +1166,7 @@ namespace Velriren.Api
         {
             // The new object is forwarded as given, and the call returns whatever the service
             // sends back.
-            Velriren.Client.ApiResponse<AgreementTypeBoardDefault> localVarResponse = PostFinanceAgreementTypesByParentIdBoardDefaultsWithHttpInfo(parentId, clientId, agreementTypeBoardDefault);
+            Velriren.Client.ApiResponse<AgreementTypeBoardDefault> localVarResponse = PostFinanceAgreementTypesByParentIdBoardDefaultsWithHttpInfo(parentId, clientId, agreementTypeBoardDefault, operationIndex);
             // The returned object is the service's copy, not the one passed in.
             return localVarResponse.Data;
         }
@@ -1331,7 +1330,7 @@ namespace Velriren.Api
         public AgreementTypeBoardDefault PutFinanceAgreementTypesByParentIdBoardDefaultsById(int id, int parentId, string clientId, AgreementTypeBoardDefault agreementTypeBoardDefault, int operationIndex = 0)
         {
             // The full object is forwarded for replacement of the item named by id.
-            Velriren.Client.ApiResponse<AgreementTypeBoardDefault> localVarResponse = PutFinanceAgreementTypesByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, agreementTypeBoardDefault);
+            Velriren.Client.ApiResponse<AgreementTypeBoardDefault> localVarResponse = PutFinanceAgreementTypesByParentIdBoardDefaultsByIdWithHttpInfo(id, parentId, clientId, agreementTypeBoardDefault, operationIndex);
             // The returned object is the service's copy after the update.
             return localVarResponse.Data;
         }

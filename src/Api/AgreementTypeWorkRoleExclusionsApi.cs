@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // Forwards to the WithHttpInfo form and discards the response. Failures still surface
             // as exceptions from the factory.
-            DeleteFinanceAgreementTypesByParentIdWorkRoleExclusionsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceAgreementTypesByParentIdWorkRoleExclusionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace Velriren.Api
         {
             // The list form returns only Data and drops status and headers. Use the WithHttpInfo
             // form to read them.
-            ApiResponse<List<AgreementTypeWorkRoleExclusion>> localVarResponse = GetFinanceAgreementTypesByParentIdWorkRoleExclusionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<AgreementTypeWorkRoleExclusion>> localVarResponse = GetFinanceAgreementTypesByParentIdWorkRoleExclusionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. It is not checked for null here.
             return localVarResponse.Data;
         }
@@ -538,7 +538,7 @@ namespace Velriren.Api
         public AgreementTypeWorkRoleExclusion GetFinanceAgreementTypesByParentIdWorkRoleExclusionsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Unwraps Data only. Status and headers are dropped.
-            ApiResponse<AgreementTypeWorkRoleExclusion> localVarResponse = GetFinanceAgreementTypesByParentIdWorkRoleExclusionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<AgreementTypeWorkRoleExclusion> localVarResponse = GetFinanceAgreementTypesByParentIdWorkRoleExclusionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -745,7 +745,7 @@ namespace Velriren.Api
         public Count GetFinanceAgreementTypesByParentIdWorkRoleExclusionsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Unwraps the Count model from the response.
-            ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdWorkRoleExclusionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdWorkRoleExclusionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -940,7 +940,7 @@ namespace Velriren.Api
         public AgreementTypeWorkRoleExclusion PostFinanceAgreementTypesByParentIdWorkRoleExclusions(int parentId, string clientId, AgreementTypeWorkRoleExclusion agreementTypeWorkRoleExclusion, int operationIndex = 0)
         {
             // Returns the created record as deserialized from the response Data.
-            ApiResponse<AgreementTypeWorkRoleExclusion> localVarResponse = PostFinanceAgreementTypesByParentIdWorkRoleExclusionsWithHttpInfo(parentId, clientId, agreementTypeWorkRoleExclusion);
+            ApiResponse<AgreementTypeWorkRoleExclusion> localVarResponse = PostFinanceAgreementTypesByParentIdWorkRoleExclusionsWithHttpInfo(parentId, clientId, agreementTypeWorkRoleExclusion, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -186,7 +186,7 @@ namespace Velriren.Api
             // This is the blocking delete. The ApiResponse is dropped, so the caller learns of a
             // failure only if an exception is thrown on the way; a status the exception factory
             // lets through returns normally with nothing to inspect.
-            DeleteFinanceAgreementTypesByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceAgreementTypesByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -377,7 +377,7 @@ namespace Velriren.Api
             // This returns only Data. Status code and headers are discarded, so call the
             // WithHttpInfo form when they matter. A failing status that the factory does not turn
             // into an exception comes back as whatever Data the client produced.
-            Velriren.Client.ApiResponse<List<AgreementTypeWorkRole>> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AgreementTypeWorkRole>> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -670,7 +670,7 @@ namespace Velriren.Api
         {
             // This returns only the single AgreementTypeWorkRole from Data and discards status and
             // headers.
-            Velriren.Client.ApiResponse<AgreementTypeWorkRole> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AgreementTypeWorkRole> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check is made on Data before it is returned.
             return localVarResponse.Data;
         }
@@ -946,7 +946,7 @@ namespace Velriren.Api
         public Count GetFinanceAgreementTypesByParentIdWorkrolesCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This returns only the Count model and discards status and headers.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a check, so a status the factory lets through yields
             // whatever Count the client produced.
             return localVarResponse.Data;
@@ -1214,7 +1214,7 @@ namespace Velriren.Api
         {
             // This returns only the list of AgreementTypeWorkRoleInfo and drops status and
             // headers.
-            Velriren.Client.ApiResponse<List<AgreementTypeWorkRoleInfo>> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AgreementTypeWorkRoleInfo>> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as is, with no null or status check here.
             return localVarResponse.Data;
         }
@@ -1479,7 +1479,7 @@ namespace Velriren.Api
         public AgreementTypeWorkRoleInfo GetFinanceAgreementTypesByParentIdWorkrolesInfoById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This returns only the single AgreementTypeWorkRoleInfo from Data.
-            Velriren.Client.ApiResponse<AgreementTypeWorkRoleInfo> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesInfoByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AgreementTypeWorkRoleInfo> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesInfoByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Status and headers are discarded, so use the WithHttpInfo form to see them.
             return localVarResponse.Data;
         }
@@ -1745,7 +1745,7 @@ namespace Velriren.Api
         public Count GetFinanceAgreementTypesByParentIdWorkrolesInfoCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This returns only the Count for the info route.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdWorkrolesInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a check, so status and headers are lost here.
             return localVarResponse.Data;
         }
@@ -1999,7 +1999,7 @@ namespace Velriren.Api
         {
             // This returns only the updated AgreementTypeWorkRole from Data and drops status and
             // headers.
-            Velriren.Client.ApiResponse<AgreementTypeWorkRole> localVarResponse = PatchFinanceAgreementTypesByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<AgreementTypeWorkRole> localVarResponse = PatchFinanceAgreementTypesByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // A patch that the factory lets fail comes back as whatever Data the client produced,
             // with no exception.
             return localVarResponse.Data;
@@ -2187,7 +2187,7 @@ namespace Velriren.Api
         {
             // This returns only the created AgreementTypeWorkRole from Data and drops status and
             // headers.
-            Velriren.Client.ApiResponse<AgreementTypeWorkRole> localVarResponse = PostFinanceAgreementTypesByParentIdWorkrolesWithHttpInfo(parentId, clientId, agreementTypeWorkRole);
+            Velriren.Client.ApiResponse<AgreementTypeWorkRole> localVarResponse = PostFinanceAgreementTypesByParentIdWorkrolesWithHttpInfo(parentId, clientId, agreementTypeWorkRole, operationIndex);
             // A failing create that the factory lets through returns normally.
             return localVarResponse.Data;
         }
@@ -2366,7 +2366,7 @@ namespace Velriren.Api
         public AgreementTypeWorkRole PutFinanceAgreementTypesByParentIdWorkrolesById(int id, int parentId, string clientId, AgreementTypeWorkRole agreementTypeWorkRole, int operationIndex = 0)
         {
             // This returns only the AgreementTypeWorkRole from Data after the replace.
-            Velriren.Client.ApiResponse<AgreementTypeWorkRole> localVarResponse = PutFinanceAgreementTypesByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, agreementTypeWorkRole);
+            Velriren.Client.ApiResponse<AgreementTypeWorkRole> localVarResponse = PutFinanceAgreementTypesByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, agreementTypeWorkRole, operationIndex);
             // Status and headers are dropped, so use the WithHttpInfo form to see them.
             return localVarResponse.Data;
         }

@@ -157,7 +157,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. Failures only surface if the exception factory or
             // the client throws.
-            DeleteFinanceAgreementTypesByParentIdWorkTypeExclusionsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceAgreementTypesByParentIdWorkTypeExclusionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace Velriren.Api
         /// <returns>List<AgreementTypeWorkTypeExclusion></returns>
         public List<AgreementTypeWorkTypeExclusion> GetFinanceAgreementTypesByParentIdWorkTypeExclusions(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<AgreementTypeWorkTypeExclusion>> localVarResponse = GetFinanceAgreementTypesByParentIdWorkTypeExclusionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AgreementTypeWorkTypeExclusion>> localVarResponse = GetFinanceAgreementTypesByParentIdWorkTypeExclusionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized payload is returned. Status code and headers are available
             // only through the WithHttpInfo variant.
             return localVarResponse.Data;
@@ -516,7 +516,7 @@ namespace Velriren.Api
         /// <returns>AgreementTypeWorkTypeExclusion</returns>
         public AgreementTypeWorkTypeExclusion GetFinanceAgreementTypesByParentIdWorkTypeExclusionsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<AgreementTypeWorkTypeExclusion> localVarResponse = GetFinanceAgreementTypesByParentIdWorkTypeExclusionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AgreementTypeWorkTypeExclusion> localVarResponse = GetFinanceAgreementTypesByParentIdWorkTypeExclusionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -716,7 +716,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetFinanceAgreementTypesByParentIdWorkTypeExclusionsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdWorkTypeExclusionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdWorkTypeExclusionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -902,7 +902,7 @@ namespace Velriren.Api
         /// <returns>AgreementTypeWorkTypeExclusion</returns>
         public AgreementTypeWorkTypeExclusion PostFinanceAgreementTypesByParentIdWorkTypeExclusions(int parentId, string clientId, AgreementTypeWorkTypeExclusion agreementTypeWorkTypeExclusion, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<AgreementTypeWorkTypeExclusion> localVarResponse = PostFinanceAgreementTypesByParentIdWorkTypeExclusionsWithHttpInfo(parentId, clientId, agreementTypeWorkTypeExclusion);
+            Velriren.Client.ApiResponse<AgreementTypeWorkTypeExclusion> localVarResponse = PostFinanceAgreementTypesByParentIdWorkTypeExclusionsWithHttpInfo(parentId, clientId, agreementTypeWorkTypeExclusion, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -170,7 +170,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded, so failures surface only as exceptions from the
             // factory or the client.
-            DeleteFinanceAgreementTypesByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceAgreementTypesByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -336,7 +336,7 @@ namespace Velriren.Api
         {
             // Returns only Data; the status code and headers are dropped. The page, pageSize and
             // pageId rules described in the parameter docs apply unchanged.
-            Velriren.Client.ApiResponse<List<AgreementTypeWorkType>> localVarResponse = GetFinanceAgreementTypesByParentIdWorktypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AgreementTypeWorkType>> localVarResponse = GetFinanceAgreementTypesByParentIdWorktypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -584,7 +584,7 @@ namespace Velriren.Api
         {
             // Unwraps Data only. The optional query values are forwarded in the same order as the
             // method's parameter list.
-            Velriren.Client.ApiResponse<AgreementTypeWorkType> localVarResponse = GetFinanceAgreementTypesByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AgreementTypeWorkType> localVarResponse = GetFinanceAgreementTypesByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -815,7 +815,7 @@ namespace Velriren.Api
         public Count GetFinanceAgreementTypesByParentIdWorktypesCount(int parentId, string clientId, string? conditions = default(string?), string? childConditions = default(string?), string? customFieldConditions = default(string?), string? orderBy = default(string?), string? fields = default(string?), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count object, not a number. The value lives inside Data.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdWorktypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementTypesByParentIdWorktypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1027,7 +1027,7 @@ namespace Velriren.Api
         public AgreementTypeWorkType PatchFinanceAgreementTypesByParentIdWorktypesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns only the updated object in Data.
-            Velriren.Client.ApiResponse<AgreementTypeWorkType> localVarResponse = PatchFinanceAgreementTypesByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<AgreementTypeWorkType> localVarResponse = PatchFinanceAgreementTypesByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1200,7 +1200,7 @@ namespace Velriren.Api
         public AgreementTypeWorkType PostFinanceAgreementTypesByParentIdWorktypes(int parentId, string clientId, AgreementTypeWorkType agreementTypeWorkType, int operationIndex = 0)
         {
             // Returns only the created object, not the status.
-            Velriren.Client.ApiResponse<AgreementTypeWorkType> localVarResponse = PostFinanceAgreementTypesByParentIdWorktypesWithHttpInfo(parentId, clientId, agreementTypeWorkType);
+            Velriren.Client.ApiResponse<AgreementTypeWorkType> localVarResponse = PostFinanceAgreementTypesByParentIdWorktypesWithHttpInfo(parentId, clientId, agreementTypeWorkType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1369,7 +1369,7 @@ namespace Velriren.Api
         public AgreementTypeWorkType PutFinanceAgreementTypesByParentIdWorktypesById(int id, int parentId, string clientId, AgreementTypeWorkType agreementTypeWorkType, int operationIndex = 0)
         {
             // Returns only Data.
-            Velriren.Client.ApiResponse<AgreementTypeWorkType> localVarResponse = PutFinanceAgreementTypesByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, agreementTypeWorkType);
+            Velriren.Client.ApiResponse<AgreementTypeWorkType> localVarResponse = PutFinanceAgreementTypesByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, agreementTypeWorkType, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
              // Blocking form of the delete. The ApiResponse is discarded, so only an exception
              // from the factory or the client signals failure.
-             DeleteFinanceAgreementsByParentIdWorkRoleExclusionsByIdWithHttpInfo(id, parentId, clientId);
+             DeleteFinanceAgreementsByParentIdWorkRoleExclusionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace Velriren.Api
         public List<AgreementWorkRoleExclusion> GetFinanceAgreementsByParentIdWorkRoleExclusions(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the deserialized list. Status and headers are dropped.
-            Velriren.Client.ApiResponse<List<AgreementWorkRoleExclusion>> localVarResponse = GetFinanceAgreementsByParentIdWorkRoleExclusionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AgreementWorkRoleExclusion>> localVarResponse = GetFinanceAgreementsByParentIdWorkRoleExclusionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be whatever the client produced for the response body. Nothing here
             // substitutes an empty list.
             return localVarResponse.Data;
@@ -580,7 +580,7 @@ namespace Velriren.Api
         public Count GetFinanceAgreementsByParentIdWorkRoleExclusionsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count model, not an int. Callers read the number from that object.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementsByParentIdWorkRoleExclusionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementsByParentIdWorkRoleExclusionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -810,7 +810,7 @@ namespace Velriren.Api
         public AgreementWorkRoleExclusion PostFinanceAgreementsByParentIdWorkRoleExclusions(int parentId, string clientId, AgreementWorkRoleExclusion agreementWorkRoleExclusion, int operationIndex = 0)
         {
             // Returns the created exclusion as deserialized from the response body.
-            Velriren.Client.ApiResponse<AgreementWorkRoleExclusion> localVarResponse = PostFinanceAgreementsByParentIdWorkRoleExclusionsWithHttpInfo(parentId, clientId, agreementWorkRoleExclusion);
+            Velriren.Client.ApiResponse<AgreementWorkRoleExclusion> localVarResponse = PostFinanceAgreementsByParentIdWorkRoleExclusionsWithHttpInfo(parentId, clientId, agreementWorkRoleExclusion, operationIndex);
             return localVarResponse.Data;
         }
 

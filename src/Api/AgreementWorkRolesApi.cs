@@ -187,7 +187,7 @@ namespace Velriren.Api
             // The sync void form discards the response. Failure is only seen through an exception
             // from the WithHttpInfo call, so with a null ExceptionFactory an error response passes
             // silently.
-            DeleteFinanceAgreementsByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceAgreementsByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -376,7 +376,7 @@ namespace Velriren.Api
         {
             // Only Data is kept; status and headers are dropped. Callers that need the paging link
             // header must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<AgreementWorkRole>> localVarResponse = GetFinanceAgreementsByParentIdWorkrolesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AgreementWorkRole>> localVarResponse = GetFinanceAgreementsByParentIdWorkrolesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the body after deserialization into List<AgreementWorkRole>.
             return localVarResponse.Data;
         }
@@ -619,7 +619,7 @@ namespace Velriren.Api
         {
             // This also accepts list-style filter and paging arguments for a single-item fetch,
             // and forwards them as query parameters without change.
-            Velriren.Client.ApiResponse<AgreementWorkRole> localVarResponse = GetFinanceAgreementsByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AgreementWorkRole> localVarResponse = GetFinanceAgreementsByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is one AgreementWorkRole parsed from the body.
             return localVarResponse.Data;
         }
@@ -848,7 +848,7 @@ namespace Velriren.Api
         public Count GetFinanceAgreementsByParentIdWorkrolesCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns a Count model and not an int, so callers read the number from that object.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementsByParentIdWorkrolesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementsByParentIdWorkrolesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the deserialized Count body.
             return localVarResponse.Data;
         }
@@ -1059,7 +1059,7 @@ namespace Velriren.Api
         public AgreementWorkRole PatchFinanceAgreementsByParentIdWorkrolesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only Data is returned; the rest of the response is dropped.
-            Velriren.Client.ApiResponse<AgreementWorkRole> localVarResponse = PatchFinanceAgreementsByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<AgreementWorkRole> localVarResponse = PatchFinanceAgreementsByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // The server's view of the work role after the patch is applied.
             return localVarResponse.Data;
         }
@@ -1234,7 +1234,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, which should hold the created entity, including the id the
             // server assigns.
-            Velriren.Client.ApiResponse<AgreementWorkRole> localVarResponse = PostFinanceAgreementsByParentIdWorkrolesWithHttpInfo(parentId, clientId, agreementWorkRole);
+            Velriren.Client.ApiResponse<AgreementWorkRole> localVarResponse = PostFinanceAgreementsByParentIdWorkrolesWithHttpInfo(parentId, clientId, agreementWorkRole, operationIndex);
             // The created work role as returned by the server.
             return localVarResponse.Data;
         }
@@ -1404,7 +1404,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Because PUT replaces the whole record, fields left unset on
             // the model come back reset to their defaults.
-            Velriren.Client.ApiResponse<AgreementWorkRole> localVarResponse = PutFinanceAgreementsByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, agreementWorkRole);
+            Velriren.Client.ApiResponse<AgreementWorkRole> localVarResponse = PutFinanceAgreementsByParentIdWorkrolesByIdWithHttpInfo(id, parentId, clientId, agreementWorkRole, operationIndex);
             // The server's full record after replacement.
             return localVarResponse.Data;
         }

@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // Blocking delete. The response is discarded, so a failure reaches the caller only if
             // the factory turns it into an exception.
-            DeleteFinanceAgreementsByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceAgreementsByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body. Status and headers stay on the response, which
             // this variant does not expose.
-            Velriren.Client.ApiResponse<List<AgreementWorkType>> localVarResponse = GetFinanceAgreementsByParentIdWorktypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AgreementWorkType>> localVarResponse = GetFinanceAgreementsByParentIdWorktypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -589,7 +589,7 @@ namespace Velriren.Api
         public AgreementWorkType GetFinanceAgreementsByParentIdWorktypesById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the single work type from the response body; status and headers are dropped.
-            Velriren.Client.ApiResponse<AgreementWorkType> localVarResponse = GetFinanceAgreementsByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AgreementWorkType> localVarResponse = GetFinanceAgreementsByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -822,7 +822,7 @@ namespace Velriren.Api
         public Count GetFinanceAgreementsByParentIdWorktypesCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count body only; status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementsByParentIdWorktypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceAgreementsByParentIdWorktypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1040,7 +1040,7 @@ namespace Velriren.Api
         public AgreementWorkType PatchFinanceAgreementsByParentIdWorktypesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the work type the response body carries after the patch.
-            Velriren.Client.ApiResponse<AgreementWorkType> localVarResponse = PatchFinanceAgreementsByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<AgreementWorkType> localVarResponse = PatchFinanceAgreementsByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1204,7 +1204,7 @@ namespace Velriren.Api
         public AgreementWorkType PostFinanceAgreementsByParentIdWorktypes(int parentId, string clientId, AgreementWorkType agreementWorkType, int operationIndex = 0)
         {
             // Returns the created work type as the response body describes it.
-            Velriren.Client.ApiResponse<AgreementWorkType> localVarResponse = PostFinanceAgreementsByParentIdWorktypesWithHttpInfo(parentId, clientId, agreementWorkType);
+            Velriren.Client.ApiResponse<AgreementWorkType> localVarResponse = PostFinanceAgreementsByParentIdWorktypesWithHttpInfo(parentId, clientId, agreementWorkType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1362,7 +1362,7 @@ namespace Velriren.Api
         public AgreementWorkType PutFinanceAgreementsByParentIdWorktypesById(int id, int parentId, string clientId, AgreementWorkType agreementWorkType, int operationIndex = 0)
         {
             // Returns the work type carried in the response body after the replace.
-            Velriren.Client.ApiResponse<AgreementWorkType> localVarResponse = PutFinanceAgreementsByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, agreementWorkType);
+            Velriren.Client.ApiResponse<AgreementWorkType> localVarResponse = PutFinanceAgreementsByParentIdWorktypesByIdWithHttpInfo(id, parentId, clientId, agreementWorkType, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -155,7 +155,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. Failures surface only as exceptions thrown from
             // the exception factory.
-            DeleteSystemAllowedfiletypesByIdWithHttpInfo(id, clientId);
+            DeleteSystemAllowedfiletypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace Velriren.Api
         /// <returns>List&lt;AllowedFileType&gt;</returns>
         public List<AllowedFileType> GetSystemAllowedfiletypes(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<AllowedFileType>> localVarResponse = GetSystemAllowedfiletypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AllowedFileType>> localVarResponse = GetSystemAllowedfiletypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Status and headers are available through the
             // WithHttpInfo variant.
             return localVarResponse.Data;
@@ -512,7 +512,7 @@ namespace Velriren.Api
         /// <returns>AllowedFileType</returns>
         public AllowedFileType GetSystemAllowedfiletypesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<AllowedFileType> localVarResponse = GetSystemAllowedfiletypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AllowedFileType> localVarResponse = GetSystemAllowedfiletypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -709,7 +709,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetSystemAllowedfiletypesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemAllowedfiletypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemAllowedfiletypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -897,7 +897,7 @@ namespace Velriren.Api
         {
             // Returns the server's copy of the entity after the patch is applied, as deserialized
             // from the response.
-            Velriren.Client.ApiResponse<AllowedFileType> localVarResponse = PatchSystemAllowedfiletypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<AllowedFileType> localVarResponse = PatchSystemAllowedfiletypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1051,7 +1051,7 @@ namespace Velriren.Api
         {
             // Returns the created entity as the server reports it, including values the server
             // assigned.
-            Velriren.Client.ApiResponse<AllowedFileType> localVarResponse = PostSystemAllowedFileTypesWithHttpInfo(clientId, allowedFileType);
+            Velriren.Client.ApiResponse<AllowedFileType> localVarResponse = PostSystemAllowedFileTypesWithHttpInfo(clientId, allowedFileType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1195,7 +1195,7 @@ namespace Velriren.Api
         /// <returns>AllowedFileType</returns>
         public AllowedFileType PutSystemAllowedfiletypesById(int id, string clientId, AllowedFileType allowedFileType, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<AllowedFileType> localVarResponse = PutSystemAllowedfiletypesByIdWithHttpInfo(id, clientId, allowedFileType);
+            Velriren.Client.ApiResponse<AllowedFileType> localVarResponse = PutSystemAllowedfiletypesByIdWithHttpInfo(id, clientId, allowedFileType, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -173,7 +173,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are dropped. Call the
             // WithHttpInfo variant to see them.
-            Velriren.Client.ApiResponse<List<ApiMember>> localVarResponse = GetSystemApiMembersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ApiMember>> localVarResponse = GetSystemApiMembersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -448,7 +448,7 @@ namespace Velriren.Api
         {
             // The record id goes only into the URL path, while clientId goes into a header, as in
             // every other method.
-            Velriren.Client.ApiResponse<ApiMember> localVarResponse = GetSystemApiMembersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ApiMember> localVarResponse = GetSystemApiMembersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -693,7 +693,7 @@ namespace Velriren.Api
         public Count GetSystemApiMembersCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Count returns only the body object, not a list of members.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemApiMembersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemApiMembersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -930,7 +930,7 @@ namespace Velriren.Api
         {
             // The default member is returned as a single ApiMember, the same type as a by-id
             // fetch.
-            Velriren.Client.ApiResponse<ApiMember> localVarResponse = GetSystemApiMembersDefaultWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ApiMember> localVarResponse = GetSystemApiMembersDefaultWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1155,7 +1155,7 @@ namespace Velriren.Api
         {
             // The patch result is the member returned by the server, not the list of operations
             // sent.
-            Velriren.Client.ApiResponse<ApiMember> localVarResponse = PatchSystemApiMembersByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ApiMember> localVarResponse = PatchSystemApiMembersByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1310,7 +1310,7 @@ namespace Velriren.Api
         public ApiMember PostSystemApiMembers(string clientId, ApiMember apiMember, int operationIndex = 0)
         {
             // The created member as returned by the server is what this method returns.
-            Velriren.Client.ApiResponse<ApiMember> localVarResponse = PostSystemApiMembersWithHttpInfo(clientId, apiMember);
+            Velriren.Client.ApiResponse<ApiMember> localVarResponse = PostSystemApiMembersWithHttpInfo(clientId, apiMember, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1456,7 +1456,7 @@ namespace Velriren.Api
         public ApiMember PutSystemApiMembersById(int id, string clientId, ApiMember apiMember, int operationIndex = 0)
         {
             // PUT sends the whole member, unlike PATCH, which sends a list of operations.
-            Velriren.Client.ApiResponse<ApiMember> localVarResponse = PutSystemApiMembersByIdWithHttpInfo(id, clientId, apiMember);
+            Velriren.Client.ApiResponse<ApiMember> localVarResponse = PutSystemApiMembersByIdWithHttpInfo(id, clientId, apiMember, operationIndex);
             return localVarResponse.Data;
         }
 

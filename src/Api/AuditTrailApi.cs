@@ -172,10 +172,8 @@ namespace Velriren.Api
         /// <returns>List&lt;AuditTrailEntry&gt;</returns>
         public List<AuditTrailEntry> GetSystemAudittrail(string clientId, string type = default, int? id = default, string deviceIdentifier = default, int? xrefRecId = default, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The blocking wrapper does not pass operationIndex on, so the inner call always runs
-            // with its default of 0 whatever the caller gave; the async wrapper does forward it.
             // Data is returned without a null check, so an empty body yields null.
-            ApiResponse<List<AuditTrailEntry>> localVarResponse = GetSystemAudittrailWithHttpInfo(clientId, type, id, deviceIdentifier, xrefRecId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<AuditTrailEntry>> localVarResponse = GetSystemAudittrailWithHttpInfo(clientId, type, id, deviceIdentifier, xrefRecId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -437,9 +435,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetSystemAudittrailCount(string clientId, string type = default, int? id = default, string deviceIdentifier = default, int? xrefRecId = default, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // As with the list call, operationIndex is not forwarded here, so
-            // RequestOptions.OperationIndex is always 0 on the blocking count path.
-            ApiResponse<Count> localVarResponse = GetSystemAudittrailCountWithHttpInfo(clientId, type, id, deviceIdentifier, xrefRecId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetSystemAudittrailCountWithHttpInfo(clientId, type, id, deviceIdentifier, xrefRecId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -563,8 +559,7 @@ namespace Velriren.Api
         /// <returns>Task of Count</returns>
         public async System.Threading.Tasks.Task<Count> GetSystemAudittrailCountAsync(string clientId, string type = default, int? id = default, string deviceIdentifier = default, int? xrefRecId = default, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0, CancellationToken cancellationToken = default)
         {
-            // Unlike the blocking wrapper, this forwards both operationIndex and the cancellation
-            // token.
+            // This forwards both operationIndex and the cancellation token.
             Velriren.Client.ApiResponse<Count> localVarResponse = await GetSystemAudittrailCountWithHttpInfoAsync(clientId, type, id, deviceIdentifier, xrefRecId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 

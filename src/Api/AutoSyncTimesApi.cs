@@ -168,7 +168,7 @@ namespace Velriren.Api
         /// <returns></returns>
         public void DeleteSystemAutoSyncTimeById(int id, string clientId, int operationIndex = 0)
         {
-            this.DeleteSystemAutoSyncTimeByIdWithHttpInfo(id, clientId);
+            this.DeleteSystemAutoSyncTimeByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -333,7 +333,7 @@ namespace Velriren.Api
             // Only the body is kept; the status and headers are dropped. A caller who needs the
             // paging id, which the pageId parameter describes as coming back in the headers of the
             // previous page, has to use GetSystemAutoSyncTimeWithHttpInfo.
-            Velriren.Client.ApiResponse<List<AutoSyncTime>> localVarResponse = this.GetSystemAutoSyncTimeWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<AutoSyncTime>> localVarResponse = this.GetSystemAutoSyncTimeWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This returns Data as deserialized by the client. When the ExceptionFactory lets a
             // response through, this method does not itself check the status.
             return localVarResponse.Data;
@@ -541,7 +541,7 @@ namespace Velriren.Api
         {
             // Only the single deserialized AutoSyncTime is returned. The status and headers are
             // available through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<AutoSyncTime> localVarResponse = this.GetSystemAutoSyncTimeByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<AutoSyncTime> localVarResponse = this.GetSystemAutoSyncTimeByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -739,7 +739,7 @@ namespace Velriren.Api
         {
             // This returns the Count model rather than a bare number, and the status and headers
             // are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = this.GetSystemAutoSyncTimeCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = this.GetSystemAutoSyncTimeCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -923,7 +923,7 @@ namespace Velriren.Api
         public AutoSyncTime PatchSystemAutoSyncTimeById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the patched AutoSyncTime from the response body is returned.
-            Velriren.Client.ApiResponse<AutoSyncTime> localVarResponse = this.PatchSystemAutoSyncTimeByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<AutoSyncTime> localVarResponse = this.PatchSystemAutoSyncTimeByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1075,7 +1075,7 @@ namespace Velriren.Api
         {
             // Only the created AutoSyncTime is returned. Any server-assigned values appear in that
             // returned object, not in the object that was passed in.
-            Velriren.Client.ApiResponse<AutoSyncTime> localVarResponse = this.PostSystemAutoSyncTimeWithHttpInfo(clientId, autoSyncTime);
+            Velriren.Client.ApiResponse<AutoSyncTime> localVarResponse = this.PostSystemAutoSyncTimeWithHttpInfo(clientId, autoSyncTime, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1219,7 +1219,7 @@ namespace Velriren.Api
         public AutoSyncTime PutSystemAutoSyncTimeById(int id, string clientId, AutoSyncTime autoSyncTime, int operationIndex = 0)
         {
             // Only the replaced AutoSyncTime is returned.
-            Velriren.Client.ApiResponse<AutoSyncTime> localVarResponse = this.PutSystemAutoSyncTimeByIdWithHttpInfo(id, clientId, autoSyncTime);
+            Velriren.Client.ApiResponse<AutoSyncTime> localVarResponse = this.PutSystemAutoSyncTimeByIdWithHttpInfo(id, clientId, autoSyncTime, operationIndex);
             return localVarResponse.Data;
         }
 

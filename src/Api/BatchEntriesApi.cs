@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // The blocking wrappers return only Data. Status code and headers are available only
             // through the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<Velriren.Model.BatchEntry>> localVarResponse = GetFinanceAccountingBatchesByParentIdEntriesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.BatchEntry>> localVarResponse = GetFinanceAccountingBatchesByParentIdEntriesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -393,7 +393,7 @@ namespace Velriren.Api
         /// <returns>BatchEntry</returns>
         public Velriren.Model.BatchEntry GetFinanceAccountingBatchesByParentIdEntriesById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.BatchEntry> localVarResponse = GetFinanceAccountingBatchesByParentIdEntriesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.BatchEntry> localVarResponse = GetFinanceAccountingBatchesByParentIdEntriesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -591,7 +591,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Velriren.Model.Count GetFinanceAccountingBatchesByParentIdEntriesCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceAccountingBatchesByParentIdEntriesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceAccountingBatchesByParentIdEntriesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

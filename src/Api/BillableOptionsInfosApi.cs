@@ -153,9 +153,7 @@ namespace Velriren.Api
         /// <returns>List&lt;BillableOptionsInfo&gt;</returns>
         public List<BillableOptionsInfo> GetSystemBillableOptionsInfo(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The blocking form does not forward operationIndex, so the request always carries the
-            // default of 0 here, unlike the asynchronous form which passes it through.
-            Velriren.Client.ApiResponse<List<BillableOptionsInfo>> localVarResponse = GetSystemBillableOptionsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BillableOptionsInfo>> localVarResponse = GetSystemBillableOptionsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -381,8 +379,8 @@ namespace Velriren.Api
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId, null));
 
             localVarRequestOptions.Operation = "BillableOptionsInfosApi.GetSystemBillableOptionsInfo";
-            // Unlike the blocking path, the caller's operationIndex reaches this line because the
-            // asynchronous wrapper forwards it.
+            // The caller's operationIndex reaches this line because the asynchronous wrapper
+            // forwards it.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request

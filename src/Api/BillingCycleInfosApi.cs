@@ -170,7 +170,7 @@ namespace Velriren.Api
             // Only the deserialized body is returned. Status code and headers, including the Link
             // header that carries the next pageId, are available only from the WithHttpInfo
             // variant.
-            var localVarResponse = GetFinanceBillingCyclesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            var localVarResponse = GetFinanceBillingCyclesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -420,7 +420,7 @@ namespace Velriren.Api
         {
             // The list comes back as the response body only. Following pages need the pageId from
             // the Link header, which this wrapper does not expose.
-            var localVarResponse = GetFinanceBillingCyclesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            var localVarResponse = GetFinanceBillingCyclesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -640,7 +640,7 @@ namespace Velriren.Api
         public Count GetFinanceBillingCyclesInfoCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the Count body is returned. Status and headers are dropped.
-            var localVarResponse = GetFinanceBillingCyclesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            var localVarResponse = GetFinanceBillingCyclesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -108,7 +108,7 @@ namespace Velriren.Api
         /// </summary>
         public void DeleteFinanceBillingCyclesById(int id, string clientId, int operationIndex = 0)
         {
-            DeleteFinanceBillingCyclesByIdWithHttpInfo(id, clientId);
+            DeleteFinanceBillingCyclesByIdWithHttpInfo(id, clientId, operationIndex);
         }
         /// <summary>
         /// The response is typed as Object because the delete has no modelled body. clientId is
@@ -221,7 +221,7 @@ namespace Velriren.Api
         /// </summary>
         public List<BillingCycle> GetFinanceBillingCycles(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<BillingCycle>> localVarResponse = GetFinanceBillingCyclesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BillingCycle>> localVarResponse = GetFinanceBillingCyclesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -396,7 +396,7 @@ namespace Velriren.Api
         /// </summary>
         public BillingCycle GetFinanceBillingCyclesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BillingCycle> localVarResponse = GetFinanceBillingCyclesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BillingCycle> localVarResponse = GetFinanceBillingCyclesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -561,7 +561,7 @@ namespace Velriren.Api
         /// </summary>
         public List<Usage> GetFinanceBillingCyclesByIdUsages(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingCyclesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingCyclesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -726,7 +726,7 @@ namespace Velriren.Api
         /// </summary>
         public List<Usage> GetFinanceBillingCyclesByIdUsagesList(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingCyclesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingCyclesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -889,7 +889,7 @@ namespace Velriren.Api
         /// </summary>
         public Count GetFinanceBillingCyclesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceBillingCyclesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceBillingCyclesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1050,7 +1050,7 @@ namespace Velriren.Api
         /// </summary>
         public BillingCycle PatchFinanceBillingCyclesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BillingCycle> localVarResponse = PatchFinanceBillingCyclesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BillingCycle> localVarResponse = PatchFinanceBillingCyclesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1160,7 +1160,7 @@ namespace Velriren.Api
         /// </summary>
         public BillingCycle PatchProcurementCatalogByParentIdVendorsByIdById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BillingCycle> localVarResponse = PatchProcurementCatalogByParentIdVendorsByIdByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BillingCycle> localVarResponse = PatchProcurementCatalogByParentIdVendorsByIdByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1272,7 +1272,7 @@ namespace Velriren.Api
         /// </summary>
         public BillingCycle PostFinanceBillingCycles(string clientId, BillingCycle billingCycle, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BillingCycle> localVarResponse = PostFinanceBillingCyclesWithHttpInfo(clientId, billingCycle);
+            Velriren.Client.ApiResponse<BillingCycle> localVarResponse = PostFinanceBillingCyclesWithHttpInfo(clientId, billingCycle, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1379,7 +1379,7 @@ namespace Velriren.Api
         /// </summary>
         public BillingCycle PutFinanceBillingCyclesById(int id, string clientId, BillingCycle billingCycle, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BillingCycle> localVarResponse = PutFinanceBillingCyclesByIdWithHttpInfo(id, clientId, billingCycle);
+            Velriren.Client.ApiResponse<BillingCycle> localVarResponse = PutFinanceBillingCyclesByIdWithHttpInfo(id, clientId, billingCycle, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -172,7 +172,7 @@ namespace Velriren.Api
             // Only the body is returned; status code and headers are dropped. Use the WithHttpInfo
             // form to see them. A missing clientId throws ApiException with code 400 before any
             // request is made.
-            Velriren.Client.ApiResponse<Velriren.Model.BillingSetupInfo> localVarResponse = GetFinanceBillingSetupsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.BillingSetupInfo> localVarResponse = GetFinanceBillingSetupsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -394,7 +394,7 @@ namespace Velriren.Api
         {
             // The list is the response body. Whether an empty match gives an empty list or null
             // depends on the body the server returns.
-            Velriren.Client.ApiResponse<List<Velriren.Model.BillingSetupInfo>> localVarResponse = GetFinanceBillingSetupsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.BillingSetupInfo>> localVarResponse = GetFinanceBillingSetupsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -594,7 +594,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetFinanceBillingSetupsInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The Count model is returned as the response body. Its fields are not shown here.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceBillingSetupsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceBillingSetupsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

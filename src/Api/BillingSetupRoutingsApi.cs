@@ -151,9 +151,7 @@ namespace Velriren.Api
         /// <returns></returns>
         public void DeleteFinanceBillingSetupsByParentIdRoutingsById(int id, int parentId, string clientId, int operationIndex = 0)
         {
-            // The operationIndex argument is not forwarded here, so the inner call runs with its
-            // default of 0.
-            DeleteFinanceBillingSetupsByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceBillingSetupsByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -206,8 +204,7 @@ namespace Velriren.Api
             // The operation name and index are attached to the request for the client layer to
             // use. The name string must stay in step with the method name.
             localVarRequestOptions.Operation = "BillingSetupRoutingsApi.DeleteFinanceBillingSetupsByParentIdRoutingsById";
-            // operationIndex defaults to 0. Through the data-only wrapper it is always 0 on this
-            // synchronous path.
+            // operationIndex defaults to 0.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -291,8 +288,7 @@ namespace Velriren.Api
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId));
 
             localVarRequestOptions.Operation = "BillingSetupRoutingsApi.DeleteFinanceBillingSetupsByParentIdRoutingsById";
-            // Unlike the synchronous path reached through the wrapper, the async wrapper passes
-            // the caller's operationIndex through.
+            // The async wrapper passes the caller's operationIndex through.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -333,9 +329,8 @@ namespace Velriren.Api
         /// <returns>List&lt;BillingSetupRouting&gt;</returns>
         public List<Velriren.Model.BillingSetupRouting> GetFinanceBillingSetupsByParentIdRoutings(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Filters and paging are forwarded, but operationIndex is not, so the inner call uses
-            // 0.
-            Velriren.Client.ApiResponse<List<Velriren.Model.BillingSetupRouting>> localVarResponse = GetFinanceBillingSetupsByParentIdRoutingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Filters and paging are forwarded.
+            Velriren.Client.ApiResponse<List<Velriren.Model.BillingSetupRouting>> localVarResponse = GetFinanceBillingSetupsByParentIdRoutingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the deserialized list. It is returned as the client produced it, and this
             // method adds no empty-list substitution.
             return localVarResponse.Data;
@@ -608,8 +603,8 @@ namespace Velriren.Api
         public Velriren.Model.BillingSetupRouting GetFinanceBillingSetupsByParentIdRoutingsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The single-item fetch accepts the same filter and paging arguments as the list call
-            // and sends every non-null one. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<Velriren.Model.BillingSetupRouting> localVarResponse = GetFinanceBillingSetupsByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // and sends every non-null one.
+            Velriren.Client.ApiResponse<Velriren.Model.BillingSetupRouting> localVarResponse = GetFinanceBillingSetupsByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data holds the single deserialized routing.
             return localVarResponse.Data;
         }
@@ -861,8 +856,8 @@ namespace Velriren.Api
         public Velriren.Model.Count GetFinanceBillingSetupsByParentIdRoutingsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The count call takes the same filters as the list, and paging or ordering are sent
-            // too if they are given. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceBillingSetupsByParentIdRoutingsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // too if they are given.
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceBillingSetupsByParentIdRoutingsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is a Count model, not a raw number.
             return localVarResponse.Data;
         }
@@ -1096,8 +1091,8 @@ namespace Velriren.Api
         /// <returns>BillingSetupRouting</returns>
         public Velriren.Model.BillingSetupRouting PatchFinanceBillingSetupsByParentIdRoutingsById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // The patch list is forwarded, but operationIndex is not.
-            Velriren.Client.ApiResponse<Velriren.Model.BillingSetupRouting> localVarResponse = PatchFinanceBillingSetupsByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            // The patch list is forwarded.
+            Velriren.Client.ApiResponse<Velriren.Model.BillingSetupRouting> localVarResponse = PatchFinanceBillingSetupsByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // Data is the routing as the server returned it after the patch.
             return localVarResponse.Data;
         }
@@ -1266,8 +1261,8 @@ namespace Velriren.Api
         /// <returns>BillingSetupRouting</returns>
         public Velriren.Model.BillingSetupRouting PostFinanceBillingSetupsByParentIdRoutings(int parentId, string clientId, Velriren.Model.BillingSetupRouting billingSetupRouting, int operationIndex = 0)
         {
-            // The create call forwards the routing, but not operationIndex.
-            Velriren.Client.ApiResponse<Velriren.Model.BillingSetupRouting> localVarResponse = PostFinanceBillingSetupsByParentIdRoutingsWithHttpInfo(parentId, clientId, billingSetupRouting);
+            // The create call forwards the routing.
+            Velriren.Client.ApiResponse<Velriren.Model.BillingSetupRouting> localVarResponse = PostFinanceBillingSetupsByParentIdRoutingsWithHttpInfo(parentId, clientId, billingSetupRouting, operationIndex);
             // Data is the routing as the server created it, which can differ from the object sent.
             return localVarResponse.Data;
         }
@@ -1427,8 +1422,8 @@ namespace Velriren.Api
         /// <returns>BillingSetupRouting</returns>
         public Velriren.Model.BillingSetupRouting PutFinanceBillingSetupsByParentIdRoutingsById(int id, int parentId, string clientId, Velriren.Model.BillingSetupRouting billingSetupRouting, int operationIndex = 0)
         {
-            // The replace call forwards the routing, but not operationIndex.
-            Velriren.Client.ApiResponse<Velriren.Model.BillingSetupRouting> localVarResponse = PutFinanceBillingSetupsByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, billingSetupRouting);
+            // The replace call forwards the routing.
+            Velriren.Client.ApiResponse<Velriren.Model.BillingSetupRouting> localVarResponse = PutFinanceBillingSetupsByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, billingSetupRouting, operationIndex);
             // Data is the routing as the server stored it after the replacement.
             return localVarResponse.Data;
         }

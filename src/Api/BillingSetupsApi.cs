@@ -153,7 +153,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteFinanceBillingSetupsById(int id, string clientId, int operationIndex = 0)
         {
-             DeleteFinanceBillingSetupsByIdWithHttpInfo(id, clientId);
+             DeleteFinanceBillingSetupsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -318,7 +318,7 @@ namespace Velriren.Api
         {
             // The blocking form unwraps Data and drops status and headers; callers that need them
             // should use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<BillingSetup>> localVarResponse = GetFinanceBillingSetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BillingSetup>> localVarResponse = GetFinanceBillingSetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Whatever the client deserialized is returned as is. This code does not turn an empty
             // list into null or the other way round.
             return localVarResponse.Data;
@@ -385,8 +385,7 @@ namespace Velriren.Api
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
 
             localVarRequestOptions.Operation = "BillingSetupsApi.GetFinanceBillingSetups";
-            // The index is only recorded here; the wrapper above calls this method with the
-            // default.
+            // The index is only recorded here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -421,8 +420,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;BillingSetup&gt;</returns>
         public async System.Threading.Tasks.Task<List<BillingSetup>> GetFinanceBillingSetupsAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // The awaitable wrapper forwards operationIndex and the token unchanged, unlike the
-            // blocking one.
+            // The awaitable wrapper forwards operationIndex and the token unchanged.
             Velriren.Client.ApiResponse<List<BillingSetup>> localVarResponse = await GetFinanceBillingSetupsWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Data is returned without checking the status, because a failure has already been
             // thrown by the factory step.
@@ -523,7 +521,7 @@ namespace Velriren.Api
         {
             // The by-id read accepts list-style filters and paging. They are passed on as query
             // parameters next to the id in the path.
-            Velriren.Client.ApiResponse<BillingSetup> localVarResponse = GetFinanceBillingSetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BillingSetup> localVarResponse = GetFinanceBillingSetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // When the factory lets the response through, the deserialized record is returned
             // without further checks.
             return localVarResponse.Data;
@@ -588,7 +586,7 @@ namespace Velriren.Api
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
 
             localVarRequestOptions.Operation = "BillingSetupsApi.GetFinanceBillingSetupsById";
-            // The index is stored for the client; the blocking wrapper does not pass one.
+            // The index is stored for the client.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -722,7 +720,7 @@ namespace Velriren.Api
         {
             // The count call accepts the same filters as the list call, so the same filter
             // arguments give a count for the same set.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceBillingSetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceBillingSetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The Count model is returned as deserialized.
             return localVarResponse.Data;
         }
@@ -908,7 +906,7 @@ namespace Velriren.Api
         {
             // The patch is sent as a list of operations, not a whole record; the updated record
             // comes back as Data.
-            Velriren.Client.ApiResponse<BillingSetup> localVarResponse = PatchFinanceBillingSetupsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BillingSetup> localVarResponse = PatchFinanceBillingSetupsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Data holds the record as the server returned it after the edit.
             return localVarResponse.Data;
         }
@@ -1070,7 +1068,7 @@ namespace Velriren.Api
         {
             // Create sends the whole model as the body and returns the record that the server
             // stored.
-            Velriren.Client.ApiResponse<BillingSetup> localVarResponse = PostFinanceBillingSetupsWithHttpInfo(clientId, billingSetup);
+            Velriren.Client.ApiResponse<BillingSetup> localVarResponse = PostFinanceBillingSetupsWithHttpInfo(clientId, billingSetup, operationIndex);
             // Data is the created record as deserialized from the reply.
             return localVarResponse.Data;
         }
@@ -1223,7 +1221,7 @@ namespace Velriren.Api
         {
             // Put sends the whole model for the record named by id, as opposed to the operation
             // list that patch sends.
-            Velriren.Client.ApiResponse<BillingSetup> localVarResponse = PutFinanceBillingSetupsByIdWithHttpInfo(id, clientId, billingSetup);
+            Velriren.Client.ApiResponse<BillingSetup> localVarResponse = PutFinanceBillingSetupsByIdWithHttpInfo(id, clientId, billingSetup, operationIndex);
             // Data is the record that the server returns after the replace.
             return localVarResponse.Data;
         }

@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // Only the body is kept. Headers such as the pageId bookmark for the next page are
             // dropped, so callers who page by bookmark need the WithHttpInfo form.
-            Velriren.Client.ApiResponse<Velriren.Model.BillingStatusInfo> localVarResponse = GetFinanceBillingStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.BillingStatusInfo> localVarResponse = GetFinanceBillingStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -391,7 +391,7 @@ namespace Velriren.Api
         {
             // This returns only the list. The bookmark header needed to fetch the next page is
             // discarded here.
-            Velriren.Client.ApiResponse<List<Velriren.Model.BillingStatusInfo>> localVarResponse = GetFinanceBillingStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.BillingStatusInfo>> localVarResponse = GetFinanceBillingStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -588,7 +588,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetFinanceBillingStatusesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the count body is returned; the response headers are dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceBillingStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceBillingStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // The response is dropped, so this void form reports failure only through the clientId
             // check or the exception hook.
-            DeleteFinanceBillingStatusesByIdWithHttpInfo(id, clientId);
+            DeleteFinanceBillingStatusesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Status code and headers are dropped, so callers who need
             // paging headers or the status must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<BillingStatus>> localVarResponse = GetFinanceBillingStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BillingStatus>> localVarResponse = GetFinanceBillingStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -526,7 +526,7 @@ namespace Velriren.Api
         {
             // As with the list call, only the deserialized record is returned and the response
             // metadata is discarded.
-            Velriren.Client.ApiResponse<BillingStatus> localVarResponse = GetFinanceBillingStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BillingStatus> localVarResponse = GetFinanceBillingStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -724,7 +724,7 @@ namespace Velriren.Api
         public List<Usage> GetFinanceBillingStatusesByIdUsages(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the list of Usage records for the given status id.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -919,7 +919,7 @@ namespace Velriren.Api
         {
             // This calls the "/usages/list" variant. It has the same signature and return type as
             // the "/usages" call, so mixing up the two wrappers compiles without error.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1110,7 +1110,7 @@ namespace Velriren.Api
         {
             // The count endpoint takes the full filter and paging set. The result is a Count
             // model, not a list.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceBillingStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceBillingStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1290,7 +1290,7 @@ namespace Velriren.Api
         public BillingStatus PatchFinanceBillingStatusesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the record the server sends back after applying the patch operations.
-            Velriren.Client.ApiResponse<BillingStatus> localVarResponse = PatchFinanceBillingStatusesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BillingStatus> localVarResponse = PatchFinanceBillingStatusesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1440,7 +1440,7 @@ namespace Velriren.Api
         public BillingStatus PostFinanceBillingStatuses(string clientId, BillingStatus billingStatus, int operationIndex = 0)
         {
             // Returns the BillingStatus from the response body, not the object that was passed in.
-            Velriren.Client.ApiResponse<BillingStatus> localVarResponse = PostFinanceBillingStatusesWithHttpInfo(clientId, billingStatus);
+            Velriren.Client.ApiResponse<BillingStatus> localVarResponse = PostFinanceBillingStatusesWithHttpInfo(clientId, billingStatus, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1581,7 +1581,7 @@ namespace Velriren.Api
         {
             // PUT sends the full BillingStatus. Unlike patch, any field left at its default in the
             // model is serialized too.
-            Velriren.Client.ApiResponse<BillingStatus> localVarResponse = PutFinanceBillingStatusesByIdWithHttpInfo(id, clientId, billingStatus);
+            Velriren.Client.ApiResponse<BillingStatus> localVarResponse = PutFinanceBillingStatusesByIdWithHttpInfo(id, clientId, billingStatus, operationIndex);
             return localVarResponse.Data;
         }
 

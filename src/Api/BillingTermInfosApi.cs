@@ -162,7 +162,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body. The status code and headers on the response are
             // dropped; use the WithHttpInfo variant when they are needed.
-            Velriren.Client.ApiResponse<Velriren.Model.BillingTermInfo> localVarResponse = GetFinanceBillingTermsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.BillingTermInfo> localVarResponse = GetFinanceBillingTermsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -423,7 +423,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized list of billing terms. How an empty result or a
             // missing body is represented depends on the client's deserialization.
-            Velriren.Client.ApiResponse<List<Velriren.Model.BillingTermInfo>> localVarResponse = GetFinanceBillingTermsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.BillingTermInfo>> localVarResponse = GetFinanceBillingTermsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -650,7 +650,7 @@ namespace Velriren.Api
         {
             // Returns only the Count model from the body. The status code and headers are
             // discarded.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceBillingTermsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceBillingTermsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -156,7 +156,7 @@ namespace Velriren.Api
         {
             // The response with its status code and headers is discarded. Callers that need them
             // use DeleteFinanceBillingTermsByIdWithHttpInfo.
-            DeleteFinanceBillingTermsByIdWithHttpInfo(id, clientId);
+            DeleteFinanceBillingTermsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -318,7 +318,7 @@ namespace Velriren.Api
         /// <returns>List&lt;BillingTerm&gt;</returns>
         public List<BillingTerm> GetFinanceBillingTerms(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<BillingTerm>> localVarResponse = GetFinanceBillingTermsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BillingTerm>> localVarResponse = GetFinanceBillingTermsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned; the status code and headers are dropped.
             return localVarResponse.Data;
         }
@@ -559,7 +559,7 @@ namespace Velriren.Api
         /// <returns>BillingTerm</returns>
         public BillingTerm GetFinanceBillingTermsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BillingTerm> localVarResponse = GetFinanceBillingTermsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BillingTerm> localVarResponse = GetFinanceBillingTermsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned; use the WithHttpInfo form to see the status code and headers.
             return localVarResponse.Data;
         }
@@ -791,7 +791,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Usage&gt;</returns>
         public List<Usage> GetFinanceBillingTermsByIdUsages(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingTermsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingTermsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned; the status code and headers are dropped.
             return localVarResponse.Data;
         }
@@ -1021,7 +1021,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Usage&gt;</returns>
         public List<Usage> GetFinanceBillingTermsByIdUsagesList(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingTermsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceBillingTermsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned; the status code and headers are dropped.
             return localVarResponse.Data;
         }
@@ -1252,7 +1252,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetFinanceBillingTermsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceBillingTermsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceBillingTermsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned; the status code and headers are dropped.
             return localVarResponse.Data;
         }
@@ -1471,7 +1471,7 @@ namespace Velriren.Api
         /// <returns>BillingTerm</returns>
         public BillingTerm PatchFinanceBillingTermsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BillingTerm> localVarResponse = PatchFinanceBillingTermsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BillingTerm> localVarResponse = PatchFinanceBillingTermsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Only Data is returned, which is the BillingTerm as it stands after the patch.
             return localVarResponse.Data;
         }
@@ -1625,7 +1625,7 @@ namespace Velriren.Api
         /// <returns>BillingTerm</returns>
         public BillingTerm PostFinanceBillingTerms(string clientId, BillingTerm billingTerm, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BillingTerm> localVarResponse = PostFinanceBillingTermsWithHttpInfo(clientId, billingTerm);
+            Velriren.Client.ApiResponse<BillingTerm> localVarResponse = PostFinanceBillingTermsWithHttpInfo(clientId, billingTerm, operationIndex);
             // Only Data is returned, which is the BillingTerm as the server sends it back after
             // creation.
             return localVarResponse.Data;
@@ -1768,7 +1768,7 @@ namespace Velriren.Api
         /// <returns>BillingTerm</returns>
         public BillingTerm PutFinanceBillingTermsById(int id, string clientId, BillingTerm billingTerm, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BillingTerm> localVarResponse = PutFinanceBillingTermsByIdWithHttpInfo(id, clientId, billingTerm);
+            Velriren.Client.ApiResponse<BillingTerm> localVarResponse = PutFinanceBillingTermsByIdWithHttpInfo(id, clientId, billingTerm, operationIndex);
             // Only Data is returned; the status code and headers are dropped.
             return localVarResponse.Data;
         }

@@ -155,7 +155,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteServiceBoardsByParentIdAutoAssignResourcesById(int id, int parentId, string clientId, int operationIndex = 0)
         {
-            DeleteServiceBoardsByParentIdAutoAssignResourcesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceBoardsByParentIdAutoAssignResourcesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -307,7 +307,7 @@ namespace Velriren.Api
             // The synchronous wrapper returns only Data. Status and headers are dropped, so
             // callers that need paging metadata such as the next page marker must use the
             // WithHttpInfo form.
-            ApiResponse<List<BoardAutoAssignResource>> localVarResponse = GetServiceBoardsByParentIdAutoAssignResourcesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<BoardAutoAssignResource>> localVarResponse = GetServiceBoardsByParentIdAutoAssignResourcesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -541,7 +541,7 @@ namespace Velriren.Api
         {
             // Data can be null when the response carries no body and the exception factory
             // returned no exception.
-            ApiResponse<BoardAutoAssignResource> localVarResponse = GetServiceBoardsByParentIdAutoAssignResourcesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<BoardAutoAssignResource> localVarResponse = GetServiceBoardsByParentIdAutoAssignResourcesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -764,7 +764,7 @@ namespace Velriren.Api
         {
             // Count takes the same filters as the list call, so a count and a later list with
             // equal arguments describe the same set unless the data changes between the calls.
-            ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdAutoAssignResourcesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdAutoAssignResourcesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -973,7 +973,7 @@ namespace Velriren.Api
         /// <returns>BoardAutoAssignResource</returns>
         public BoardAutoAssignResource PatchServiceBoardsByParentIdAutoAssignResourcesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            ApiResponse<BoardAutoAssignResource> localVarResponse = PatchServiceBoardsByParentIdAutoAssignResourcesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            ApiResponse<BoardAutoAssignResource> localVarResponse = PatchServiceBoardsByParentIdAutoAssignResourcesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1114,7 +1114,7 @@ namespace Velriren.Api
         {
             // The wrapper returns the server's copy of the created record. Values set by the
             // server, such as an assigned id, appear there and not on the object passed in.
-            ApiResponse<BoardAutoAssignResource> localVarResponse = PostServiceBoardsByParentIdAutoAssignResourcesWithHttpInfo(parentId, clientId, boardAutoAssignResource);
+            ApiResponse<BoardAutoAssignResource> localVarResponse = PostServiceBoardsByParentIdAutoAssignResourcesWithHttpInfo(parentId, clientId, boardAutoAssignResource, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1247,7 +1247,7 @@ namespace Velriren.Api
         /// <returns>BoardAutoAssignResource</returns>
         public BoardAutoAssignResource PutServiceBoardsByParentIdAutoAssignResourcesById(int id, int parentId, string clientId, BoardAutoAssignResource boardAutoAssignResource, int operationIndex = 0)
         {
-            ApiResponse<BoardAutoAssignResource> localVarResponse = PutServiceBoardsByParentIdAutoAssignResourcesByIdWithHttpInfo(id, parentId, clientId, boardAutoAssignResource);
+            ApiResponse<BoardAutoAssignResource> localVarResponse = PutServiceBoardsByParentIdAutoAssignResourcesByIdWithHttpInfo(id, parentId, clientId, boardAutoAssignResource, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // The void form throws away the response. Failures still reach the caller as
             // exceptions from the WithHttpInfo method.
-            DeleteServiceBoardsByParentIdAutoTemplatesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceBoardsByParentIdAutoTemplatesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A null factory result lets a failed response through, and in
             // that case Data may be null or default.
-            Velriren.Client.ApiResponse<List<BoardAutoTemplate>> localVarResponse = GetServiceBoardsByParentIdAutoTemplatesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardAutoTemplate>> localVarResponse = GetServiceBoardsByParentIdAutoTemplatesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Callers that need the status code or headers should use the WithHttpInfo form.
             return localVarResponse.Data;
         }
@@ -609,7 +609,7 @@ namespace Velriren.Api
         {
             // The single-item read accepts the same filter and paging parameters as the list call,
             // and they are sent unchanged.
-            Velriren.Client.ApiResponse<BoardAutoTemplate> localVarResponse = GetServiceBoardsByParentIdAutoTemplatesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardAutoTemplate> localVarResponse = GetServiceBoardsByParentIdAutoTemplatesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned. A missing template is only turned into an exception when the
             // factory produces one.
             return localVarResponse.Data;
@@ -871,7 +871,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filter parameters as the list call, so the same
             // conditions give a count that matches the listed templates.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdAutoTemplatesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdAutoTemplatesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The Count model is returned as it is.
             return localVarResponse.Data;
         }
@@ -1119,7 +1119,7 @@ namespace Velriren.Api
         {
             // A partial update sends only the listed operations. Fields not named in them are left
             // to the service.
-            Velriren.Client.ApiResponse<BoardAutoTemplate> localVarResponse = PatchServiceBoardsByParentIdAutoTemplatesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BoardAutoTemplate> localVarResponse = PatchServiceBoardsByParentIdAutoTemplatesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // The updated template is returned as the service sends it back.
             return localVarResponse.Data;
         }
@@ -1294,7 +1294,7 @@ namespace Velriren.Api
         {
             // The created template is returned as the service sends it back, including any values
             // the service assigns.
-            Velriren.Client.ApiResponse<BoardAutoTemplate> localVarResponse = PostServiceBoardsByParentIdAutoTemplatesWithHttpInfo(parentId, clientId, boardAutoTemplate);
+            Velriren.Client.ApiResponse<BoardAutoTemplate> localVarResponse = PostServiceBoardsByParentIdAutoTemplatesWithHttpInfo(parentId, clientId, boardAutoTemplate, operationIndex);
             // Only Data is returned.
             return localVarResponse.Data;
         }
@@ -1463,7 +1463,7 @@ namespace Velriren.Api
         {
             // PUT sends the whole template, unlike the patch call, which sends only a list of
             // operations.
-            Velriren.Client.ApiResponse<BoardAutoTemplate> localVarResponse = PutServiceBoardsByParentIdAutoTemplatesByIdWithHttpInfo(id, parentId, clientId, boardAutoTemplate);
+            Velriren.Client.ApiResponse<BoardAutoTemplate> localVarResponse = PutServiceBoardsByParentIdAutoTemplatesByIdWithHttpInfo(id, parentId, clientId, boardAutoTemplate, operationIndex);
             // Only the updated template is returned.
             return localVarResponse.Data;
         }

@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // The ApiResponse, with its status and headers, is discarded. Failures surface only as
             // exceptions from the factory or the client.
-            DeleteServiceBoardsByParentIdExcludedMembersByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceBoardsByParentIdExcludedMembersByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace Velriren.Api
         /// <returns>List&lt;BoardExcludedMember&gt;</returns>
         public List<BoardExcludedMember> GetServiceBoardsByParentIdExcludedMembers(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<BoardExcludedMember>> localVarResponse = GetServiceBoardsByParentIdExcludedMembersWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardExcludedMember>> localVarResponse = GetServiceBoardsByParentIdExcludedMembersWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is passed back. Status code and headers are dropped, so callers who need
             // them must use the WithHttpInfo variant.
             return localVarResponse.Data;
@@ -548,7 +548,7 @@ namespace Velriren.Api
         /// <returns>BoardExcludedMember</returns>
         public BoardExcludedMember GetServiceBoardsByParentIdExcludedMembersById(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BoardExcludedMember> localVarResponse = GetServiceBoardsByParentIdExcludedMembersByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardExcludedMember> localVarResponse = GetServiceBoardsByParentIdExcludedMembersByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This returns the single member's Data. The query options are still sent even though
             // one object is addressed by id.
             return localVarResponse.Data;
@@ -759,7 +759,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetServiceBoardsByParentIdExcludedMembersCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdExcludedMembersCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdExcludedMembersCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Count is the model returned by the server, not a number computed here. Filters
             // narrow what is counted on the server.
             return localVarResponse.Data;
@@ -958,7 +958,7 @@ namespace Velriren.Api
         {
             // Only Data is passed back, which is the object the server returned after the add, not
             // the object passed in.
-            Velriren.Client.ApiResponse<BoardExcludedMember> localVarResponse = PostServiceBoardsByParentIdExcludedMembersWithHttpInfo(parentId, clientId, boardExcludedMember);
+            Velriren.Client.ApiResponse<BoardExcludedMember> localVarResponse = PostServiceBoardsByParentIdExcludedMembersWithHttpInfo(parentId, clientId, boardExcludedMember, operationIndex);
             return localVarResponse.Data;
         }
 

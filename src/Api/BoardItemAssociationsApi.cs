@@ -173,7 +173,7 @@ namespace Velriren.Api
         {
             // Only the body is returned, and the status code and headers are discarded. Use the
             // WithHttpInfo form when those are needed.
-            Velriren.Client.ApiResponse<List<BoardItemAssociation>> localVarResponse = GetServiceBoardsByGrandparentIdItemsByParentIdAssociationsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardItemAssociation>> localVarResponse = GetServiceBoardsByGrandparentIdItemsByParentIdAssociationsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -414,7 +414,7 @@ namespace Velriren.Api
         public BoardItemAssociation GetServiceBoardsByGrandparentIdItemsByParentIdAssociationsById(int id, int parentId, int grandparentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the body is returned. Status and headers come from the WithHttpInfo form.
-            Velriren.Client.ApiResponse<BoardItemAssociation> localVarResponse = GetServiceBoardsByGrandparentIdItemsByParentIdAssociationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardItemAssociation> localVarResponse = GetServiceBoardsByGrandparentIdItemsByParentIdAssociationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -641,7 +641,7 @@ namespace Velriren.Api
         {
             // Returns a Count object rather than a list. The same filter and paging parameters as
             // the list call are forwarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByGrandparentIdItemsByParentIdAssociationsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByGrandparentIdItemsByParentIdAssociationsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -846,7 +846,7 @@ namespace Velriren.Api
         public BoardItemAssociation PatchServiceBoardsByGrandparentIdItemsByParentIdAssociationsById(int id, int parentId, int grandparentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the association from the response body. Status and headers are dropped.
-            Velriren.Client.ApiResponse<BoardItemAssociation> localVarResponse = PatchServiceBoardsByGrandparentIdItemsByParentIdAssociationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BoardItemAssociation> localVarResponse = PatchServiceBoardsByGrandparentIdItemsByParentIdAssociationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1019,7 +1019,7 @@ namespace Velriren.Api
         public BoardItemAssociation PutServiceBoardsByGrandparentIdItemsByParentIdAssociationsById(int id, int parentId, int grandparentId, string clientId, BoardItemAssociation boardItemAssociation, int operationIndex = 0)
         {
             // Returns the association from the response body only.
-            Velriren.Client.ApiResponse<BoardItemAssociation> localVarResponse = PutServiceBoardsByGrandparentIdItemsByParentIdAssociationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, boardItemAssociation);
+            Velriren.Client.ApiResponse<BoardItemAssociation> localVarResponse = PutServiceBoardsByGrandparentIdItemsByParentIdAssociationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, boardItemAssociation, operationIndex);
             return localVarResponse.Data;
         }
 

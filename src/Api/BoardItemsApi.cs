@@ -169,7 +169,7 @@ namespace Velriren.Api
             // The response is discarded here. A failed delete only reaches the caller if
             // ExceptionFactory turns the response into an exception; with a null factory, a
             // failure passes silently.
-            DeleteServiceBoardsByParentIdItemsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceBoardsByParentIdItemsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace Velriren.Api
             // Only the deserialized body is returned. The status code and headers, including the
             // pageId value the server puts in a response header, are visible only through the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<BoardItem>> localVarResponse = GetServiceBoardsByParentIdItemsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardItem>> localVarResponse = GetServiceBoardsByParentIdItemsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The body is returned as deserialized by the client; nothing here substitutes an
             // empty list.
             return localVarResponse.Data;
@@ -564,7 +564,7 @@ namespace Velriren.Api
         public BoardItem GetServiceBoardsByParentIdItemsById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the body is returned. Status and headers need the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<BoardItem> localVarResponse = GetServiceBoardsByParentIdItemsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardItem> localVarResponse = GetServiceBoardsByParentIdItemsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -761,7 +761,7 @@ namespace Velriren.Api
         public List<Usage> GetServiceBoardsByParentIdItemsByIdUsages(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the list body is returned; use WithHttpInfo for status and headers.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdItemsByIdUsagesWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdItemsByIdUsagesWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -956,7 +956,7 @@ namespace Velriren.Api
         public List<Usage> GetServiceBoardsByParentIdItemsByIdUsagesList(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the list body is returned.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdItemsByIdUsagesListWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdItemsByIdUsagesListWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1147,7 +1147,7 @@ namespace Velriren.Api
         public Count GetServiceBoardsByParentIdItemsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count body is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdItemsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdItemsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1327,7 +1327,7 @@ namespace Velriren.Api
         public BoardItem PatchServiceBoardsByParentIdItemsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated item from the response body is returned.
-            Velriren.Client.ApiResponse<BoardItem> localVarResponse = PatchServiceBoardsByParentIdItemsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BoardItem> localVarResponse = PatchServiceBoardsByParentIdItemsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1492,7 +1492,7 @@ namespace Velriren.Api
         public BoardItem PostServiceBoardsByParentIdItems(int parentId, string clientId, BoardItem boardItem, int operationIndex = 0)
         {
             // Returns the created item as the response body carries it.
-            Velriren.Client.ApiResponse<BoardItem> localVarResponse = PostServiceBoardsByParentIdItemsWithHttpInfo(parentId, clientId, boardItem);
+            Velriren.Client.ApiResponse<BoardItem> localVarResponse = PostServiceBoardsByParentIdItemsWithHttpInfo(parentId, clientId, boardItem, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1647,7 +1647,7 @@ namespace Velriren.Api
         public BoardItem PutServiceBoardsByParentIdItemsById(int id, int parentId, string clientId, BoardItem boardItem, int operationIndex = 0)
         {
             // Returns the replaced item as the response body carries it.
-            Velriren.Client.ApiResponse<BoardItem> localVarResponse = PutServiceBoardsByParentIdItemsByIdWithHttpInfo(id, parentId, clientId, boardItem);
+            Velriren.Client.ApiResponse<BoardItem> localVarResponse = PutServiceBoardsByParentIdItemsByIdWithHttpInfo(id, parentId, clientId, boardItem, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // Only the request's side effect matters here. The returned ApiResponse, including
             // status and headers, is discarded.
-            DeleteServiceBoardsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceBoardsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace Velriren.Api
         /// <returns>List&lt;BoardNotification&gt;</returns>
         public List<BoardNotification> GetServiceBoardsByParentIdNotifications(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<BoardNotification>> localVarResponse = GetServiceBoardsByParentIdNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardNotification>> localVarResponse = GetServiceBoardsByParentIdNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. The status code and headers are dropped, so
             // callers who need them must use the WithHttpInfo form.
             return localVarResponse.Data;
@@ -550,7 +550,7 @@ namespace Velriren.Api
         /// <returns>BoardNotification</returns>
         public BoardNotification GetServiceBoardsByParentIdNotificationsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BoardNotification> localVarResponse = GetServiceBoardsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardNotification> localVarResponse = GetServiceBoardsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -754,7 +754,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetServiceBoardsByParentIdNotificationsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -947,7 +947,7 @@ namespace Velriren.Api
         /// <returns>BoardNotification</returns>
         public BoardNotification PatchServiceBoardsByParentIdNotificationsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BoardNotification> localVarResponse = PatchServiceBoardsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BoardNotification> localVarResponse = PatchServiceBoardsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1105,7 +1105,7 @@ namespace Velriren.Api
         {
             // This returns the body of the server's response, which is the stored record, not the
             // object that was passed in.
-            Velriren.Client.ApiResponse<BoardNotification> localVarResponse = PostServiceBoardsByParentIdNotificationsWithHttpInfo(parentId, clientId, boardNotification);
+            Velriren.Client.ApiResponse<BoardNotification> localVarResponse = PostServiceBoardsByParentIdNotificationsWithHttpInfo(parentId, clientId, boardNotification, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1259,7 +1259,7 @@ namespace Velriren.Api
         /// <returns>BoardNotification</returns>
         public BoardNotification PutServiceBoardsByParentIdNotificationsById(int id, int parentId, string clientId, BoardNotification boardNotification, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BoardNotification> localVarResponse = PutServiceBoardsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, boardNotification);
+            Velriren.Client.ApiResponse<BoardNotification> localVarResponse = PutServiceBoardsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, boardNotification, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -165,7 +165,7 @@ namespace Velriren.Api
         /// <returns>BoardStatusInfo</returns>
         public BoardStatusInfo GetServiceBoardsByParentIdStatusesByIdInfo(int parentId, int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<BoardStatusInfo> localVarResponse = GetServiceBoardsByParentIdStatusesByIdInfoWithHttpInfo(parentId, id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardStatusInfo> localVarResponse = GetServiceBoardsByParentIdStatusesByIdInfoWithHttpInfo(parentId, id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned; the status code and headers in the ApiResponse are
             // discarded. Use the WithHttpInfo variant when those are needed.
             return localVarResponse.Data;
@@ -417,7 +417,7 @@ namespace Velriren.Api
         /// <returns>List&lt;BoardStatusInfo&gt;</returns>
         public List<BoardStatusInfo> GetServiceBoardsByParentIdStatusesInfo(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<BoardStatusInfo>> localVarResponse = GetServiceBoardsByParentIdStatusesInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardStatusInfo>> localVarResponse = GetServiceBoardsByParentIdStatusesInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized list is returned; status and headers are dropped.
             return localVarResponse.Data;
         }
@@ -637,7 +637,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetServiceBoardsByParentIdStatusesInfoCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdStatusesInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdStatusesInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the Count body is returned; use the WithHttpInfo variant for status and
             // headers.
             return localVarResponse.Data;

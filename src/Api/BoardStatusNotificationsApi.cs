@@ -182,7 +182,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so failures reach the caller only as exceptions from the
             // factory or the client. With a null factory, a failed delete returns silently.
-            DeleteServiceBoardsByGrandparentIdStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, grandparentId, clientId);
+            DeleteServiceBoardsByGrandparentIdStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are lost. Use the WithHttpInfo
             // variant when the caller needs them.
-            Velriren.Client.ApiResponse<List<BoardStatusNotification>> localVarResponse = GetServiceBoardsByGrandparentIdStatusesByParentIdNotificationsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardStatusNotification>> localVarResponse = GetServiceBoardsByGrandparentIdStatusesByParentIdNotificationsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized from the body; this method does not check
             // it for null.
             return localVarResponse.Data;
@@ -642,7 +642,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A caller that needs the status code must use the WithHttpInfo
             // variant.
-            Velriren.Client.ApiResponse<BoardStatusNotification> localVarResponse = GetServiceBoardsByGrandparentIdStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardStatusNotification> localVarResponse = GetServiceBoardsByGrandparentIdStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -897,7 +897,7 @@ namespace Velriren.Api
         public Count GetServiceBoardsByGrandparentIdStatusesByParentIdNotificationsCount(int parentId, int grandparentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Count model in Data is returned; the status code is dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByGrandparentIdStatusesByParentIdNotificationsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByGrandparentIdStatusesByParentIdNotificationsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1138,7 +1138,7 @@ namespace Velriren.Api
         public BoardStatusNotification PatchServiceBoardsByGrandparentIdStatusesByParentIdNotificationsById(int id, int parentId, int grandparentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the patched notification in Data is returned.
-            Velriren.Client.ApiResponse<BoardStatusNotification> localVarResponse = PatchServiceBoardsByGrandparentIdStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BoardStatusNotification> localVarResponse = PatchServiceBoardsByGrandparentIdStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1312,7 +1312,7 @@ namespace Velriren.Api
         public BoardStatusNotification PostServiceBoardsByGrandparentIdStatusesByParentIdNotifications(int parentId, int grandparentId, string clientId, BoardStatusNotification boardStatusNotification, int operationIndex = 0)
         {
             // Only the created notification in Data is returned, as the server sent it back.
-            Velriren.Client.ApiResponse<BoardStatusNotification> localVarResponse = PostServiceBoardsByGrandparentIdStatusesByParentIdNotificationsWithHttpInfo(parentId, grandparentId, clientId, boardStatusNotification);
+            Velriren.Client.ApiResponse<BoardStatusNotification> localVarResponse = PostServiceBoardsByGrandparentIdStatusesByParentIdNotificationsWithHttpInfo(parentId, grandparentId, clientId, boardStatusNotification, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1479,7 +1479,7 @@ namespace Velriren.Api
         public BoardStatusNotification PutServiceBoardsByGrandparentIdStatusesByParentIdNotificationsById(int id, int parentId, int grandparentId, string clientId, BoardStatusNotification boardStatusNotification, int operationIndex = 0)
         {
             // Only the replaced notification in Data is returned.
-            Velriren.Client.ApiResponse<BoardStatusNotification> localVarResponse = PutServiceBoardsByGrandparentIdStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, boardStatusNotification);
+            Velriren.Client.ApiResponse<BoardStatusNotification> localVarResponse = PutServiceBoardsByGrandparentIdStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, grandparentId, clientId, boardStatusNotification, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -164,7 +164,7 @@ namespace Velriren.Api
         {
             // The response is discarded. A failure reaches the caller only as an exception thrown
             // from the WithHttpInfo call or from the exception factory.
-            DeleteServiceBoardsByParentIdStatusesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceBoardsByParentIdStatusesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -338,7 +338,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, and the status code and headers in the ApiResponse are
             // dropped. Use the WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<List<BoardStatus>> localVarResponse = GetServiceBoardsByParentIdStatusesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardStatus>> localVarResponse = GetServiceBoardsByParentIdStatusesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -556,7 +556,7 @@ namespace Velriren.Api
         public BoardStatus GetServiceBoardsByParentIdStatusesById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the deserialized BoardStatus is returned, without the response metadata.
-            Velriren.Client.ApiResponse<BoardStatus> localVarResponse = GetServiceBoardsByParentIdStatusesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardStatus> localVarResponse = GetServiceBoardsByParentIdStatusesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -763,7 +763,7 @@ namespace Velriren.Api
         {
             // This returns the usage list from Data. The response metadata stays available only
             // through the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdStatusesByIdUsagesWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdStatusesByIdUsagesWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -965,7 +965,7 @@ namespace Velriren.Api
         public List<Usage> GetServiceBoardsByParentIdStatusesByIdUsagesList(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data is returned, and it is typed the same as the Usages call.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdStatusesByIdUsagesListWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdStatusesByIdUsagesListWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1163,7 +1163,7 @@ namespace Velriren.Api
         public Count GetServiceBoardsByParentIdStatusesCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns the Count model from Data, without status code or headers.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdStatusesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdStatusesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1357,7 +1357,7 @@ namespace Velriren.Api
         public BoardStatus PatchServiceBoardsByParentIdStatusesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the BoardStatus the server returns after the patch is handed back.
-            Velriren.Client.ApiResponse<BoardStatus> localVarResponse = PatchServiceBoardsByParentIdStatusesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BoardStatus> localVarResponse = PatchServiceBoardsByParentIdStatusesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1531,7 +1531,7 @@ namespace Velriren.Api
         public BoardStatus PostServiceBoardsByParentIdStatuses(int parentId, string clientId, BoardStatus boardStatus, int operationIndex = 0)
         {
             // Only the created BoardStatus from Data is returned.
-            Velriren.Client.ApiResponse<BoardStatus> localVarResponse = PostServiceBoardsByParentIdStatusesWithHttpInfo(parentId, clientId, boardStatus);
+            Velriren.Client.ApiResponse<BoardStatus> localVarResponse = PostServiceBoardsByParentIdStatusesWithHttpInfo(parentId, clientId, boardStatus, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1694,7 +1694,7 @@ namespace Velriren.Api
         public BoardStatus PutServiceBoardsByParentIdStatusesById(int id, int parentId, string clientId, BoardStatus boardStatus, int operationIndex = 0)
         {
             // Only the BoardStatus returned after the update is handed back.
-            Velriren.Client.ApiResponse<BoardStatus> localVarResponse = PutServiceBoardsByParentIdStatusesByIdWithHttpInfo(id, parentId, clientId, boardStatus);
+            Velriren.Client.ApiResponse<BoardStatus> localVarResponse = PutServiceBoardsByParentIdStatusesByIdWithHttpInfo(id, parentId, clientId, boardStatus, operationIndex);
             return localVarResponse.Data;
         }
 

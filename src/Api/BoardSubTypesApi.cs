@@ -177,7 +177,7 @@ namespace Velriren.Api
         {
             // The response is discarded. The caller only sees a normal return or an exception
             // raised by the checks in the WithHttpInfo form.
-            DeleteServiceBoardsByParentIdSubtypesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceBoardsByParentIdSubtypesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized list. The status code and headers from the response
             // are dropped here.
-            Velriren.Client.ApiResponse<List<BoardSubType>> localVarResponse = GetServiceBoardsByParentIdSubtypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardSubType>> localVarResponse = GetServiceBoardsByParentIdSubtypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. This method adds no check on it.
             return localVarResponse.Data;
         }
@@ -663,7 +663,7 @@ namespace Velriren.Api
         public BoardSubType GetServiceBoardsByParentIdSubtypesById(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns only the single deserialized sub-type. The status and headers are dropped.
-            Velriren.Client.ApiResponse<BoardSubType> localVarResponse = GetServiceBoardsByParentIdSubtypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardSubType> localVarResponse = GetServiceBoardsByParentIdSubtypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. No further check is made here.
             return localVarResponse.Data;
         }
@@ -948,7 +948,7 @@ namespace Velriren.Api
         public List<Usage> GetServiceBoardsByParentIdSubtypesByIdUsages(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns the usage list only, without status or headers.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdSubtypesByIdUsagesWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdSubtypesByIdUsagesWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as deserialized.
             return localVarResponse.Data;
         }
@@ -1229,7 +1229,7 @@ namespace Velriren.Api
         {
             // Same arguments and return type as the usages call. Only the request path differs,
             // which adds /list.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdSubtypesByIdUsagesListWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdSubtypesByIdUsagesListWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned.
             return localVarResponse.Data;
         }
@@ -1507,7 +1507,7 @@ namespace Velriren.Api
         {
             // Returns the Count object only, not a bare number. Reading the figure is left to the
             // caller.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdSubtypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdSubtypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as deserialized.
             return localVarResponse.Data;
         }
@@ -1770,7 +1770,7 @@ namespace Velriren.Api
         {
             // Returns the sub-type as the server sends it back after the patch, not the list of
             // operations.
-            Velriren.Client.ApiResponse<BoardSubType> localVarResponse = PatchServiceBoardsByParentIdSubtypesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BoardSubType> localVarResponse = PatchServiceBoardsByParentIdSubtypesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // Only Data is returned.
             return localVarResponse.Data;
         }
@@ -1952,7 +1952,7 @@ namespace Velriren.Api
         public BoardSubType PostServiceBoardsByParentIdSubtypes(int parentId, string clientId, BoardSubType boardSubType, int operationIndex = 0)
         {
             // Returns the sub-type as the server sends it back after creation.
-            Velriren.Client.ApiResponse<BoardSubType> localVarResponse = PostServiceBoardsByParentIdSubtypesWithHttpInfo(parentId, clientId, boardSubType);
+            Velriren.Client.ApiResponse<BoardSubType> localVarResponse = PostServiceBoardsByParentIdSubtypesWithHttpInfo(parentId, clientId, boardSubType, operationIndex);
             // Only Data is returned.
             return localVarResponse.Data;
         }
@@ -2128,7 +2128,7 @@ namespace Velriren.Api
         {
             // Sends a whole BoardSubType to replace the stored one, unlike the patch call, which
             // sends only operations.
-            Velriren.Client.ApiResponse<BoardSubType> localVarResponse = PutServiceBoardsByParentIdSubtypesByIdWithHttpInfo(id, parentId, clientId, boardSubType);
+            Velriren.Client.ApiResponse<BoardSubType> localVarResponse = PutServiceBoardsByParentIdSubtypesByIdWithHttpInfo(id, parentId, clientId, boardSubType, operationIndex);
             // Only Data is returned.
             return localVarResponse.Data;
         }

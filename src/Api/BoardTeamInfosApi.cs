@@ -166,7 +166,7 @@ namespace Velriren.Api
         {
             // This wrapper returns only the deserialized body. Status and headers are available
             // through the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<BoardTeamInfo> localVarResponse = GetServiceBoardsByParentIdTeamsByIdInfoWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardTeamInfo> localVarResponse = GetServiceBoardsByParentIdTeamsByIdInfoWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -403,7 +403,7 @@ namespace Velriren.Api
         {
             // Returns only the list body. An empty board may give an empty list or a null body,
             // depending on the response.
-            Velriren.Client.ApiResponse<List<BoardTeamInfo>> localVarResponse = GetServiceBoardsByParentIdTeamsInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardTeamInfo>> localVarResponse = GetServiceBoardsByParentIdTeamsInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -614,7 +614,7 @@ namespace Velriren.Api
         public Count GetServiceBoardsByParentIdTeamsInfoCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns only the Count body.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdTeamsInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdTeamsInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -163,7 +163,7 @@ namespace Velriren.Api
             // The response is dropped. A failure reaches the caller only as the exception built by
             // ExceptionFactory, so with a null factory a failed delete returns without any sign of
             // the failure.
-            DeleteServiceBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -340,7 +340,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; the status code and headers are discarded. Use the
             // WithHttpInfo form when those are needed.
-            Velriren.Client.ApiResponse<List<BoardTeam>> localVarResponse = GetServiceBoardsByParentIdTeamsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardTeam>> localVarResponse = GetServiceBoardsByParentIdTeamsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -566,7 +566,7 @@ namespace Velriren.Api
         public BoardTeam GetServiceBoardsByParentIdTeamsById (int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only Data is returned from the single-team response.
-            Velriren.Client.ApiResponse<BoardTeam> localVarResponse = GetServiceBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardTeam> localVarResponse = GetServiceBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -782,7 +782,7 @@ namespace Velriren.Api
         public List<Usage> GetServiceBoardsByParentIdTeamsByIdUsagesList (int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only Data, the list of usages, is returned.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdTeamsByIdUsagesListWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceBoardsByParentIdTeamsByIdUsagesListWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -995,7 +995,7 @@ namespace Velriren.Api
         public Count GetServiceBoardsByParentIdTeamsCount (int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the deserialized Count is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdTeamsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdTeamsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1197,7 +1197,7 @@ namespace Velriren.Api
         public BoardTeam PatchServiceBoardsByParentIdTeamsById (int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the team in Data is returned.
-            Velriren.Client.ApiResponse<BoardTeam> localVarResponse = PatchServiceBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<BoardTeam> localVarResponse = PatchServiceBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1363,7 +1363,7 @@ namespace Velriren.Api
         public BoardTeam PostServiceBoardsByParentIdTeams (int parentId, string clientId, BoardTeam boardTeam, int operationIndex = 0)
         {
             // Only the created team in Data is returned.
-            Velriren.Client.ApiResponse<BoardTeam> localVarResponse = PostServiceBoardsByParentIdTeamsWithHttpInfo(parentId, clientId, boardTeam);
+            Velriren.Client.ApiResponse<BoardTeam> localVarResponse = PostServiceBoardsByParentIdTeamsWithHttpInfo(parentId, clientId, boardTeam, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1520,7 +1520,7 @@ namespace Velriren.Api
         public BoardTeam PutServiceBoardsByParentIdTeamsById (int id, int parentId, string clientId, BoardTeam boardTeam, int operationIndex = 0)
         {
             // Only the team in Data is returned.
-            Velriren.Client.ApiResponse<BoardTeam> localVarResponse = PutServiceBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, boardTeam);
+            Velriren.Client.ApiResponse<BoardTeam> localVarResponse = PutServiceBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, boardTeam, operationIndex);
             return localVarResponse.Data;
         }
 

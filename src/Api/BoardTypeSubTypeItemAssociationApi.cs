@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
             // Only Data is handed back. The status code and headers stay in the discarded
             // ApiResponse, so callers needing them must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<BoardTypeSubTypeItemAssociation>> localVarResponse = GetServiceBoardsByParentIdTypeSubTypeItemAssociationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<BoardTypeSubTypeItemAssociation>> localVarResponse = GetServiceBoardsByParentIdTypeSubTypeItemAssociationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -428,7 +428,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A missing item shows up according to ExceptionFactory, or as
             // whatever Data the client produced.
-            Velriren.Client.ApiResponse<BoardTypeSubTypeItemAssociation> localVarResponse = GetServiceBoardsByParentIdTypeSubTypeItemAssociationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<BoardTypeSubTypeItemAssociation> localVarResponse = GetServiceBoardsByParentIdTypeSubTypeItemAssociationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -675,7 +675,7 @@ namespace Velriren.Api
         public Count GetServiceBoardsByParentIdTypeSubTypeItemAssociationsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Count object is returned, and the response metadata is dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdTypeSubTypeItemAssociationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceBoardsByParentIdTypeSubTypeItemAssociationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
              // The response object is discarded here. A failure still surfaces as whatever
              // exception the factory builds from the response.
-             DeleteServiceBoardsByIdWithHttpInfo(id, clientId);
+             DeleteServiceBoardsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace Velriren.Api
             // Only the deserialized list is returned; the status code and headers are dropped. The
             // pagination Link header, which the pageId values are read from, is reachable only
             // through GetServiceBoardsWithHttpInfo.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Board>> localVarResponse = GetServiceBoardsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Board>> localVarResponse = GetServiceBoardsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -593,7 +593,7 @@ namespace Velriren.Api
         {
             // Only the deserialized board is returned; status and headers are available through
             // GetServiceBoardsByIdWithHttpInfo.
-            Velriren.Client.ApiResponse<Velriren.Model.Board> localVarResponse = GetServiceBoardsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Board> localVarResponse = GetServiceBoardsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -835,7 +835,7 @@ namespace Velriren.Api
         {
             // Only the deserialized usage list is returned; status and headers are reachable only
             // through the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetServiceBoardsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetServiceBoardsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1068,7 +1068,7 @@ namespace Velriren.Api
         public System.Collections.Generic.List<Usage> GetServiceBoardsByIdUsagesList(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the deserialized list is returned from the /usages/list endpoint.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetServiceBoardsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetServiceBoardsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1298,7 +1298,7 @@ namespace Velriren.Api
         {
             // The count comes back wrapped in a Count model, not as a bare number, so callers read
             // it from that object.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetServiceBoardsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetServiceBoardsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1524,7 +1524,7 @@ namespace Velriren.Api
         {
             // The caller receives the board as read back from the patch response; status and
             // headers are dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.Board> localVarResponse = PatchServiceBoardsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.Board> localVarResponse = PatchServiceBoardsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1676,7 +1676,7 @@ namespace Velriren.Api
         {
             // Only the created board is returned; status and headers need the WithHttpInfo
             // variant.
-            Velriren.Client.ApiResponse<Velriren.Model.Board> localVarResponse = PostServiceBoardsWithHttpInfo(clientId, board);
+            Velriren.Client.ApiResponse<Velriren.Model.Board> localVarResponse = PostServiceBoardsWithHttpInfo(clientId, board, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1817,7 +1817,7 @@ namespace Velriren.Api
         public Velriren.Model.Board PostServiceBoardsCopy(string clientId, BoardCopy boardCopy, int operationIndex = 0)
         {
             // Only the board read back from the copy call is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.Board> localVarResponse = PostServiceBoardsCopyWithHttpInfo(clientId, boardCopy);
+            Velriren.Client.ApiResponse<Velriren.Model.Board> localVarResponse = PostServiceBoardsCopyWithHttpInfo(clientId, boardCopy, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1958,7 +1958,7 @@ namespace Velriren.Api
         public Velriren.Model.Board PutServiceBoardsById(int id, string clientId, Board board, int operationIndex = 0)
         {
             // Only the board returned by the replace call is kept.
-            Velriren.Client.ApiResponse<Velriren.Model.Board> localVarResponse = PutServiceBoardsByIdWithHttpInfo(id, clientId, board);
+            Velriren.Client.ApiResponse<Velriren.Model.Board> localVarResponse = PutServiceBoardsByIdWithHttpInfo(id, clientId, board, operationIndex);
             return localVarResponse.Data;
         }
 

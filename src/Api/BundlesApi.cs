@@ -149,7 +149,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned; status code and headers are dropped, and
             // failures surface only through the exception factory.
-            Velriren.Client.ApiResponse<BundleResultsCollection> localVarResponse = PostSystemBundlesWithHttpInfo(clientId, bundleRequestsCollection);
+            Velriren.Client.ApiResponse<BundleResultsCollection> localVarResponse = PostSystemBundlesWithHttpInfo(clientId, bundleRequestsCollection, operationIndex);
             // Data may be null when the body is empty or cannot be read as
             // BundleResultsCollection.
             return localVarResponse.Data;
@@ -304,7 +304,7 @@ namespace Velriren.Api
         {
             // The count endpoint takes the same request collection and returns the same result
             // type as the full bundle call.
-            Velriren.Client.ApiResponse<BundleResultsCollection> localVarResponse = PostSystemBundlesCountWithHttpInfo(clientId, bundleRequestsCollection);
+            Velriren.Client.ApiResponse<BundleResultsCollection> localVarResponse = PostSystemBundlesCountWithHttpInfo(clientId, bundleRequestsCollection, operationIndex);
             return localVarResponse.Data;
         }
 

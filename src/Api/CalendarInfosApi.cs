@@ -109,7 +109,7 @@ namespace Velriren.Api
 
         public CalendarInfo GetScheduleCalendarsByIdInfo(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            ApiResponse<CalendarInfo> localVarResponse = GetScheduleCalendarsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<CalendarInfo> localVarResponse = GetScheduleCalendarsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -306,7 +306,7 @@ namespace Velriren.Api
         /// </summary>
         public List<CalendarInfo> GetScheduleCalendarsInfo(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            ApiResponse<List<CalendarInfo>> localVarResponse = GetScheduleCalendarsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<CalendarInfo>> localVarResponse = GetScheduleCalendarsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -474,7 +474,7 @@ namespace Velriren.Api
         /// </summary>
         public CalendarInfo GetScheduleCalendarsInfoCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            ApiResponse<CalendarInfo> localVarResponse = GetScheduleCalendarsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<CalendarInfo> localVarResponse = GetScheduleCalendarsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

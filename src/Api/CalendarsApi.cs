@@ -180,7 +180,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. Failure reaches the caller only as an exception
             // thrown by the factory or by the client itself.
-            DeleteScheduleCalendarsByIdWithHttpInfo(id, clientId);
+            DeleteScheduleCalendarsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace Velriren.Api
             // Only Data is handed back; status and headers are dropped. A caller that needs
             // response headers must use the WithHttpInfo method instead.
             Velriren.Client.ApiResponse<List<Calendar>> localVarResponse = GetScheduleCalendarsWithHttpInfo(clientId,
-                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a null check. Whatever the client deserialized, including
             // nothing, reaches the caller as is.
             return localVarResponse.Data;
@@ -651,7 +651,7 @@ namespace Velriren.Api
         {
             // The response is unwrapped to Data; status and headers are dropped.
             Velriren.Client.ApiResponse<Calendar> localVarResponse = GetScheduleCalendarsByIdWithHttpInfo(id, clientId,
-                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is passed on without a null check.
             return localVarResponse.Data;
         }
@@ -926,7 +926,7 @@ namespace Velriren.Api
             // The wrapper is unwrapped to the usage list.
             Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetScheduleCalendarsByIdUsagesWithHttpInfo(
                 id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize,
-                pageId);
+                pageId, operationIndex);
             // Data is not null-checked; an empty or missing body is passed on as deserialized.
             return localVarResponse.Data;
         }
@@ -1196,7 +1196,7 @@ namespace Velriren.Api
             // methods even though they take the same arguments.
             Velriren.Client.ApiResponse<List<Usage>> localVarResponse =
                 GetScheduleCalendarsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions,
-                    customFieldConditions, orderBy, fields, page, pageSize, pageId);
+                    customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned.
             return localVarResponse.Data;
         }
@@ -1465,7 +1465,7 @@ namespace Velriren.Api
             // The result is typed as Calendar. Whatever the count route returns is deserialized
             // into that model.
             Velriren.Client.ApiResponse<Calendar> localVarResponse = GetScheduleCalendarsCountWithHttpInfo(clientId,
-                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as deserialized, with no null check.
             return localVarResponse.Data;
         }
@@ -1714,7 +1714,7 @@ namespace Velriren.Api
             // Only Data is kept; the patched calendar as returned by the server reaches the
             // caller.
             Velriren.Client.ApiResponse<Calendar> localVarResponse =
-                PatchScheduleCalendarsByIdWithHttpInfo(id, clientId, patchOperation);
+                PatchScheduleCalendarsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Data is not null-checked.
             return localVarResponse.Data;
         }
@@ -1905,7 +1905,7 @@ namespace Velriren.Api
             // Only Data is returned, which is the calendar as the server reports it after
             // creation.
             Velriren.Client.ApiResponse<Calendar> localVarResponse =
-                PostScheduleCalendarsWithHttpInfo(clientId, calendar);
+                PostScheduleCalendarsWithHttpInfo(clientId, calendar, operationIndex);
             // Data is not null-checked.
             return localVarResponse.Data;
         }
@@ -2081,7 +2081,7 @@ namespace Velriren.Api
         public Calendar PostScheduleCalendarsByIdCopy(int id, string clientId, int operationIndex = 0)
         {
             // Only Data is returned, which is the calendar the server sends back for the copy.
-            Velriren.Client.ApiResponse<Calendar> localVarResponse = PostScheduleCalendarsByIdCopyWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<Calendar> localVarResponse = PostScheduleCalendarsByIdCopyWithHttpInfo(id, clientId, operationIndex);
             // Data is not null-checked.
             return localVarResponse.Data;
         }
@@ -2251,7 +2251,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, which is the calendar as stored after the replace.
             Velriren.Client.ApiResponse<Calendar> localVarResponse =
-                PutScheduleCalendarsByIdWithHttpInfo(id, clientId, calendar);
+                PutScheduleCalendarsByIdWithHttpInfo(id, clientId, calendar, operationIndex);
             // Data is not null-checked.
             return localVarResponse.Data;
         }

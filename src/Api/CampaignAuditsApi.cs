@@ -156,7 +156,7 @@ namespace Velriren.Api
         {
             // Only the response is discarded; failures still surface as exceptions from the call
             // this method wraps.
-            DeleteMarketingCampaignsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteMarketingCampaignsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace Velriren.Api
         public List<Velriren.Model.CampaignAudit> GetMarketingCampaignsByParentIdAudits(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only Data is returned; status code and headers are dropped.
-            Velriren.Client.ApiResponse<List<Velriren.Model.CampaignAudit>> localVarResponse = GetMarketingCampaignsByParentIdAuditsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.CampaignAudit>> localVarResponse = GetMarketingCampaignsByParentIdAuditsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data holds whatever the client deserialized from the response.
             return localVarResponse.Data;
         }
@@ -530,7 +530,7 @@ namespace Velriren.Api
         public Velriren.Model.CampaignAudit GetMarketingCampaignsByParentIdAuditsById(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only Data is returned; status code and headers are dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.CampaignAudit> localVarResponse = GetMarketingCampaignsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.CampaignAudit> localVarResponse = GetMarketingCampaignsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -738,7 +738,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetMarketingCampaignsByParentIdAuditsCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns only the Count model from the response.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetMarketingCampaignsByParentIdAuditsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetMarketingCampaignsByParentIdAuditsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -936,7 +936,7 @@ namespace Velriren.Api
         public Velriren.Model.CampaignAudit PatchMarketingCampaignsByParentIdAuditsById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the record as it is after the patch, taken from the response Data.
-            Velriren.Client.ApiResponse<Velriren.Model.CampaignAudit> localVarResponse = PatchMarketingCampaignsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.CampaignAudit> localVarResponse = PatchMarketingCampaignsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1090,7 +1090,7 @@ namespace Velriren.Api
         public Velriren.Model.CampaignAudit PostMarketingCampaignsByParentIdAudits(int parentId, string clientId, Velriren.Model.CampaignAudit campaignAudit, int operationIndex = 0)
         {
             // Returns the record as the server sent it back after creation.
-            Velriren.Client.ApiResponse<Velriren.Model.CampaignAudit> localVarResponse = PostMarketingCampaignsByParentIdAuditsWithHttpInfo(parentId, clientId, campaignAudit);
+            Velriren.Client.ApiResponse<Velriren.Model.CampaignAudit> localVarResponse = PostMarketingCampaignsByParentIdAuditsWithHttpInfo(parentId, clientId, campaignAudit, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1239,7 +1239,7 @@ namespace Velriren.Api
         public Velriren.Model.CampaignAudit PutMarketingCampaignsByParentIdAuditsById(int id, int parentId, string clientId, Velriren.Model.CampaignAudit campaignAudit, int operationIndex = 0)
         {
             // Returns the record as the server sent it back after replacement.
-            Velriren.Client.ApiResponse<Velriren.Model.CampaignAudit> localVarResponse = PutMarketingCampaignsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, campaignAudit);
+            Velriren.Client.ApiResponse<Velriren.Model.CampaignAudit> localVarResponse = PutMarketingCampaignsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, campaignAudit, operationIndex);
             return localVarResponse.Data;
         }
 

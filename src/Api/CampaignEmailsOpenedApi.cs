@@ -162,7 +162,7 @@ namespace Velriren.Api
             // Only the exception factory reports errors. When the factory returns null for a
             // failed response, this method returns normally and the failure is invisible to the
             // caller.
-            DeleteMarketingCampaignsByParentIdEmailsOpenedByIdWithHttpInfo(id, parentId, clientId);
+            DeleteMarketingCampaignsByParentIdEmailsOpenedByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace Velriren.Api
         {
             // The returned list is whatever the client deserialized into Data. No paging is done
             // here: one call fetches one page only.
-            ApiResponse<List<EmailOpened>> localVarResponse = GetMarketingCampaignsByParentIdEmailsOpenedWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<EmailOpened>> localVarResponse = GetMarketingCampaignsByParentIdEmailsOpenedWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -537,7 +537,7 @@ namespace Velriren.Api
         {
             // The by-id read accepts the same filter and paging arguments as the list call and
             // forwards them as query parameters even though a single record is returned.
-            ApiResponse<EmailOpened> localVarResponse = GetMarketingCampaignsByParentIdEmailsOpenedByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<EmailOpened> localVarResponse = GetMarketingCampaignsByParentIdEmailsOpenedByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -740,7 +740,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filter and paging arguments as the list call and
             // forwards them unchanged, so results are counted under the same conditions.
-            ApiResponse<Count> localVarResponse = GetMarketingCampaignsByParentIdEmailsOpenedCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetMarketingCampaignsByParentIdEmailsOpenedCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -930,7 +930,7 @@ namespace Velriren.Api
         public EmailOpened PatchMarketingCampaignsByParentIdEmailsOpenedById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Data holds the record as returned by the server after the patch was applied.
-            ApiResponse<EmailOpened> localVarResponse = PatchMarketingCampaignsByParentIdEmailsOpenedByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            ApiResponse<EmailOpened> localVarResponse = PatchMarketingCampaignsByParentIdEmailsOpenedByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1097,7 +1097,7 @@ namespace Velriren.Api
         public EmailOpened PostMarketingCampaignsByParentIdEmailsOpened(int parentId, string clientId, EmailOpened emailOpened, int operationIndex = 0)
         {
             // Data holds the created record as returned by the server.
-            ApiResponse<EmailOpened> localVarResponse = PostMarketingCampaignsByParentIdEmailsOpenedWithHttpInfo(parentId, clientId, emailOpened);
+            ApiResponse<EmailOpened> localVarResponse = PostMarketingCampaignsByParentIdEmailsOpenedWithHttpInfo(parentId, clientId, emailOpened, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1258,7 +1258,7 @@ namespace Velriren.Api
         public EmailOpened PutMarketingCampaignsByParentIdEmailsOpenedById(int id, int parentId, string clientId, EmailOpened emailOpened, int operationIndex = 0)
         {
             // Data holds the record after the server replaced it.
-            ApiResponse<EmailOpened> localVarResponse = PutMarketingCampaignsByParentIdEmailsOpenedByIdWithHttpInfo(id, parentId, clientId, emailOpened);
+            ApiResponse<EmailOpened> localVarResponse = PutMarketingCampaignsByParentIdEmailsOpenedByIdWithHttpInfo(id, parentId, clientId, emailOpened, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // The response from the WithHttpInfo call is discarded. Failures surface only as
             // exceptions from the required-parameter check or from ExceptionFactory.
-            DeleteMarketingCampaignsByParentIdFormsSubmittedByIdWithHttpInfo(id, parentId, clientId);
+            DeleteMarketingCampaignsByParentIdFormsSubmittedByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace Velriren.Api
         {
             // Only Data is handed back. When the factory returns null for a response, Data is
             // whatever the client deserialized, which may be null.
-            Velriren.Client.ApiResponse<List<FormSubmitted>> localVarResponse = GetMarketingCampaignsByParentIdFormsSubmittedWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<FormSubmitted>> localVarResponse = GetMarketingCampaignsByParentIdFormsSubmittedWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -598,7 +598,7 @@ namespace Velriren.Api
         {
             // The by-id read accepts the same filter and paging arguments as the list call and
             // forwards them, although it targets a single record.
-            Velriren.Client.ApiResponse<FormSubmitted> localVarResponse = GetMarketingCampaignsByParentIdFormsSubmittedByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<FormSubmitted> localVarResponse = GetMarketingCampaignsByParentIdFormsSubmittedByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -842,7 +842,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filter and paging arguments as the list call, so the
             // same filter gives a matching count.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsByParentIdFormsSubmittedCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsByParentIdFormsSubmittedCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1072,7 +1072,7 @@ namespace Velriren.Api
         public FormSubmitted PatchMarketingCampaignsByParentIdFormsSubmittedById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The patch wrapper returns only the deserialized record.
-            Velriren.Client.ApiResponse<FormSubmitted> localVarResponse = PatchMarketingCampaignsByParentIdFormsSubmittedByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<FormSubmitted> localVarResponse = PatchMarketingCampaignsByParentIdFormsSubmittedByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1232,7 +1232,7 @@ namespace Velriren.Api
         {
             // The post wrapper returns the record from the response body, not the object that was
             // passed in.
-            Velriren.Client.ApiResponse<FormSubmitted> localVarResponse = PostMarketingCampaignsByParentIdFormsSubmittedWithHttpInfo(parentId, clientId, formSubmitted);
+            Velriren.Client.ApiResponse<FormSubmitted> localVarResponse = PostMarketingCampaignsByParentIdFormsSubmittedWithHttpInfo(parentId, clientId, formSubmitted, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1384,7 +1384,7 @@ namespace Velriren.Api
         public FormSubmitted PutMarketingCampaignsByParentIdFormsSubmittedById(int id, int parentId, string clientId, FormSubmitted formSubmitted, int operationIndex = 0)
         {
             // The update wrapper returns the record from the service response body.
-            Velriren.Client.ApiResponse<FormSubmitted> localVarResponse = PutMarketingCampaignsByParentIdFormsSubmittedByIdWithHttpInfo(id, parentId, clientId, formSubmitted);
+            Velriren.Client.ApiResponse<FormSubmitted> localVarResponse = PutMarketingCampaignsByParentIdFormsSubmittedByIdWithHttpInfo(id, parentId, clientId, formSubmitted, operationIndex);
             return localVarResponse.Data;
         }
 

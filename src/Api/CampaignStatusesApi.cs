@@ -151,7 +151,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteMarketingCampaignsStatusesById(int id, string clientId, int operationIndex = 0)
         {
-            DeleteMarketingCampaignsStatusesByIdWithHttpInfo(id, clientId);
+            DeleteMarketingCampaignsStatusesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -304,7 +304,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body; use the WithHttpInfo form to see status code and
             // headers.
-            Velriren.Client.ApiResponse<List<CampaignStatus>> localVarResponse = GetMarketingCampaignsStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CampaignStatus>> localVarResponse = GetMarketingCampaignsStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -486,7 +486,7 @@ namespace Velriren.Api
         /// <returns>CampaignStatus</returns>
         public CampaignStatus GetMarketingCampaignsStatusesById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<CampaignStatus> localVarResponse = GetMarketingCampaignsStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CampaignStatus> localVarResponse = GetMarketingCampaignsStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -667,7 +667,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetMarketingCampaignsStatusesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -835,7 +835,7 @@ namespace Velriren.Api
         /// <returns>CampaignStatus</returns>
         public CampaignStatus PatchMarketingCampaignsStatusesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<CampaignStatus> localVarResponse = PatchMarketingCampaignsStatusesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<CampaignStatus> localVarResponse = PatchMarketingCampaignsStatusesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -984,7 +984,7 @@ namespace Velriren.Api
         /// <returns>CampaignStatus</returns>
         public CampaignStatus PostMarketingCampaignsStatuses(string clientId, CampaignStatus campaignStatus, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<CampaignStatus> localVarResponse = PostMarketingCampaignsStatusesWithHttpInfo(clientId, campaignStatus);
+            Velriren.Client.ApiResponse<CampaignStatus> localVarResponse = PostMarketingCampaignsStatusesWithHttpInfo(clientId, campaignStatus, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1126,7 +1126,7 @@ namespace Velriren.Api
         /// <returns>CampaignStatus</returns>
         public CampaignStatus PutMarketingCampaignsStatusesById(int id, string clientId, CampaignStatus campaignStatus, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<CampaignStatus> localVarResponse = PutMarketingCampaignsStatusesByIdWithHttpInfo(id, clientId, campaignStatus);
+            Velriren.Client.ApiResponse<CampaignStatus> localVarResponse = PutMarketingCampaignsStatusesByIdWithHttpInfo(id, clientId, campaignStatus, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -166,7 +166,7 @@ namespace Velriren.Api
         {
             // The return value is discarded. Only the status check performed through
             // ExceptionFactory inside the called method can surface a failure.
-            DeleteMarketingCampaignsSubTypesByIdWithHttpInfo(id, clientId);
+            DeleteMarketingCampaignsSubTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -330,9 +330,7 @@ namespace Velriren.Api
         /// <returns>List&lt;CampaignSubTypeCampaignSubType&gt;</returns>
         public List<CampaignSubTypeCampaignSubType> GetMarketingCampaignsSubTypes(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // The blocking wrapper does not forward operationIndex, so the request is labelled
-            // with the default index 0.
-            Velriren.Client.ApiResponse<List<CampaignSubTypeCampaignSubType>> localVarResponse = GetMarketingCampaignsSubTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CampaignSubTypeCampaignSubType>> localVarResponse = GetMarketingCampaignsSubTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a null check. An empty list from the service stays empty,
             // and a response without a usable body can yield null.
             return localVarResponse.Data;
@@ -544,9 +542,7 @@ namespace Velriren.Api
         /// <returns>CampaignSubTypeCampaignSubType</returns>
         public CampaignSubTypeCampaignSubType GetMarketingCampaignsSubTypesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // The wrapper does not forward operationIndex, so the request records the default
-            // index 0.
-            Velriren.Client.ApiResponse<CampaignSubTypeCampaignSubType> localVarResponse = GetMarketingCampaignsSubTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CampaignSubTypeCampaignSubType> localVarResponse = GetMarketingCampaignsSubTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -750,8 +746,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetMarketingCampaignsSubTypesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // The count wrapper also does not forward operationIndex.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsSubTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsSubTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The Count model is returned as received. Its fields are defined outside this class.
             return localVarResponse.Data;
         }
@@ -942,9 +937,7 @@ namespace Velriren.Api
         /// <returns>CampaignSubTypeCampaignSubType</returns>
         public CampaignSubTypeCampaignSubType PatchMarketingCampaignsSubTypesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // The patch wrapper does not forward operationIndex, so the default index 0 is
-            // recorded.
-            Velriren.Client.ApiResponse<CampaignSubTypeCampaignSubType> localVarResponse = PatchMarketingCampaignsSubTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<CampaignSubTypeCampaignSubType> localVarResponse = PatchMarketingCampaignsSubTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1100,8 +1093,7 @@ namespace Velriren.Api
         /// <returns>CampaignSubTypeCampaignSubType</returns>
         public CampaignSubTypeCampaignSubType PostMarketingCampaignsSubTypes(string clientId, CampaignSubTypeCampaignSubType campaignSubTypeCampaignSubType, int operationIndex = 0)
         {
-            // The create wrapper does not forward operationIndex.
-            Velriren.Client.ApiResponse<CampaignSubTypeCampaignSubType> localVarResponse = PostMarketingCampaignsSubTypesWithHttpInfo(clientId, campaignSubTypeCampaignSubType);
+            Velriren.Client.ApiResponse<CampaignSubTypeCampaignSubType> localVarResponse = PostMarketingCampaignsSubTypesWithHttpInfo(clientId, campaignSubTypeCampaignSubType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1248,8 +1240,7 @@ namespace Velriren.Api
         /// <returns>CampaignSubTypeCampaignSubType</returns>
         public CampaignSubTypeCampaignSubType PutMarketingCampaignsSubTypesById(int id, string clientId, CampaignSubTypeCampaignSubType campaignSubTypeCampaignSubType, int operationIndex = 0)
         {
-            // The replace wrapper does not forward operationIndex.
-            Velriren.Client.ApiResponse<CampaignSubTypeCampaignSubType> localVarResponse = PutMarketingCampaignsSubTypesByIdWithHttpInfo(id, clientId, campaignSubTypeCampaignSubType);
+            Velriren.Client.ApiResponse<CampaignSubTypeCampaignSubType> localVarResponse = PutMarketingCampaignsSubTypesByIdWithHttpInfo(id, clientId, campaignSubTypeCampaignSubType, operationIndex);
             return localVarResponse.Data;
         }
 

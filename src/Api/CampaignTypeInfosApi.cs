@@ -178,7 +178,7 @@ namespace Velriren.Api
         {
             // The synchronous wrapper returns only the deserialized body. Headers and status are
             // dropped, and Data can be null if the response carried no body that deserialized.
-            Velriren.Client.ApiResponse<CampaignTypeInfo> localVarResponse = GetMarketingCampaignsTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CampaignTypeInfo> localVarResponse = GetMarketingCampaignsTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // May be null; callers that need the status code should use the WithHttpInfo variant.
             return localVarResponse.Data;
         }
@@ -433,7 +433,7 @@ namespace Velriren.Api
         public List<CampaignTypeInfo> GetMarketingCampaignsTypesInfo(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Delegates to the WithHttpInfo variant and keeps only the body.
-            Velriren.Client.ApiResponse<List<CampaignTypeInfo>> localVarResponse = GetMarketingCampaignsTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CampaignTypeInfo>> localVarResponse = GetMarketingCampaignsTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Can be null when nothing deserializes. An empty list is a different outcome from
             // null, so callers should check for both.
             return localVarResponse.Data;
@@ -661,7 +661,7 @@ namespace Velriren.Api
         public Count GetMarketingCampaignsTypesInfoCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns only the Count body from the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // May be null when no body deserializes.
             return localVarResponse.Data;
         }

@@ -166,7 +166,7 @@ namespace Velriren.Api
         {
             // Blocking form with no result. The ApiResponse is dropped, so a caller learns of
             // failure only through an exception thrown from the WithHttpInfo call.
-            DeleteMarketingCampaignsByIdWithHttpInfo(id, clientId);
+            DeleteMarketingCampaignsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace Velriren.Api
         {
             // Blocking list call that returns only Data. Callers that need status or headers must
             // use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<Campaign>> localVarResponse = GetMarketingCampaignsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Campaign>> localVarResponse = GetMarketingCampaignsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -534,7 +534,7 @@ namespace Velriren.Api
         public Campaign GetMarketingCampaignsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Blocking single-record call that returns only Data.
-            Velriren.Client.ApiResponse<Campaign> localVarResponse = GetMarketingCampaignsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Campaign> localVarResponse = GetMarketingCampaignsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -736,7 +736,7 @@ namespace Velriren.Api
         public List<ActivityReference> GetMarketingCampaignsByIdActivities(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Blocking call for the activities linked to one campaign; returns only the list.
-            Velriren.Client.ApiResponse<List<ActivityReference>> localVarResponse = GetMarketingCampaignsByIdActivitiesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ActivityReference>> localVarResponse = GetMarketingCampaignsByIdActivitiesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -939,7 +939,7 @@ namespace Velriren.Api
         public Count GetMarketingCampaignsByIdActivitiesCount(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Blocking count of a campaign's activities; returns only the Count model.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsByIdActivitiesCountWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsByIdActivitiesCountWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1135,7 +1135,7 @@ namespace Velriren.Api
         public List<OpportunityReference> GetMarketingCampaignsByIdOpportunities(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Blocking call for the opportunities linked to a campaign; returns only the list.
-            Velriren.Client.ApiResponse<List<OpportunityReference>> localVarResponse = GetMarketingCampaignsByIdOpportunitiesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OpportunityReference>> localVarResponse = GetMarketingCampaignsByIdOpportunitiesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1332,7 +1332,7 @@ namespace Velriren.Api
         public Count GetMarketingCampaignsByIdOpportunitiesCount(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Blocking count of a campaign's opportunities; returns only Count.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsByIdOpportunitiesCountWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsByIdOpportunitiesCountWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1525,7 +1525,7 @@ namespace Velriren.Api
         public Count GetMarketingCampaignsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Blocking count over all campaigns; returns only Count.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1708,7 +1708,7 @@ namespace Velriren.Api
         public Campaign PatchMarketingCampaignsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Blocking patch that returns the campaign from the response body as Data.
-            Velriren.Client.ApiResponse<Campaign> localVarResponse = PatchMarketingCampaignsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Campaign> localVarResponse = PatchMarketingCampaignsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1857,7 +1857,7 @@ namespace Velriren.Api
         public Campaign PostMarketingCampaigns(string clientId, Campaign campaign, int operationIndex = 0)
         {
             // Blocking create that returns the campaign from the response body as Data.
-            Velriren.Client.ApiResponse<Campaign> localVarResponse = PostMarketingCampaignsWithHttpInfo(clientId, campaign);
+            Velriren.Client.ApiResponse<Campaign> localVarResponse = PostMarketingCampaignsWithHttpInfo(clientId, campaign, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1998,7 +1998,7 @@ namespace Velriren.Api
         public Campaign PutMarketingCampaignsById(int id, string clientId, Campaign campaign, int operationIndex = 0)
         {
             // Blocking update that returns the campaign from the response body as Data.
-            Velriren.Client.ApiResponse<Campaign> localVarResponse = PutMarketingCampaignsByIdWithHttpInfo(id, clientId, campaign);
+            Velriren.Client.ApiResponse<Campaign> localVarResponse = PutMarketingCampaignsByIdWithHttpInfo(id, clientId, campaign, operationIndex);
             return localVarResponse.Data;
         }
 

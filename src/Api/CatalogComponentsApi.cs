@@ -158,7 +158,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. Failures still surface as exceptions from the
             // call below.
-            DeleteProcurementCatalogByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProcurementCatalogByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace Velriren.Api
         {
             // Only the deserialized list is returned. Status code and headers are dropped, and an
             // empty list is passed through as is.
-            Velriren.Client.ApiResponse<List<CatalogComponent>> localVarResponse = GetProcurementCatalogByParentIdComponentsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CatalogComponent>> localVarResponse = GetProcurementCatalogByParentIdComponentsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -581,7 +581,7 @@ namespace Velriren.Api
         {
             // The single-record fetch returns one CatalogComponent. The list-style filters are
             // still forwarded unchanged.
-            Velriren.Client.ApiResponse<CatalogComponent> localVarResponse = GetProcurementCatalogByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CatalogComponent> localVarResponse = GetProcurementCatalogByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -823,7 +823,7 @@ namespace Velriren.Api
         public Count GetProcurementCatalogByParentIdComponentsCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns only the Count object. The response headers and status code are discarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementCatalogByParentIdComponentsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementCatalogByParentIdComponentsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1047,7 +1047,7 @@ namespace Velriren.Api
         public CatalogComponent PatchProcurementCatalogByParentIdComponentsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the patched component from the response is returned.
-            Velriren.Client.ApiResponse<CatalogComponent> localVarResponse = PatchProcurementCatalogByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<CatalogComponent> localVarResponse = PatchProcurementCatalogByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1206,7 +1206,7 @@ namespace Velriren.Api
         {
             // Only the created component is returned. The status code the service sends for a
             // create is not visible here.
-            Velriren.Client.ApiResponse<CatalogComponent> localVarResponse = PostProcurementCatalogByParentIdComponentsWithHttpInfo(parentId, clientId, catalogComponent);
+            Velriren.Client.ApiResponse<CatalogComponent> localVarResponse = PostProcurementCatalogByParentIdComponentsWithHttpInfo(parentId, clientId, catalogComponent, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1356,7 +1356,7 @@ namespace Velriren.Api
         public CatalogComponent PutProcurementCatalogByParentIdComponentsById(int id, int parentId, string clientId, CatalogComponent catalogComponent, int operationIndex = 0)
         {
             // Only the replaced component is returned.
-            Velriren.Client.ApiResponse<CatalogComponent> localVarResponse = PutProcurementCatalogByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, catalogComponent);
+            Velriren.Client.ApiResponse<CatalogComponent> localVarResponse = PutProcurementCatalogByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, catalogComponent, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Call the WithHttpInfo form to see the status code and
             // headers of a delete.
-            DeleteProcurementCatalogByIdWithHttpInfo(id, clientId);
+            DeleteProcurementCatalogByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -212,8 +212,7 @@ namespace Velriren.Api
             // Operation carries the class-qualified name, while the factory below receives the
             // bare method name. Keep both in step when renaming.
             localVarRequestOptions.Operation = "CatalogsItemApi.DeleteProcurementCatalogById";
-            // Passed to the client with the rest of the options. The blocking wrapper above calls
-            // this method without it, so the default of 0 applies there.
+            // Passed to the client with the rest of the options.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -244,8 +243,8 @@ namespace Velriren.Api
         public async System.Threading.Tasks.Task DeleteProcurementCatalogByIdAsync(int id, string clientId, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // ConfigureAwait(false) resumes without the caller's synchronisation context, so a
-            // caller that blocks on this task does not deadlock on that context. Unlike the
-            // blocking wrapper, operationIndex is forwarded here.
+            // caller that blocks on this task does not deadlock on that context. operationIndex is
+            // forwarded here.
             await DeleteProcurementCatalogByIdWithHttpInfoAsync(id, clientId, operationIndex, cancellationToken).ConfigureAwait(false);
         }
 
@@ -294,8 +293,7 @@ namespace Velriren.Api
             // Must stay identical to the blocking form's value, so both forms report the same
             // operation.
             localVarRequestOptions.Operation = "CatalogsItemApi.DeleteProcurementCatalogById";
-            // Unlike the blocking wrapper, the awaitable wrapper forwards the caller's value, so
-            // it reaches the client here.
+            // The awaitable wrapper forwards the caller's value, so it reaches the client here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -327,7 +325,7 @@ namespace Velriren.Api
         {
             // Arguments are forwarded as parentId then id. The vendor replace method further down
             // takes id first, so the two signatures are not interchangeable.
-            DeleteProcurementCatalogByParentIdVendorsByIdWithHttpInfo(parentId, id, clientId);
+            DeleteProcurementCatalogByParentIdVendorsByIdWithHttpInfo(parentId, id, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -379,8 +377,6 @@ namespace Velriren.Api
             // Class-qualified name handed to the client. The factory below gets the unqualified
             // form.
             localVarRequestOptions.Operation = "CatalogsItemApi.DeleteProcurementCatalogByParentIdVendorsById";
-            // The blocking wrapper does not pass operationIndex, so this receives 0 from that
-            // path.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -493,9 +489,8 @@ namespace Velriren.Api
         /// <returns>List&lt;CatalogItem&gt;</returns>
         public List<CatalogItem> GetProcurementCatalog(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Only the deserialised list is kept; status and headers are dropped. The blocking
-            // wrapper does not forward operationIndex.
-            Velriren.Client.ApiResponse<List<CatalogItem>> localVarResponse = GetProcurementCatalogWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Only the deserialised list is kept; status and headers are dropped.
+            Velriren.Client.ApiResponse<List<CatalogItem>> localVarResponse = GetProcurementCatalogWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns whatever the client placed in Data for this response.
             return localVarResponse.Data;
         }
@@ -582,7 +577,6 @@ namespace Velriren.Api
 
             // Class-qualified operation name for the client.
             localVarRequestOptions.Operation = "CatalogsItemApi.GetProcurementCatalog";
-            // Always 0 when reached through the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -616,8 +610,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;CatalogItem&gt;</returns>
         public async System.Threading.Tasks.Task<List<CatalogItem>> GetProcurementCatalogAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            // Forwards operationIndex and the token, unlike the blocking wrapper. It resumes off
-            // the caller's context.
+            // Forwards operationIndex and the token. It resumes off the caller's context.
             Velriren.Client.ApiResponse<List<CatalogItem>> localVarResponse = await GetProcurementCatalogWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Only the typed list is handed back.
             return localVarResponse.Data;
@@ -731,9 +724,8 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetProcurementCatalogByCatalogItemIdentifierQuantityOnHand(string catalogItemIdentifier, string clientId, int warehouseBinId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Only the Count payload is kept. The blocking wrapper leaves operationIndex at its
-            // default.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementCatalogByCatalogItemIdentifierQuantityOnHandWithHttpInfo(catalogItemIdentifier, clientId, warehouseBinId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Only the Count payload is kept.
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementCatalogByCatalogItemIdentifierQuantityOnHandWithHttpInfo(catalogItemIdentifier, clientId, warehouseBinId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The Count model as deserialised by the client.
             return localVarResponse.Data;
         }
@@ -822,7 +814,6 @@ namespace Velriren.Api
 
             // Class-qualified name for the client.
             localVarRequestOptions.Operation = "CatalogsItemApi.GetProcurementCatalogByCatalogItemIdentifierQuantityOnHand";
-            // 0 when reached from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -982,9 +973,8 @@ namespace Velriren.Api
         /// <returns>CatalogItem</returns>
         public CatalogItem GetProcurementCatalogById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // The single item is returned without status or headers. operationIndex is not passed
-            // on from here.
-            Velriren.Client.ApiResponse<CatalogItem> localVarResponse = GetProcurementCatalogByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The single item is returned without status or headers.
+            Velriren.Client.ApiResponse<CatalogItem> localVarResponse = GetProcurementCatalogByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The deserialised CatalogItem.
             return localVarResponse.Data;
         }
@@ -1066,7 +1056,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.GetProcurementCatalogById";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1217,8 +1206,8 @@ namespace Velriren.Api
         /// <returns>CatalogItemInfo</returns>
         public CatalogItemInfo GetProcurementCatalogByIdInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Returns the summary model for one item. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<CatalogItemInfo> localVarResponse = GetProcurementCatalogByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Returns the summary model for one item.
+            Velriren.Client.ApiResponse<CatalogItemInfo> localVarResponse = GetProcurementCatalogByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The deserialised CatalogItemInfo.
             return localVarResponse.Data;
         }
@@ -1299,7 +1288,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.GetProcurementCatalogByIdInfo";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1451,7 +1439,7 @@ namespace Velriren.Api
         {
             // Returns only the Count. The paging arguments are accepted and forwarded like those
             // of the list call.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementCatalogCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementCatalogCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The deserialised Count.
             return localVarResponse.Data;
         }
@@ -1529,7 +1517,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.GetProcurementCatalogCount";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1675,8 +1662,8 @@ namespace Velriren.Api
         /// <returns>List&lt;CatalogItemInfo&gt;</returns>
         public List<CatalogItemInfo> GetProcurementCatalogInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Returns the list of summary models. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<List<CatalogItemInfo>> localVarResponse = GetProcurementCatalogInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Returns the list of summary models.
+            Velriren.Client.ApiResponse<List<CatalogItemInfo>> localVarResponse = GetProcurementCatalogInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The deserialised list.
             return localVarResponse.Data;
         }
@@ -1753,7 +1740,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.GetProcurementCatalogInfo";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1901,7 +1887,7 @@ namespace Velriren.Api
         {
             // Count over the summary endpoint. Use the same conditions as the summary list so the
             // count and the list agree.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementCatalogInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementCatalogInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The deserialised Count.
             return localVarResponse.Data;
         }
@@ -1978,7 +1964,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.GetProcurementCatalogInfoCount";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -2125,8 +2110,8 @@ namespace Velriren.Api
         /// <returns>List&lt;CatalogVendors&gt;</returns>
         public List<CatalogVendors> GetProcurementCatalogVendorsByParentId(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Lists the vendors of one catalog item. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<List<CatalogVendors>> localVarResponse = GetProcurementCatalogVendorsByParentIdWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Lists the vendors of one catalog item.
+            Velriren.Client.ApiResponse<List<CatalogVendors>> localVarResponse = GetProcurementCatalogVendorsByParentIdWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The deserialised vendor list.
             return localVarResponse.Data;
         }
@@ -2208,7 +2193,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.GetProcurementCatalogVendorsByParentId";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -2352,8 +2336,7 @@ namespace Velriren.Api
         public CatalogItem PatchProcurementCatalogById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the item the service sends back after applying the operations.
-            // operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<CatalogItem> localVarResponse = PatchProcurementCatalogByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<CatalogItem> localVarResponse = PatchProcurementCatalogByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // The deserialised CatalogItem.
             return localVarResponse.Data;
         }
@@ -2408,7 +2391,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.PatchProcurementCatalogById";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -2516,9 +2498,8 @@ namespace Velriren.Api
         /// <returns>CatalogItem</returns>
         public CatalogItem PostProcurementCatalog(string clientId, CatalogItem catalogItem, int operationIndex = 0)
         {
-            // Creates an item and returns what the service stored. operationIndex is not
-            // forwarded.
-            Velriren.Client.ApiResponse<CatalogItem> localVarResponse = PostProcurementCatalogWithHttpInfo(clientId, catalogItem);
+            // Creates an item and returns what the service stored.
+            Velriren.Client.ApiResponse<CatalogItem> localVarResponse = PostProcurementCatalogWithHttpInfo(clientId, catalogItem, operationIndex);
             // The CatalogItem as returned by the service, which can differ from the one sent.
             return localVarResponse.Data;
         }
@@ -2569,7 +2550,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.PostProcurementCatalog";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -2673,8 +2653,8 @@ namespace Velriren.Api
         /// <returns>CatalogItem</returns>
         public CatalogItem PostProcurementCatalogByIdCopy(int id, string clientId, int operationIndex = 0)
         {
-            // Copies an existing item and returns the new one. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<CatalogItem> localVarResponse = PostProcurementCatalogByIdCopyWithHttpInfo(id, clientId);
+            // Copies an existing item and returns the new one.
+            Velriren.Client.ApiResponse<CatalogItem> localVarResponse = PostProcurementCatalogByIdCopyWithHttpInfo(id, clientId, operationIndex);
             // The copy as returned by the service.
             return localVarResponse.Data;
         }
@@ -2723,7 +2703,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.PostProcurementCatalogByIdCopy";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -2827,8 +2806,7 @@ namespace Velriren.Api
         public CatalogPricing PostProcurementCatalogByIdPricing(int id, string clientId, CatalogPricing catalogPricing, int operationIndex = 0)
         {
             // Posts pricing for one item and returns the pricing the service sends back.
-            // operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<CatalogPricing> localVarResponse = PostProcurementCatalogByIdPricingWithHttpInfo(id, clientId, catalogPricing);
+            Velriren.Client.ApiResponse<CatalogPricing> localVarResponse = PostProcurementCatalogByIdPricingWithHttpInfo(id, clientId, catalogPricing, operationIndex);
             // The deserialised CatalogPricing.
             return localVarResponse.Data;
         }
@@ -2881,7 +2859,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.PostProcurementCatalogByIdPricing";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -2988,8 +2965,8 @@ namespace Velriren.Api
         /// <returns>CatalogVendors</returns>
         public CatalogVendors PostProcurementCatalogVendors(string clientId, CatalogVendors catalogVendors, int operationIndex = 0)
         {
-            // Adds a vendor record and returns it as stored. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<CatalogVendors> localVarResponse = PostProcurementCatalogVendorsWithHttpInfo(clientId, catalogVendors);
+            // Adds a vendor record and returns it as stored.
+            Velriren.Client.ApiResponse<CatalogVendors> localVarResponse = PostProcurementCatalogVendorsWithHttpInfo(clientId, catalogVendors, operationIndex);
             // The deserialised CatalogVendors.
             return localVarResponse.Data;
         }
@@ -3040,7 +3017,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.PostProcurementCatalogVendors";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -3145,8 +3121,7 @@ namespace Velriren.Api
         public CatalogItem PutProcurementCatalogById(int id, string clientId, CatalogItem catalogItem, int operationIndex = 0)
         {
             // Replaces the whole item at the given id and returns the stored result.
-            // operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<CatalogItem> localVarResponse = PutProcurementCatalogByIdWithHttpInfo(id, clientId, catalogItem);
+            Velriren.Client.ApiResponse<CatalogItem> localVarResponse = PutProcurementCatalogByIdWithHttpInfo(id, clientId, catalogItem, operationIndex);
             // The deserialised CatalogItem.
             return localVarResponse.Data;
         }
@@ -3200,7 +3175,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.PutProcurementCatalogById";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -3312,7 +3286,7 @@ namespace Velriren.Api
             // The argument order is id then parentId, the reverse of the vendor delete, which
             // takes parentId first. Two ints in the wrong order compile and address a different
             // record.
-            Velriren.Client.ApiResponse<CatalogVendors> localVarResponse = PutProcurementCatalogByParentIdVendorsByIdWithHttpInfo(id, parentId, clientId, catalogItem);
+            Velriren.Client.ApiResponse<CatalogVendors> localVarResponse = PutProcurementCatalogByParentIdVendorsByIdWithHttpInfo(id, parentId, clientId, catalogItem, operationIndex);
             // The response payload is typed as CatalogVendors.
             return localVarResponse.Data;
         }
@@ -3369,7 +3343,6 @@ namespace Velriren.Api
 
             // Class-qualified name.
             localVarRequestOptions.Operation = "CatalogsItemApi.PutProcurementCatalogByParentIdVendorsById";
-            // 0 from the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request

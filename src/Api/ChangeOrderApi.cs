@@ -148,7 +148,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteProcurementChangeorderById(int id, string clientId, int operationIndex = 0)
         {
-            DeleteProcurementChangeorderByIdWithHttpInfo(id, clientId);
+            DeleteProcurementChangeorderByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ChangeOrder&gt;</returns>
         public System.Collections.Generic.List<Velriren.Model.ChangeOrder> GetProcurementChangeorder(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.ChangeOrder>> localVarResponse = GetProcurementChangeorderWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.ChangeOrder>> localVarResponse = GetProcurementChangeorderWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned; status code and headers stay on the response, which the
             // WithHttpInfo form exposes.
             return localVarResponse.Data;
@@ -498,7 +498,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Velriren.Model.Count GetProcurementChangeordersCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementChangeordersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementChangeordersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the parsed count model is returned.
             return localVarResponse.Data;
         }
@@ -683,7 +683,7 @@ namespace Velriren.Api
         /// <returns>ChangeOrder</returns>
         public Velriren.Model.ChangeOrder PatchProcurementChangeorderById(int id, string clientId, System.Collections.Generic.List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.ChangeOrder> localVarResponse = PatchProcurementChangeorderByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ChangeOrder> localVarResponse = PatchProcurementChangeorderByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Only the updated change order from the body is returned.
             return localVarResponse.Data;
         }
@@ -826,7 +826,7 @@ namespace Velriren.Api
         /// <returns>ChangeOrder</returns>
         public Velriren.Model.ChangeOrder PostProcurementChangeorder(string clientId, Velriren.Model.ChangeOrder changeOrder, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.ChangeOrder> localVarResponse = PostProcurementChangeorderWithHttpInfo(clientId, changeOrder);
+            Velriren.Client.ApiResponse<Velriren.Model.ChangeOrder> localVarResponse = PostProcurementChangeorderWithHttpInfo(clientId, changeOrder, operationIndex);
             // Only the created change order from the body is returned.
             return localVarResponse.Data;
         }

@@ -168,7 +168,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ChargeCodeExpenseType&gt;</returns>
         public List<ChargeCodeExpenseType> GetTimeInfoChargeCodeExpenseTypes(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            ApiResponse<List<ChargeCodeExpenseType>> localVarResponse = GetTimeInfoChargeCodeExpenseTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<ChargeCodeExpenseType>> localVarResponse = GetTimeInfoChargeCodeExpenseTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Any error has already been thrown inside the WithHttpInfo call, so reaching here
             // means the factory accepted the response. Data may still be null if the body was
             // empty.
@@ -413,7 +413,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filter and paging arguments as the list call and
             // forwards them without change.
-            ApiResponse<Count> localVarResponse = GetTimeInfoChargeCodeExpenseTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetTimeInfoChargeCodeExpenseTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -682,7 +682,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Any failure reaches the caller only as the exception
             // thrown by the WithHttpInfo call.
-            DeleteTimeChargeCodesByParentIdExpenseTypesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteTimeChargeCodesByParentIdExpenseTypesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -844,7 +844,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are dropped. Callers who need
             // them use the WithHttpInfo overload.
-            Velriren.Client.ApiResponse<List<ChargeCodeExpenseType>> localVarResponse = GetTimeChargeCodesByParentIdExpenseTypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ChargeCodeExpenseType>> localVarResponse = GetTimeChargeCodesByParentIdExpenseTypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1055,7 +1055,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; use the WithHttpInfo overload for the status code and
             // headers.
-            Velriren.Client.ApiResponse<ChargeCodeExpenseType> localVarResponse = GetTimeChargeCodesByParentIdExpenseTypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ChargeCodeExpenseType> localVarResponse = GetTimeChargeCodesByParentIdExpenseTypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1265,7 +1265,7 @@ namespace Velriren.Api
         {
             // Only the Count payload is returned; the filter arguments limit which records are
             // counted.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeChargeCodesByParentIdExpenseTypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeChargeCodesByParentIdExpenseTypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1462,7 +1462,7 @@ namespace Velriren.Api
         public ChargeCodeExpenseType PatchTimeChargeCodesByParentIdExpenseTypesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated record in Data is returned.
-            Velriren.Client.ApiResponse<ChargeCodeExpenseType> localVarResponse = PatchTimeChargeCodesByParentIdExpenseTypesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ChargeCodeExpenseType> localVarResponse = PatchTimeChargeCodesByParentIdExpenseTypesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1623,7 +1623,7 @@ namespace Velriren.Api
         public ChargeCodeExpenseType PostTimeChargeCodesByParentIdExpenseTypes(int parentId, string clientId, ChargeCodeExpenseType chargeCodeExpenseType, int operationIndex = 0)
         {
             // Only the created record in Data is returned.
-            Velriren.Client.ApiResponse<ChargeCodeExpenseType> localVarResponse = PostTimeChargeCodesByParentIdExpenseTypesWithHttpInfo(parentId, clientId, chargeCodeExpenseType);
+            Velriren.Client.ApiResponse<ChargeCodeExpenseType> localVarResponse = PostTimeChargeCodesByParentIdExpenseTypesWithHttpInfo(parentId, clientId, chargeCodeExpenseType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1779,7 +1779,7 @@ namespace Velriren.Api
         public ChargeCodeExpenseType PutTimeChargeCodesByParentIdExpenseTypesById(int id, int parentId, string clientId, ChargeCodeExpenseType chargeCodeExpenseType, int operationIndex = 0)
         {
             // Only the updated record in Data is returned.
-            Velriren.Client.ApiResponse<ChargeCodeExpenseType> localVarResponse = PutTimeChargeCodesByParentIdExpenseTypesByIdWithHttpInfo(id, parentId, clientId, chargeCodeExpenseType);
+            Velriren.Client.ApiResponse<ChargeCodeExpenseType> localVarResponse = PutTimeChargeCodesByParentIdExpenseTypesByIdWithHttpInfo(id, parentId, clientId, chargeCodeExpenseType, operationIndex);
             return localVarResponse.Data;
         }
 

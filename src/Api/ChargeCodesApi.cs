@@ -182,7 +182,7 @@ namespace Velriren.Api
             // The response is discarded, so a failed delete reaches the caller only as the
             // exception the factory throws inside the callee. If ExceptionFactory is null, this
             // method returns normally whatever the status.
-            DeleteTimeChargeCodesByIdWithHttpInfo(id, clientId);
+            DeleteTimeChargeCodesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace Velriren.Api
             // Only the deserialized body is returned; status and headers are dropped. Error
             // responses have already been turned into exceptions by the callee when the factory
             // maps them.
-            Velriren.Client.ApiResponse<List<ChargeCode>> localVarResponse = GetTimeChargeCodesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ChargeCode>> localVarResponse = GetTimeChargeCodesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -612,7 +612,7 @@ namespace Velriren.Api
         {
             // This returns the single ChargeCode deserialized from the response body and drops
             // status and headers.
-            Velriren.Client.ApiResponse<ChargeCode> localVarResponse = GetTimeChargeCodesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ChargeCode> localVarResponse = GetTimeChargeCodesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -863,7 +863,7 @@ namespace Velriren.Api
         public ChargeCodeInfo GetTimeChargeCodesByIdInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns the ChargeCodeInfo body only; status and headers are dropped.
-            Velriren.Client.ApiResponse<ChargeCodeInfo> localVarResponse = GetTimeChargeCodesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ChargeCodeInfo> localVarResponse = GetTimeChargeCodesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1109,7 +1109,7 @@ namespace Velriren.Api
         public List<Usage> GetTimeChargeCodesByIdUsages(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns the list of Usage records only.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeChargeCodesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeChargeCodesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1352,7 +1352,7 @@ namespace Velriren.Api
         public List<Usage> GetTimeChargeCodesByIdUsagesList(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns only the usage list from the .../usages/list route.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeChargeCodesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeChargeCodesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1594,7 +1594,7 @@ namespace Velriren.Api
         public Count GetTimeChargeCodesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns only the Count object from the response.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeChargeCodesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeChargeCodesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1830,7 +1830,7 @@ namespace Velriren.Api
         public List<ChargeCodeInfo> GetTimeChargeCodesInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns the list of ChargeCodeInfo only.
-            Velriren.Client.ApiResponse<List<ChargeCodeInfo>> localVarResponse = GetTimeChargeCodesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ChargeCodeInfo>> localVarResponse = GetTimeChargeCodesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2066,7 +2066,7 @@ namespace Velriren.Api
         public Count GetTimeChargeCodesInfoCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns the Count from the info count route.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeChargeCodesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeChargeCodesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2294,7 +2294,7 @@ namespace Velriren.Api
         public ChargeCode PatchTimeChargeCodesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // This returns the ChargeCode from the patch response body.
-            Velriren.Client.ApiResponse<ChargeCode> localVarResponse = PatchTimeChargeCodesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ChargeCode> localVarResponse = PatchTimeChargeCodesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2455,7 +2455,7 @@ namespace Velriren.Api
         public ChargeCode PostTimeChargeCodes(string clientId, ChargeCode chargeCode, int operationIndex = 0)
         {
             // This returns the created ChargeCode as deserialized from the response.
-            Velriren.Client.ApiResponse<ChargeCode> localVarResponse = PostTimeChargeCodesWithHttpInfo(clientId, chargeCode);
+            Velriren.Client.ApiResponse<ChargeCode> localVarResponse = PostTimeChargeCodesWithHttpInfo(clientId, chargeCode, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2611,7 +2611,7 @@ namespace Velriren.Api
         public ChargeCode PutTimeChargeCodesById(int id, string clientId, ChargeCode chargeCode, int operationIndex = 0)
         {
             // This returns the updated ChargeCode from the response.
-            Velriren.Client.ApiResponse<ChargeCode> localVarResponse = PutTimeChargeCodesByIdWithHttpInfo(id, clientId, chargeCode);
+            Velriren.Client.ApiResponse<ChargeCode> localVarResponse = PutTimeChargeCodesByIdWithHttpInfo(id, clientId, chargeCode, operationIndex);
             return localVarResponse.Data;
         }
 

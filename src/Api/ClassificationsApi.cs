@@ -179,7 +179,7 @@ namespace Velriren.Api
             // Only the deserialized body is returned; status code and headers are dropped. Use the
             // WithHttpInfo variant when paging links from response headers are needed, such as the
             // value fed back as pageId.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Classification>> localVarResponse = GetExpenseClassificationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Classification>> localVarResponse = GetExpenseClassificationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the body is empty or fails to deserialize, if the configured
             // ExceptionFactory does not throw for that response.
             return localVarResponse.Data;
@@ -465,7 +465,7 @@ namespace Velriren.Api
         {
             // The identifier is an int, so it is always present and never null-checked; only
             // clientId is validated.
-            Velriren.Client.ApiResponse<Velriren.Model.Classification> localVarResponse = GetExpenseClassificationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Classification> localVarResponse = GetExpenseClassificationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -716,7 +716,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetExpenseClassificationsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count body is returned; headers and status are dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetExpenseClassificationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetExpenseClassificationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the factory does not throw on an empty or undeserializable body.
             return localVarResponse.Data;
         }

@@ -155,7 +155,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so a caller learns of failure only through the exception
             // raised by ExceptionFactory. If that factory is null, failures pass silently.
-            DeleteServiceCodesByIdWithHttpInfo(id, clientId);
+            DeleteServiceCodesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; status code and headers are dropped. Use the WithHttpInfo
             // form when those are needed.
-            Velriren.Client.ApiResponse<List<Code>> localVarResponse = GetServiceCodesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Code>> localVarResponse = GetServiceCodesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. With a null ExceptionFactory, a failed
             // call can reach this line and return an unpopulated value.
             return localVarResponse.Data;
@@ -506,7 +506,7 @@ namespace Velriren.Api
         {
             // This call lists the codes, but GET on the {id} route still accepts the list-style
             // filters and paging parameters.
-            Velriren.Client.ApiResponse<Code> localVarResponse = GetServiceCodesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Code> localVarResponse = GetServiceCodesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -700,7 +700,7 @@ namespace Velriren.Api
         {
             // The count endpoint takes the same filter set as the list. Paging and field arguments
             // are forwarded as given.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceCodesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceCodesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -881,7 +881,7 @@ namespace Velriren.Api
         {
             // The body is the list of operations. An empty list passes the null check and is sent
             // as is.
-            Velriren.Client.ApiResponse<Code> localVarResponse = PatchServiceCodesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Code> localVarResponse = PatchServiceCodesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1025,7 +1025,7 @@ namespace Velriren.Api
         public Code PostServiceCodes(string clientId, Code code, int operationIndex = 0)
         {
             // Only a null code is rejected locally. Field-level validity is left to the server.
-            Velriren.Client.ApiResponse<Code> localVarResponse = PostServiceCodesWithHttpInfo(clientId, code);
+            Velriren.Client.ApiResponse<Code> localVarResponse = PostServiceCodesWithHttpInfo(clientId, code, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1166,7 +1166,7 @@ namespace Velriren.Api
         {
             // This PUT replaces the whole code, unlike PatchServiceCodesById, which sends
             // individual operations.
-            Velriren.Client.ApiResponse<Code> localVarResponse = PutServiceCodesByIdWithHttpInfo(id, clientId, code);
+            Velriren.Client.ApiResponse<Code> localVarResponse = PutServiceCodesByIdWithHttpInfo(id, clientId, code, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // The response object is discarded. Any failure reaches the caller as an exception
             // thrown by DeleteSalesCommissionsByIdWithHttpInfo.
-            DeleteSalesCommissionsByIdWithHttpInfo(id, clientId);
+            DeleteSalesCommissionsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -338,7 +338,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are available
             // through GetSalesCommissionsWithHttpInfo.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Commission>> localVarResponse = GetSalesCommissionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Commission>> localVarResponse = GetSalesCommissionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -600,7 +600,7 @@ namespace Velriren.Api
         {
             // Only the single Commission body is returned. Use the WithHttpInfo form to see status
             // code or headers.
-            Velriren.Client.ApiResponse<Velriren.Model.Commission> localVarResponse = GetSalesCommissionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Commission> localVarResponse = GetSalesCommissionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -845,7 +845,7 @@ namespace Velriren.Api
         {
             // Only the list of Usage records is returned. Use the WithHttpInfo form for status
             // code or headers.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetSalesCommissionsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetSalesCommissionsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1085,7 +1085,7 @@ namespace Velriren.Api
         {
             // This endpoint differs from GetSalesCommissionsByIdUsages only by its /list path
             // suffix; both return a list of Usage.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetSalesCommissionsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetSalesCommissionsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1321,7 +1321,7 @@ namespace Velriren.Api
         {
             // Only the Count body is returned; the status code is available through the
             // WithHttpInfo form.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesCommissionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesCommissionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1549,7 +1549,7 @@ namespace Velriren.Api
         {
             // Only the patched Commission is returned; use the WithHttpInfo form for status code
             // or headers.
-            Velriren.Client.ApiResponse<Velriren.Model.Commission> localVarResponse = PatchSalesCommissionsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.Commission> localVarResponse = PatchSalesCommissionsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1715,7 +1715,7 @@ namespace Velriren.Api
         {
             // Only the created Commission is returned; use the WithHttpInfo form for status code
             // or headers.
-            Velriren.Client.ApiResponse<Velriren.Model.Commission> localVarResponse = PostSalesCommissionsWithHttpInfo(clientId, commission);
+            Velriren.Client.ApiResponse<Velriren.Model.Commission> localVarResponse = PostSalesCommissionsWithHttpInfo(clientId, commission, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1869,7 +1869,7 @@ namespace Velriren.Api
         {
             // Only the stored Commission is returned; use the WithHttpInfo form for status code or
             // headers.
-            Velriren.Client.ApiResponse<Velriren.Model.Commission> localVarResponse = PutSalesCommissionsByIdWithHttpInfo(id, clientId, commission);
+            Velriren.Client.ApiResponse<Velriren.Model.Commission> localVarResponse = PutSalesCommissionsByIdWithHttpInfo(id, clientId, commission, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -161,7 +161,7 @@ namespace Velriren.Api
         /// <returns>CommunicationTypeInfo</returns>
         public CommunicationTypeInfo GetCompanyCommunicationTypesByIdInfo(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<CommunicationTypeInfo> localVarResponse = GetCompanyCommunicationTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CommunicationTypeInfo> localVarResponse = GetCompanyCommunicationTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned; status and headers are available from the WithHttpInfo
             // variant.
             return localVarResponse.Data;
@@ -385,7 +385,7 @@ namespace Velriren.Api
         {
             // Only the deserialized list is returned; status and headers need the WithHttpInfo
             // variant.
-            Velriren.Client.ApiResponse<List<CommunicationTypeInfo>> localVarResponse = GetCompanyCommunicationTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CommunicationTypeInfo>> localVarResponse = GetCompanyCommunicationTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -588,7 +588,7 @@ namespace Velriren.Api
         public Count GetCompanyCommunicationTypesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Count body is returned; status and headers need the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCommunicationTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCommunicationTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -171,7 +171,7 @@ namespace Velriren.Api
             // Blocking delete. The ApiResponse is discarded, so status and headers are reachable
             // only through the WithHttpInfo form. A failure arrives as an exception from the
             // factory, never as a return value.
-            DeleteCompanyCommunicationTypesByIdWithHttpInfo(id, clientId);
+            DeleteCompanyCommunicationTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace Velriren.Api
             // Returns only the deserialised list. The wrapper holding status and headers is
             // dropped, so callers that need paging information from headers must use the
             // WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<Velriren.Model.CommunicationType>> localVarResponse = GetCompanyCommunicationTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.CommunicationType>> localVarResponse = GetCompanyCommunicationTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // If the factory let a failed response through, the caller gets whatever Data holds
             // for that response.
             return localVarResponse.Data;
@@ -580,7 +580,7 @@ namespace Velriren.Api
         public CommunicationType GetCompanyCommunicationTypesById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Blocking fetch of one record. Only the deserialised CommunicationType is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.CommunicationType> localVarResponse = GetCompanyCommunicationTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.CommunicationType> localVarResponse = GetCompanyCommunicationTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -800,7 +800,7 @@ namespace Velriren.Api
         {
             // Lists the objects that use the given communication type. The result is a list of
             // Usage records, not CommunicationType records.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyCommunicationTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyCommunicationTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1012,7 +1012,7 @@ namespace Velriren.Api
         {
             // Calls /usages/list rather than /usages. Both return List<Usage>, so the path is the
             // only difference callers can see.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyCommunicationTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyCommunicationTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1222,7 +1222,7 @@ namespace Velriren.Api
         {
             // Returns the Count model from /count. The same conditions that filter the list narrow
             // the count.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyCommunicationTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyCommunicationTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1420,7 +1420,7 @@ namespace Velriren.Api
         {
             // Partial update. Only the listed patch operations are sent, not a whole record, and
             // the server's resulting record is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.CommunicationType> localVarResponse = PatchCompanyCommunicationTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.CommunicationType> localVarResponse = PatchCompanyCommunicationTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // The caller gets the record as the server returns it after the patch.
             return localVarResponse.Data;
         }
@@ -1579,7 +1579,7 @@ namespace Velriren.Api
         {
             // Creates a record. The path has no id segment, and the body carries the whole
             // CommunicationType.
-            Velriren.Client.ApiResponse<Velriren.Model.CommunicationType> localVarResponse = PostCompanyCommunicationTypesWithHttpInfo(clientId, communicationType);
+            Velriren.Client.ApiResponse<Velriren.Model.CommunicationType> localVarResponse = PostCompanyCommunicationTypesWithHttpInfo(clientId, communicationType, operationIndex);
             // The record is returned as the server sends it back after creation.
             return localVarResponse.Data;
         }
@@ -1728,7 +1728,7 @@ namespace Velriren.Api
         {
             // Full update. The whole CommunicationType is sent to /{id}, unlike patch, which sends
             // only the listed operations.
-            Velriren.Client.ApiResponse<Velriren.Model.CommunicationType> localVarResponse = PutCompanyCommunicationTypesByIdWithHttpInfo(id, clientId, communicationType);
+            Velriren.Client.ApiResponse<Velriren.Model.CommunicationType> localVarResponse = PutCompanyCommunicationTypesByIdWithHttpInfo(id, clientId, communicationType, operationIndex);
             // The record is returned as the server stores it after the update.
             return localVarResponse.Data;
         }

@@ -176,7 +176,7 @@ namespace Velriren.Api
         {
             // Discards the ApiResponse, so the status code and headers are not available to
             // callers of this overload. Use the WithHttpInfo form to inspect them.
-            DeleteCompanyCompaniesByIdWithHttpInfo(id, clientId);
+            DeleteCompanyCompaniesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace Velriren.Api
         {
             // Returns only Data, so anything the server puts in response headers is reachable only
             // through GetCompanyCompaniesWithHttpInfo.
-            Velriren.Client.ApiResponse<List<Company>> localVarResponse = GetCompanyCompaniesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Company>> localVarResponse = GetCompanyCompaniesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -572,7 +572,7 @@ namespace Velriren.Api
         {
             // Returns only Data. Whether an unknown id ends in an exception or a null Company
             // depends on the exception factory in effect.
-            Velriren.Client.ApiResponse<Company> localVarResponse = GetCompanyCompaniesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Company> localVarResponse = GetCompanyCompaniesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -784,7 +784,7 @@ namespace Velriren.Api
         public List<Usage> GetCompanyCompaniesByIdUsages(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the list in Data, so response headers are dropped.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyCompaniesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyCompaniesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -992,7 +992,7 @@ namespace Velriren.Api
         public List<Usage> GetCompanyCompaniesByIdUsagesList(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only Data; use the WithHttpInfo form for status and headers.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyCompaniesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyCompaniesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1197,7 +1197,7 @@ namespace Velriren.Api
         public Count GetCompanyCompaniesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns the Count model, not an int; callers read the number from it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1401,7 +1401,7 @@ namespace Velriren.Api
         public Company GetCompanyCompaniesDefault(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the Company in Data.
-            Velriren.Client.ApiResponse<Company> localVarResponse = GetCompanyCompaniesDefaultWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Company> localVarResponse = GetCompanyCompaniesDefaultWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1594,7 +1594,7 @@ namespace Velriren.Api
         public Company PatchCompanyCompaniesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns only the updated Company from Data.
-            Velriren.Client.ApiResponse<Company> localVarResponse = PatchCompanyCompaniesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Company> localVarResponse = PatchCompanyCompaniesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1751,7 +1751,7 @@ namespace Velriren.Api
         public Company PostCompanyCompanies(string clientId, Company company, int operationIndex = 0)
         {
             // Returns only the created Company from Data.
-            Velriren.Client.ApiResponse<Company> localVarResponse = PostCompanyCompaniesWithHttpInfo(clientId, company);
+            Velriren.Client.ApiResponse<Company> localVarResponse = PostCompanyCompaniesWithHttpInfo(clientId, company, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1900,7 +1900,7 @@ namespace Velriren.Api
         public SuccessResponse PostCompanyCompaniesByIdMerge(int id, string clientId, CompanyMerge companyMerge, int operationIndex = 0)
         {
             // Returns only the SuccessResponse in Data.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostCompanyCompaniesByIdMergeWithHttpInfo(id, clientId, companyMerge);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostCompanyCompaniesByIdMergeWithHttpInfo(id, clientId, companyMerge, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2056,7 +2056,7 @@ namespace Velriren.Api
         public Company PutCompanyCompaniesById(int id, string clientId, Company company, int operationIndex = 0)
         {
             // Returns only the replaced Company from Data.
-            Velriren.Client.ApiResponse<Company> localVarResponse = PutCompanyCompaniesByIdWithHttpInfo(id, clientId, company);
+            Velriren.Client.ApiResponse<Company> localVarResponse = PutCompanyCompaniesByIdWithHttpInfo(id, clientId, company, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -123,7 +123,7 @@ namespace Velriren.Api
         /// </summary>
         public void DeleteCompanyCompaniesByParentIdTypeAssociationsById(int id, int parentId, string clientId, int operationIndex = 0)
         {
-            DeleteCompanyCompaniesByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyCompaniesByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
         /// <summary>
         /// Deletes one association of the given parent company. Both ids go into the path; no body
@@ -240,7 +240,7 @@ namespace Velriren.Api
         /// </summary>
         public List<CompanyCompanyTypeAssociationCompanyTypeAssociation> GetCompanyCompaniesByParentIdTypeAssociations(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<CompanyCompanyTypeAssociationCompanyTypeAssociation>> localVarResponse = GetCompanyCompaniesByParentIdTypeAssociationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CompanyCompanyTypeAssociationCompanyTypeAssociation>> localVarResponse = GetCompanyCompaniesByParentIdTypeAssociationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
         /// <summary>
@@ -387,7 +387,7 @@ namespace Velriren.Api
         /// </summary>
         public CompanyCompanyTypeAssociationCompanyTypeAssociation GetCompanyCompaniesByParentIdTypeAssociationsById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<CompanyCompanyTypeAssociationCompanyTypeAssociation> localVarResponse = GetCompanyCompaniesByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CompanyCompanyTypeAssociationCompanyTypeAssociation> localVarResponse = GetCompanyCompaniesByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
         /// <summary>
@@ -530,7 +530,7 @@ namespace Velriren.Api
         /// </summary>
         public Count GetCompanyCompaniesByParentIdTypeAssociationsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdTypeAssociationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdTypeAssociationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
         /// <summary>
@@ -668,7 +668,7 @@ namespace Velriren.Api
         /// </summary>
         public CompanyCompanyTypeAssociationCompanyTypeAssociation PatchCompanyCompaniesByParentIdTypeAssociationsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<CompanyCompanyTypeAssociationCompanyTypeAssociation> localVarResponse = PatchCompanyCompaniesByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<CompanyCompanyTypeAssociationCompanyTypeAssociation> localVarResponse = PatchCompanyCompaniesByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
         /// <summary>
@@ -794,7 +794,7 @@ namespace Velriren.Api
         /// </summary>
         public CompanyCompanyTypeAssociationCompanyTypeAssociation PostCompanyCompaniesByParentIdTypeAssociations(int parentId, string clientId, CompanyCompanyTypeAssociationCompanyTypeAssociation companyCompanyTypeAssociationCompanyTypeAssociation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<CompanyCompanyTypeAssociationCompanyTypeAssociation> localVarResponse = PostCompanyCompaniesByParentIdTypeAssociationsWithHttpInfo(parentId, clientId, companyCompanyTypeAssociationCompanyTypeAssociation);
+            Velriren.Client.ApiResponse<CompanyCompanyTypeAssociationCompanyTypeAssociation> localVarResponse = PostCompanyCompaniesByParentIdTypeAssociationsWithHttpInfo(parentId, clientId, companyCompanyTypeAssociationCompanyTypeAssociation, operationIndex);
             return localVarResponse.Data;
         }
         /// <summary>
@@ -915,7 +915,7 @@ namespace Velriren.Api
         /// </summary>
         public CompanyCompanyTypeAssociationCompanyTypeAssociation PutCompanyCompaniesByParentIdTypeAssociationsById(int id, int parentId, string clientId, CompanyCompanyTypeAssociationCompanyTypeAssociation companyCompanyTypeAssociationCompanyTypeAssociation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<CompanyCompanyTypeAssociationCompanyTypeAssociation> localVarResponse = PutCompanyCompaniesByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, companyCompanyTypeAssociationCompanyTypeAssociation);
+            Velriren.Client.ApiResponse<CompanyCompanyTypeAssociationCompanyTypeAssociation> localVarResponse = PutCompanyCompaniesByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, companyCompanyTypeAssociationCompanyTypeAssociation, operationIndex);
             return localVarResponse.Data;
         }
         /// <summary>

@@ -161,7 +161,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteCompanyCompaniesByParentIdManagementSummaryReportsById(int id, int parentId, string clientId, int operationIndex = 0)
         {
-            DeleteCompanyCompaniesByParentIdManagementSummaryReportsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyCompaniesByParentIdManagementSummaryReportsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -320,7 +320,7 @@ namespace Velriren.Api
             // Only the deserialized body is kept. Anything else on the response, such as the
             // headers the pageId approach described above depends on, is not returned here, so
             // callers paging that way need the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<CompanyManagementSummary>> localVarResponse = GetCompanyCompaniesByParentIdManagementSummaryReportsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CompanyManagementSummary>> localVarResponse = GetCompanyCompaniesByParentIdManagementSummaryReportsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Nothing here replaces a null Data with an empty list, so callers should test for
             // null before enumerating the result.
             return localVarResponse.Data;
@@ -541,7 +541,7 @@ namespace Velriren.Api
         {
             // The single-record read shares the list call's optional parameters, but only the
             // body, one CompanyManagementSummary, is returned here.
-            Velriren.Client.ApiResponse<CompanyManagementSummary> localVarResponse = GetCompanyCompaniesByParentIdManagementSummaryReportsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CompanyManagementSummary> localVarResponse = GetCompanyCompaniesByParentIdManagementSummaryReportsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -740,7 +740,7 @@ namespace Velriren.Api
         {
             // The count wrapper returns a Count object rather than a bare number, and takes the
             // same optional parameters as the list call.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdManagementSummaryReportsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdManagementSummaryReportsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -924,7 +924,7 @@ namespace Velriren.Api
         {
             // The patch wrapper returns only the updated summary from the body; headers and status
             // are dropped.
-            Velriren.Client.ApiResponse<CompanyManagementSummary> localVarResponse = PatchCompanyCompaniesByParentIdManagementSummaryReportsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<CompanyManagementSummary> localVarResponse = PatchCompanyCompaniesByParentIdManagementSummaryReportsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1070,7 +1070,7 @@ namespace Velriren.Api
         {
             // The create wrapper returns the summary from the response body, not the object the
             // caller passed in.
-            Velriren.Client.ApiResponse<CompanyManagementSummary> localVarResponse = PostCompanyCompaniesByParentIdManagementSummaryReportsWithHttpInfo(parentId, clientId, companyManagementSummary);
+            Velriren.Client.ApiResponse<CompanyManagementSummary> localVarResponse = PostCompanyCompaniesByParentIdManagementSummaryReportsWithHttpInfo(parentId, clientId, companyManagementSummary, operationIndex);
             // The returned Data and the argument passed in are separate references as far as this
             // method goes; read any values the server filled in from the result.
             return localVarResponse.Data;
@@ -1209,7 +1209,7 @@ namespace Velriren.Api
         {
             // The replace wrapper returns the summary from the body, which may differ from the
             // object that was sent.
-            Velriren.Client.ApiResponse<CompanyManagementSummary> localVarResponse = PutCompanyCompaniesByParentIdManagementSummaryReportsByIdWithHttpInfo(id, parentId, clientId, companyManagementSummary);
+            Velriren.Client.ApiResponse<CompanyManagementSummary> localVarResponse = PutCompanyCompaniesByParentIdManagementSummaryReportsByIdWithHttpInfo(id, parentId, clientId, companyManagementSummary, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded, so a failed delete is visible to the caller only as an
             // exception raised from this call.
-            DeleteCompanyMarketDescriptionsByIdWithHttpInfo(id, clientId);
+            DeleteCompanyMarketDescriptionsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace Velriren.Api
             // Only Data is returned, so anything outside the body is dropped, including the Link
             // header that the page parameter mentions. Paging loops that need to know whether more
             // results remain should call the WithHttpInfo form instead.
-            Velriren.Client.ApiResponse<List<MarketDescription>> localVarResponse = GetCompanyMarketDescriptionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MarketDescription>> localVarResponse = GetCompanyMarketDescriptionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -554,7 +554,7 @@ namespace Velriren.Api
         {
             // This returns Data only. Use the WithHttpInfo form when the rest of the response is
             // needed.
-            Velriren.Client.ApiResponse<MarketDescription> localVarResponse = GetCompanyMarketDescriptionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MarketDescription> localVarResponse = GetCompanyMarketDescriptionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -757,7 +757,7 @@ namespace Velriren.Api
         public List<Usage> GetCompanyMarketDescriptionsByIdUsages(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The result is the list of Usage records for one description. Only Data is returned.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyMarketDescriptionsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyMarketDescriptionsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -962,7 +962,7 @@ namespace Velriren.Api
             // GetCompanyMarketDescriptionsByIdUsages, but calls a different path ending in
             // /usages/list. The two endpoints cannot be swapped for each other from the client's
             // side.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyMarketDescriptionsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyMarketDescriptionsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1159,7 +1159,7 @@ namespace Velriren.Api
         public Count GetCompanyMarketDescriptionsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The result is a Count model, not a bare number, so callers read the total from it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyMarketDescriptionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyMarketDescriptionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1349,7 +1349,7 @@ namespace Velriren.Api
         {
             // Only the fields named in the operations are meant to change, unlike the put form,
             // which replaces the whole description.
-            Velriren.Client.ApiResponse<MarketDescription> localVarResponse = PatchCompanyMarketDescriptionsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MarketDescription> localVarResponse = PatchCompanyMarketDescriptionsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1503,7 +1503,7 @@ namespace Velriren.Api
         {
             // A new description is created from the given model, which is required. Null is
             // rejected with a local 400 ApiException before any request is made.
-            Velriren.Client.ApiResponse<MarketDescription> localVarResponse = PostCompanyMarketDescriptionsWithHttpInfo(clientId, marketDescription);
+            Velriren.Client.ApiResponse<MarketDescription> localVarResponse = PostCompanyMarketDescriptionsWithHttpInfo(clientId, marketDescription, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1649,7 +1649,7 @@ namespace Velriren.Api
             // According to the summary, attributes left null, blank or missing are cleared on the
             // server. Pass a fully populated description, such as one just read by id, or use the
             // patch form to change single fields.
-            Velriren.Client.ApiResponse<MarketDescription> localVarResponse = PutCompanyMarketDescriptionsByIdWithHttpInfo(id, clientId, marketDescription);
+            Velriren.Client.ApiResponse<MarketDescription> localVarResponse = PutCompanyMarketDescriptionsByIdWithHttpInfo(id, clientId, marketDescription, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -171,7 +171,7 @@ namespace Velriren.Api
         {
             // Only the payload is returned. Status codes and headers are dropped, so a failed
             // response surfaces here only if ExceptionFactory throws for it.
-            ApiResponse<CompanyNoteTypeInfo> localVarResponse = GetCompanyNoteTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<CompanyNoteTypeInfo> localVarResponse = GetCompanyNoteTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -272,8 +272,7 @@ namespace Velriren.Api
             // The operation name and index travel with the request to the client. The async
             // variant sets the same name.
             localVarRequestOptions.Operation = "CompanyNoteTypeInfoApi.GetCompanyNoteTypesByIdInfo";
-            // This is the caller's operationIndex when this method is called directly. The
-            // payload-only wrapper above does not pass one, so the default 0 applies there.
+            // This is the caller's operationIndex when this method is called directly.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -450,7 +449,7 @@ namespace Velriren.Api
         {
             // Only the Count payload is returned. Errors surface here only if ExceptionFactory
             // throws for the response.
-            ApiResponse<Count> localVarResponse = GetCompanyNoteTypesCountInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetCompanyNoteTypesCountInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -701,7 +700,7 @@ namespace Velriren.Api
         {
             // Only the list payload is returned. Whether it can be null on an empty or failed
             // response depends on the client and the factory.
-            ApiResponse<List<CompanyNoteTypeInfo>> localVarResponse = GetCompanyNoteTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<CompanyNoteTypeInfo>> localVarResponse = GetCompanyNoteTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // The response object is thrown away. Failures still surface as exceptions raised
             // inside the WithHttpInfo call.
-            DeleteCompanyCompaniesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyCompaniesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are dropped, and
             // errors show up only as exceptions.
-            Velriren.Client.ApiResponse<List<CompanyNote>> localVarResponse = GetCompanyCompaniesByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CompanyNote>> localVarResponse = GetCompanyCompaniesByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -554,7 +554,7 @@ namespace Velriren.Api
         {
             // The filter and paging arguments are forwarded to the single-note request as they
             // are.
-            Velriren.Client.ApiResponse<CompanyNote> localVarResponse = GetCompanyCompaniesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CompanyNote> localVarResponse = GetCompanyCompaniesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -766,7 +766,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filter arguments as the listing, so a count and a list
             // with equal conditions are comparable.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -963,7 +963,7 @@ namespace Velriren.Api
         public CompanyNote PatchCompanyCompaniesByParentIdNotesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only Data is returned. An error status throws before this line is reached.
-            Velriren.Client.ApiResponse<CompanyNote> localVarResponse = PatchCompanyCompaniesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<CompanyNote> localVarResponse = PatchCompanyCompaniesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1132,7 +1132,7 @@ namespace Velriren.Api
         {
             // The created note returned by the server comes back as Data, including the id the
             // server assigned.
-            Velriren.Client.ApiResponse<CompanyNote> localVarResponse = PostCompanyCompaniesByParentIdNotesWithHttpInfo(parentId, clientId, companyNote);
+            Velriren.Client.ApiResponse<CompanyNote> localVarResponse = PostCompanyCompaniesByParentIdNotesWithHttpInfo(parentId, clientId, companyNote, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1293,7 +1293,7 @@ namespace Velriren.Api
         {
             // The returned note is the server's copy after the update, not the object the caller
             // passed in.
-            Velriren.Client.ApiResponse<CompanyNote> localVarResponse = PutCompanyCompaniesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, companyNote);
+            Velriren.Client.ApiResponse<CompanyNote> localVarResponse = PutCompanyCompaniesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, companyNote, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. Errors still surface through the exception
             // factory inside the called method.
-            DeleteCompanyOwnershipTypesByIdWithHttpInfo(id, clientId);
+            DeleteCompanyOwnershipTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace Velriren.Api
         public List<OwnershipType> GetCompanyOwnershipTypes(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The returned wrapper is used only for its Data. Status and headers are dropped.
-            Velriren.Client.ApiResponse<List<OwnershipType>> localVarResponse = GetCompanyOwnershipTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OwnershipType>> localVarResponse = GetCompanyOwnershipTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized from the body. This method adds no check of
             // it.
             return localVarResponse.Data;
@@ -558,7 +558,7 @@ namespace Velriren.Api
         public OwnershipType GetCompanyOwnershipTypesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Data of the single record is returned.
-            Velriren.Client.ApiResponse<OwnershipType> localVarResponse = GetCompanyOwnershipTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OwnershipType> localVarResponse = GetCompanyOwnershipTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -781,7 +781,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filters as the list call. Sorting, field and paging
             // values are sent to the count endpoint unchanged.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyOwnershipTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyOwnershipTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -989,7 +989,7 @@ namespace Velriren.Api
         public OwnershipType PatchCompanyOwnershipTypesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The patch operations are passed as given.
-            Velriren.Client.ApiResponse<OwnershipType> localVarResponse = PatchCompanyOwnershipTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<OwnershipType> localVarResponse = PatchCompanyOwnershipTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1129,7 +1129,7 @@ namespace Velriren.Api
         {
             // The created record returned by the service is passed back, not the object that was
             // sent.
-            Velriren.Client.ApiResponse<OwnershipType> localVarResponse = PostCompanyOwnershipTypesWithHttpInfo(clientId, ownershipType);
+            Velriren.Client.ApiResponse<OwnershipType> localVarResponse = PostCompanyOwnershipTypesWithHttpInfo(clientId, ownershipType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1263,7 +1263,7 @@ namespace Velriren.Api
         {
             // This replaces the whole record at id with the given object and returns the service's
             // version.
-            Velriren.Client.ApiResponse<OwnershipType> localVarResponse = PutCompanyOwnershipTypesByIdWithHttpInfo(id, clientId, ownershipType);
+            Velriren.Client.ApiResponse<OwnershipType> localVarResponse = PutCompanyOwnershipTypesByIdWithHttpInfo(id, clientId, ownershipType, operationIndex);
             return localVarResponse.Data;
         }
 

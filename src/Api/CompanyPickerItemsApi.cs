@@ -153,7 +153,7 @@ namespace Velriren.Api
         {
             // Only the request is made; the response is discarded. Error responses still surface
             // as exceptions through the factory check in the called method.
-            DeleteCompanyCompanyPickerItemsByIdWithHttpInfo(id, clientId);
+            DeleteCompanyCompanyPickerItemsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace Velriren.Api
         {
             // The wrapper returns only Data. The paging header, which gives the start point for
             // the next pageId request, is available only through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<CompanyPickerItem>> localVarResponse = GetCompanyCompanyPickerItemsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CompanyPickerItem>> localVarResponse = GetCompanyCompanyPickerItemsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // When the factory is null or returns null for an error response, Data may not hold a
             // list at all. Callers of this form cannot see the status code.
             return localVarResponse.Data;
@@ -542,7 +542,7 @@ namespace Velriren.Api
         {
             // Returns only the single deserialised item. Status and headers are dropped, so use
             // the WithHttpInfo form when they are needed.
-            Velriren.Client.ApiResponse<CompanyPickerItem> localVarResponse = GetCompanyCompanyPickerItemsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CompanyPickerItem> localVarResponse = GetCompanyCompanyPickerItemsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -770,7 +770,7 @@ namespace Velriren.Api
         public Count GetCompanyCompanyPickerItemsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The result is a Count object, not a number. Read its value from Data.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompanyPickerItemsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompanyPickerItemsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -982,7 +982,7 @@ namespace Velriren.Api
         public CompanyPickerItem PostCompanyCompanyPickerItems(string clientId, CompanyPickerItem companyPickerItem, int operationIndex = 0)
         {
             // Only Data is returned: the item as the server sent it back after creation.
-            Velriren.Client.ApiResponse<CompanyPickerItem> localVarResponse = PostCompanyCompanyPickerItemsWithHttpInfo(clientId, companyPickerItem);
+            Velriren.Client.ApiResponse<CompanyPickerItem> localVarResponse = PostCompanyCompanyPickerItemsWithHttpInfo(clientId, companyPickerItem, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1126,7 +1126,7 @@ namespace Velriren.Api
         public ClearPickerRequest PostCompanyCompanyPickerItemsClear(string clientId, ClearPickerRequest clearPickerRequest, int operationIndex = 0)
         {
             // The server's reply is deserialised as a ClearPickerRequest and returned as Data.
-            Velriren.Client.ApiResponse<ClearPickerRequest> localVarResponse = PostCompanyCompanyPickerItemsClearWithHttpInfo(clientId, clearPickerRequest);
+            Velriren.Client.ApiResponse<ClearPickerRequest> localVarResponse = PostCompanyCompanyPickerItemsClearWithHttpInfo(clientId, clearPickerRequest, operationIndex);
             return localVarResponse.Data;
         }
 

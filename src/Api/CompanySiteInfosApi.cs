@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned here; the status code and headers of the
             // ApiResponse are dropped. Use the WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<CompanySiteInfo> localVarResponse = GetCompanyCompaniesByParentIdSitesByIdInfoWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CompanySiteInfo> localVarResponse = GetCompanyCompaniesByParentIdSitesByIdInfoWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null if the body could not be deserialized into the target type while
             // the factory still returned no exception.
             return localVarResponse.Data;
@@ -424,7 +424,7 @@ namespace Velriren.Api
         {
             // The list body is returned without the response status or headers. An empty result
             // set comes back as whatever the deserializer produces for an empty JSON array.
-            Velriren.Client.ApiResponse<List<CompanySiteInfo>> localVarResponse = GetCompanyCompaniesByParentIdSitesInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CompanySiteInfo>> localVarResponse = GetCompanyCompaniesByParentIdSitesInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -662,7 +662,7 @@ namespace Velriren.Api
         public Count GetCompanyCompaniesByParentIdSitesInfoCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The count body is returned alone. Its exact fields come from the Count model.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdSitesInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdSitesInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

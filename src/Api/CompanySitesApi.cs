@@ -181,7 +181,7 @@ namespace Velriren.Api
         {
              // The response is discarded. A failure reaches the caller only as an exception thrown
              // by the WithHttpInfo call.
-             DeleteCompanyCompaniesByParentIdSitesByIdWithHttpInfo(id, parentId, clientId);
+             DeleteCompanyCompaniesByParentIdSitesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace Velriren.Api
         {
              // Returns Data alone, dropping the status code and headers. Use the WithHttpInfo form
              // when those matter.
-             Velriren.Client.ApiResponse<System.Collections.Generic.List<CompanySite>> localVarResponse = GetCompanyCompaniesByParentIdSitesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<System.Collections.Generic.List<CompanySite>> localVarResponse = GetCompanyCompaniesByParentIdSitesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized into the list; this method adds no check of
             // its own.
             return localVarResponse.Data;
@@ -662,7 +662,7 @@ namespace Velriren.Api
         public CompanySite GetCompanyCompaniesByParentIdSitesById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
              // Returns only the single site from Data.
-             Velriren.Client.ApiResponse<CompanySite> localVarResponse = GetCompanyCompaniesByParentIdSitesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<CompanySite> localVarResponse = GetCompanyCompaniesByParentIdSitesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The status code and headers are dropped; use the WithHttpInfo form to see them.
             return localVarResponse.Data;
         }
@@ -931,7 +931,7 @@ namespace Velriren.Api
         public System.Collections.Generic.List<Usage> GetCompanyCompaniesByParentIdSitesByIdUsages(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
              // Returns the list of usage records from Data only.
-             Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetCompanyCompaniesByParentIdSitesByIdUsagesWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetCompanyCompaniesByParentIdSitesByIdUsagesWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Status code and headers are dropped here.
             return localVarResponse.Data;
         }
@@ -1200,7 +1200,7 @@ namespace Velriren.Api
         {
              // Returns Data only. Same return type as the usages call, but this one goes to a
              // different route.
-             Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetCompanyCompaniesByParentIdSitesByIdUsagesListWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetCompanyCompaniesByParentIdSitesByIdUsagesListWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Headers and status code are dropped.
             return localVarResponse.Data;
         }
@@ -1467,7 +1467,7 @@ namespace Velriren.Api
         public Count GetCompanyCompaniesByParentIdSitesCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
              // Returns the Count object from Data. The filters are forwarded unchanged.
-             Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdSitesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdSitesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Status code and headers are dropped.
             return localVarResponse.Data;
         }
@@ -1722,7 +1722,7 @@ namespace Velriren.Api
         public CompanySite PatchCompanyCompaniesByParentIdSitesById(int id, int parentId, string clientId, System.Collections.Generic.List<PatchOperation> patchOperation, int operationIndex = 0)
         {
              // Returns the site as the server sends it back after the patch.
-             Velriren.Client.ApiResponse<CompanySite> localVarResponse = PatchCompanyCompaniesByParentIdSitesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+             Velriren.Client.ApiResponse<CompanySite> localVarResponse = PatchCompanyCompaniesByParentIdSitesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // Status code and headers are dropped.
             return localVarResponse.Data;
         }
@@ -1912,7 +1912,7 @@ namespace Velriren.Api
         public CompanySite PostCompanyCompaniesByParentIdSites(int parentId, string clientId, CompanySite companySite, int operationIndex = 0)
         {
              // Returns the site from the response body.
-             Velriren.Client.ApiResponse<CompanySite> localVarResponse = PostCompanyCompaniesByParentIdSitesWithHttpInfo(parentId, clientId, companySite);
+             Velriren.Client.ApiResponse<CompanySite> localVarResponse = PostCompanyCompaniesByParentIdSitesWithHttpInfo(parentId, clientId, companySite, operationIndex);
             // Status code and headers are dropped.
             return localVarResponse.Data;
         }
@@ -2092,7 +2092,7 @@ namespace Velriren.Api
         public CompanySite PutCompanyCompaniesByParentIdSitesById(int id, int parentId, string clientId, CompanySite companySite, int operationIndex = 0)
         {
              // Returns the site as sent back by the server after the replace.
-             Velriren.Client.ApiResponse<CompanySite> localVarResponse = PutCompanyCompaniesByParentIdSitesByIdWithHttpInfo(id, parentId, clientId, companySite);
+             Velriren.Client.ApiResponse<CompanySite> localVarResponse = PutCompanyCompaniesByParentIdSitesByIdWithHttpInfo(id, parentId, clientId, companySite, operationIndex);
             // Status code and headers are dropped.
             return localVarResponse.Data;
         }

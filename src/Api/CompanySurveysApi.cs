@@ -157,7 +157,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Velriren.Model.Count GetCompanyCompaniesByParentIdSurveysCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyCompaniesByParentIdSurveysCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyCompaniesByParentIdSurveysCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. The status code and headers are dropped, so
             // use the WithHttpInfo variant when they are needed.
             return localVarResponse.Data;

@@ -178,7 +178,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so status and headers are not available from this method;
             // use the WithHttpInfo variant when they are needed.
-            DeleteCompanyTeamRolesByIdWithHttpInfo(id, clientId);
+            DeleteCompanyTeamRolesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; callers that need the status code or headers use the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<Velriren.Model.TeamRole>> localVarResponse = GetCompanyTeamRolesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.TeamRole>> localVarResponse = GetCompanyTeamRolesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -388,7 +388,7 @@ namespace Velriren.Api
         {
             // The filter and paging arguments are forwarded even for a single-record fetch, and
             // they are sent whenever they are non-null.
-            Velriren.Client.ApiResponse<Velriren.Model.TeamRole> localVarResponse = GetCompanyTeamRolesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.TeamRole> localVarResponse = GetCompanyTeamRolesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -493,7 +493,7 @@ namespace Velriren.Api
         {
             // This returns only the usage records; the WithHttpInfo variant keeps status and
             // headers.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyTeamRolesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyTeamRolesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -597,7 +597,7 @@ namespace Velriren.Api
         {
             // This has the same parameters and return type as the usages call above; only the path
             // differs.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyTeamRolesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyTeamRolesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -697,7 +697,7 @@ namespace Velriren.Api
         {
             // Count comes back as a single Count object, not a number; read the value from that
             // object.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyTeamRolesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyTeamRolesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -792,7 +792,7 @@ namespace Velriren.Api
         public Velriren.Model.TeamRole PatchCompanyTeamRolesById(int id, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The list of patch operations is forwarded unchanged to the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<Velriren.Model.TeamRole> localVarResponse = PatchCompanyTeamRolesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.TeamRole> localVarResponse = PatchCompanyTeamRolesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -871,7 +871,7 @@ namespace Velriren.Api
         public Velriren.Model.TeamRole PostCompanyTeamRoles(string clientId, Velriren.Model.TeamRole teamRole, int operationIndex = 0)
         {
             // Only the TeamRole from the response body is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.TeamRole> localVarResponse = PostCompanyTeamRolesWithHttpInfo(clientId, teamRole);
+            Velriren.Client.ApiResponse<Velriren.Model.TeamRole> localVarResponse = PostCompanyTeamRolesWithHttpInfo(clientId, teamRole, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -950,7 +950,7 @@ namespace Velriren.Api
         public Velriren.Model.TeamRole PutCompanyTeamRolesById(int id, string clientId, Velriren.Model.TeamRole teamRole, int operationIndex = 0)
         {
             // The replacement TeamRole is forwarded as given to the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<Velriren.Model.TeamRole> localVarResponse = PutCompanyTeamRolesByIdWithHttpInfo(id, clientId, teamRole);
+            Velriren.Client.ApiResponse<Velriren.Model.TeamRole> localVarResponse = PutCompanyTeamRolesByIdWithHttpInfo(id, clientId, teamRole, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -190,7 +190,7 @@ namespace Velriren.Api
             // The ApiResponse is discarded, so failures surface only as exceptions from the client
             // or the exception factory. The call blocks the current thread until the request
             // completes.
-            DeleteCompanyCompaniesByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyCompaniesByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -369,7 +369,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. The status code and headers are dropped, so use the
             // WithHttpInfo form when those are needed.
-            Velriren.Client.ApiResponse<List<CompanyTeam>> localVarResponse = GetCompanyCompaniesByParentIdTeamsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CompanyTeam>> localVarResponse = GetCompanyCompaniesByParentIdTeamsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -598,7 +598,7 @@ namespace Velriren.Api
         {
             // Accepts the same filters and paging arguments as the listing. They are sent as query
             // parameters on the single-team route as well.
-            Velriren.Client.ApiResponse<CompanyTeam> localVarResponse = GetCompanyCompaniesByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CompanyTeam> localVarResponse = GetCompanyCompaniesByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -818,7 +818,7 @@ namespace Velriren.Api
         {
             // Returns the Count model. Every listing filter is accepted and forwarded, so the same
             // conditions narrow both the count and the listing.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdTeamsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdTeamsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1025,7 +1025,7 @@ namespace Velriren.Api
         {
             // The list of patch operations becomes the request body. The returned Data is the team
             // as the server sent it back in the response.
-            Velriren.Client.ApiResponse<CompanyTeam> localVarResponse = PatchCompanyCompaniesByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<CompanyTeam> localVarResponse = PatchCompanyCompaniesByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1196,7 +1196,7 @@ namespace Velriren.Api
         {
             // The whole CompanyTeam is sent as the body. Data holds the team as returned by the
             // server.
-            Velriren.Client.ApiResponse<CompanyTeam> localVarResponse = PostCompanyCompaniesByParentIdTeamsWithHttpInfo(parentId, clientId, companyTeam);
+            Velriren.Client.ApiResponse<CompanyTeam> localVarResponse = PostCompanyCompaniesByParentIdTeamsWithHttpInfo(parentId, clientId, companyTeam, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1359,7 +1359,7 @@ namespace Velriren.Api
         {
             // PUT sends the whole CompanyTeam as the team's new state. Use the Patch operation to
             // change only selected fields.
-            Velriren.Client.ApiResponse<CompanyTeam> localVarResponse = PutCompanyCompaniesByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, companyTeam);
+            Velriren.Client.ApiResponse<CompanyTeam> localVarResponse = PutCompanyCompaniesByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, companyTeam, operationIndex);
             return localVarResponse.Data;
         }
 

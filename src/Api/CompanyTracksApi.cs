@@ -159,7 +159,7 @@ namespace Velriren.Api
         {
             // Only the call's outcome matters here; a failing response surfaces as an exception
             // from the method called.
-            DeleteCompanyCompaniesByParentIdTracksByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyCompaniesByParentIdTracksByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace Velriren.Api
         {
             // Returns just the deserialized list; status and headers are dropped, so use the
             // WithHttpInfo form to see them.
-            Velriren.Client.ApiResponse<List<ContactTrack>> localVarResponse = GetCompanyCompaniesByParentIdTracksWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ContactTrack>> localVarResponse = GetCompanyCompaniesByParentIdTracksWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data holds whatever the client deserialized, which may be null when the body was
             // empty.
             return localVarResponse.Data;
@@ -602,7 +602,7 @@ namespace Velriren.Api
         public ContactTrack GetCompanyCompaniesByParentIdTracksById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data is returned; use the WithHttpInfo form to see status or headers.
-            Velriren.Client.ApiResponse<ContactTrack> localVarResponse = GetCompanyCompaniesByParentIdTracksByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ContactTrack> localVarResponse = GetCompanyCompaniesByParentIdTracksByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // May be null if the body could not be read into a track entry.
             return localVarResponse.Data;
         }
@@ -864,7 +864,7 @@ namespace Velriren.Api
         public Count GetCompanyCompaniesByParentIdTracksCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count model is returned; status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdTracksCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdTracksCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // May be null if the body was empty.
             return localVarResponse.Data;
         }
@@ -1114,7 +1114,7 @@ namespace Velriren.Api
         {
             // Returns the created entry as the service sends it back, which may carry fields set
             // by the service.
-            Velriren.Client.ApiResponse<ContactTrack> localVarResponse = PostCompanyCompaniesByParentIdTracksWithHttpInfo(parentId, clientId, contactTrack);
+            Velriren.Client.ApiResponse<ContactTrack> localVarResponse = PostCompanyCompaniesByParentIdTracksWithHttpInfo(parentId, clientId, contactTrack, operationIndex);
             // May be null if the response had no body.
             return localVarResponse.Data;
         }

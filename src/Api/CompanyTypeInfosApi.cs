@@ -174,7 +174,7 @@ namespace Velriren.Api
         {
             // Returns only the body; status and headers stay available through the WithHttpInfo
             // variant.
-            Velriren.Client.ApiResponse<List<CompanyTypeInfo>> localVarResponse = GetCompanyCompaniesInfoTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CompanyTypeInfo>> localVarResponse = GetCompanyCompaniesInfoTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the client produced no body, and it is returned as it is.
             return localVarResponse.Data;
         }
@@ -442,7 +442,7 @@ namespace Velriren.Api
         {
             // The number is forwarded as the path segment; filter and paging values are forwarded
             // as they are.
-            Velriren.Client.ApiResponse<CompanyTypeInfo> localVarResponse = GetCompanyCompaniesInfoTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CompanyTypeInfo> localVarResponse = GetCompanyCompaniesInfoTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The single record, which may be null if the client produced no body.
             return localVarResponse.Data;
         }
@@ -689,7 +689,7 @@ namespace Velriren.Api
         public Count GetCompanyCompaniesInfoTypesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the Count body.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesInfoTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesInfoTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

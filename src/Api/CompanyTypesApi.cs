@@ -160,7 +160,7 @@ namespace Velriren.Api
              // The ApiResponse is discarded, so status and headers are lost. A failed delete
              // reaches the caller only as an exception from the factory or from the client. With a
              // null ExceptionFactory and a client that does not throw, it returns normally.
-             DeleteCompanyCompaniesTypesByIdWithHttpInfo(id, clientId);
+             DeleteCompanyCompaniesTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -322,7 +322,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; status, headers and raw content are dropped. Use the
             // WithHttpInfo form when paging needs response headers.
-            ApiResponse<List<CompanyType>> localVarResponse =  GetCompanyCompaniesTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<CompanyType>> localVarResponse =  GetCompanyCompaniesTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No check is made on Data here. An empty list and a missing body are both passed
             // through as the client produced them.
             return localVarResponse.Data;
@@ -520,7 +520,7 @@ namespace Velriren.Api
         public CompanyType GetCompanyCompaniesTypesById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the single record in Data; status and headers are dropped.
-            ApiResponse<CompanyType> localVarResponse =  GetCompanyCompaniesTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<CompanyType> localVarResponse =  GetCompanyCompaniesTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as deserialized. No check is made that a record came back.
             return localVarResponse.Data;
         }
@@ -710,7 +710,7 @@ namespace Velriren.Api
         public List<Usage> GetCompanyCompaniesTypesByIdUsages(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the usage list in Data; status and headers are dropped.
-            ApiResponse<List<Usage>> localVarResponse =  GetCompanyCompaniesTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<Usage>> localVarResponse =  GetCompanyCompaniesTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -898,7 +898,7 @@ namespace Velriren.Api
         {
             // Returns the usage list from the /usages/list path in Data; status and headers are
             // dropped.
-            ApiResponse<List<Usage>> localVarResponse =  GetCompanyCompaniesTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<Usage>> localVarResponse =  GetCompanyCompaniesTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1082,7 +1082,7 @@ namespace Velriren.Api
         public Count GetCompanyCompaniesTypesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Data is a Count object rather than a plain number.
-            ApiResponse<Count> localVarResponse =  GetCompanyCompaniesTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse =  GetCompanyCompaniesTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No check is made on Data; it is returned as the client produced it.
             return localVarResponse.Data;
         }
@@ -1256,7 +1256,7 @@ namespace Velriren.Api
         public CompanyType PatchCompanyCompaniesTypesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the record the service sends back after the patch, in Data.
-            ApiResponse<CompanyType> localVarResponse =  PatchCompanyCompaniesTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            ApiResponse<CompanyType> localVarResponse =  PatchCompanyCompaniesTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // The returned record comes from the reply, not from the patch list.
             return localVarResponse.Data;
         }
@@ -1413,7 +1413,7 @@ namespace Velriren.Api
         public CompanyType PostCompanyCompaniesTypes(string clientId, CompanyType companyType, int operationIndex = 0)
         {
             // Returns the created record in Data, including any values the service filled in.
-            ApiResponse<CompanyType> localVarResponse =  PostCompanyCompaniesTypesWithHttpInfo(clientId, companyType);
+            ApiResponse<CompanyType> localVarResponse =  PostCompanyCompaniesTypesWithHttpInfo(clientId, companyType, operationIndex);
             // Use the returned record rather than the argument, which is not updated from the
             // reply.
             return localVarResponse.Data;
@@ -1564,7 +1564,7 @@ namespace Velriren.Api
         public CompanyType PutCompanyCompaniesTypesById(int id, string clientId, CompanyType companyType, int operationIndex = 0)
         {
             // Returns the record the service sends back after the replacement, in Data.
-            ApiResponse<CompanyType> localVarResponse =  PutCompanyCompaniesTypesByIdWithHttpInfo(id, clientId, companyType);
+            ApiResponse<CompanyType> localVarResponse =  PutCompanyCompaniesTypesByIdWithHttpInfo(id, clientId, companyType, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -187,9 +187,8 @@ namespace Velriren.Api
         /// <returns>ConfigurationStatusInfo</returns>
         public Velriren.Model.ConfigurationStatusInfo GetCompanyConfigurationsStatusesByIdInfo(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The synchronous wrapper passes the filters and paging values but not operationIndex,
-            // so the inner call runs with its default index of 0.
-            Velriren.Client.ApiResponse<Velriren.Model.ConfigurationStatusInfo> localVarResponse = GetCompanyConfigurationsStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The synchronous wrapper passes the filters and paging values.
+            Velriren.Client.ApiResponse<Velriren.Model.ConfigurationStatusInfo> localVarResponse = GetCompanyConfigurationsStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned; status code and headers stay on the response
             // object, which callers can reach through the WithHttpInfo method instead.
             return localVarResponse.Data;
@@ -474,9 +473,8 @@ namespace Velriren.Api
         /// <returns>List&lt;ConfigurationStatusInfo&gt;</returns>
         public List<Velriren.Model.ConfigurationStatusInfo> GetCompanyConfigurationsStatusesInfo(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The list wrapper passes all filters and paging values but leaves operationIndex at
-            // its default of 0 for the inner call.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ConfigurationStatusInfo>> localVarResponse = GetCompanyConfigurationsStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The list wrapper passes all filters and paging values.
+            Velriren.Client.ApiResponse<List<Velriren.Model.ConfigurationStatusInfo>> localVarResponse = GetCompanyConfigurationsStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The body is a list of records, which may be empty when no status matches the
             // conditions.
             return localVarResponse.Data;
@@ -742,8 +740,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Velriren.Model.Count GetCompanyConfigurationsStatusesInfoCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The count wrapper leaves operationIndex at 0 for the inner call.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyConfigurationsStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyConfigurationsStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The returned Count body holds the number of matching records.
             return localVarResponse.Data;
         }

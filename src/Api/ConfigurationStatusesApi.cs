@@ -186,7 +186,7 @@ namespace Velriren.Api
         {
              // The response object is discarded. Failures still surface because the WithHttpInfo
              // call throws through the exception factory before returning.
-             DeleteCompanyConfigurationsStatusesByIdWithHttpInfo(id, clientId);
+             DeleteCompanyConfigurationsStatusesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -358,7 +358,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; status code and headers are dropped. Callers needing them
             // should use the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<ConfigurationStatus>> localVarResponse = GetCompanyConfigurationsStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ConfigurationStatus>> localVarResponse = GetCompanyConfigurationsStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized; when the exception factory passes a
             // response through, this may not be a populated list.
             return localVarResponse.Data;
@@ -625,7 +625,7 @@ namespace Velriren.Api
         {
             // Returns just the single deserialized status; use the WithHttpInfo variant for status
             // code and headers.
-            Velriren.Client.ApiResponse<ConfigurationStatus> localVarResponse = GetCompanyConfigurationsStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ConfigurationStatus> localVarResponse = GetCompanyConfigurationsStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -871,7 +871,7 @@ namespace Velriren.Api
         public List<Usage> GetCompanyConfigurationsStatusesByIdUsages(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns the usage list only, without status or headers.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1113,7 +1113,7 @@ namespace Velriren.Api
         {
             // Calls the "/usages/list" variant, which shares its return type with the plain usages
             // call but uses a different path.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1351,7 +1351,7 @@ namespace Velriren.Api
         public Count GetCompanyConfigurationsStatusesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the Count model; status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyConfigurationsStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyConfigurationsStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1579,7 +1579,7 @@ namespace Velriren.Api
         public ConfigurationStatus PatchCompanyConfigurationsStatusesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the deserialized status as it comes back in the patch response.
-            Velriren.Client.ApiResponse<ConfigurationStatus> localVarResponse = PatchCompanyConfigurationsStatusesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ConfigurationStatus> localVarResponse = PatchCompanyConfigurationsStatusesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1740,7 +1740,7 @@ namespace Velriren.Api
         public ConfigurationStatus PostCompanyConfigurationsStatuses(string clientId, ConfigurationStatus configurationStatus, int operationIndex = 0)
         {
             // Returns the created status as the response body deserializes it.
-            Velriren.Client.ApiResponse<ConfigurationStatus> localVarResponse = PostCompanyConfigurationsStatusesWithHttpInfo(clientId, configurationStatus);
+            Velriren.Client.ApiResponse<ConfigurationStatus> localVarResponse = PostCompanyConfigurationsStatusesWithHttpInfo(clientId, configurationStatus, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1892,7 +1892,7 @@ namespace Velriren.Api
         public ConfigurationStatus PutCompanyConfigurationsStatusesById(int id, string clientId, ConfigurationStatus configurationStatus, int operationIndex = 0)
         {
             // Returns the status as the server sends it back after the update.
-            Velriren.Client.ApiResponse<ConfigurationStatus> localVarResponse = PutCompanyConfigurationsStatusesByIdWithHttpInfo(id, clientId, configurationStatus);
+            Velriren.Client.ApiResponse<ConfigurationStatus> localVarResponse = PutCompanyConfigurationsStatusesByIdWithHttpInfo(id, clientId, configurationStatus, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -145,9 +145,7 @@ namespace Velriren.Api
         /// </summary>
         public Velriren.Model.ConfigurationTypeInfo GetCompanyConfigurationsTypesByIdInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // This wrapper does not pass its operationIndex on, so the inner call runs with that
-            // parameter's default of 0.
-            Velriren.Client.ApiResponse<Velriren.Model.ConfigurationTypeInfo> localVarResponse = GetCompanyConfigurationsTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ConfigurationTypeInfo> localVarResponse = GetCompanyConfigurationsTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the body is empty or does not deserialize, in cases where the
             // exception factory raised nothing.
             return localVarResponse.Data;
@@ -253,7 +251,7 @@ namespace Velriren.Api
         {
             // Lists matching records. Without page or pageSize, the server's default paging
             // applies, so the list may not hold every match.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.ConfigurationTypeInfo>> localVarResponse = GetConfigurationsTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.ConfigurationTypeInfo>> localVarResponse = GetConfigurationsTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The list may be empty when nothing matches. It may be null only when the body is
             // missing and no exception was raised.
             return localVarResponse.Data;
@@ -353,7 +351,7 @@ namespace Velriren.Api
         {
             // Takes the same arguments as the list call. The count comes back as a Count object,
             // not a plain number.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetConfigurationsTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetConfigurationsTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the Count body is returned. The HTTP status stays on the wrapper, which this
             // method discards.
             return localVarResponse.Data;

@@ -160,7 +160,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ConfigurationTypeQuestionInfo&gt;</returns>
         public System.Collections.Generic.List<Velriren.Model.ConfigurationTypeQuestionInfo> GetConfigurationsTypesByParentIdQuestionsInfo(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Velriren.Model.ConfigurationTypeQuestionInfo>> localVarResponse = GetConfigurationsTypesByParentIdQuestionsInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ConfigurationTypeQuestionInfo>> localVarResponse = GetConfigurationsTypesByParentIdQuestionsInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned. Any failure has already surfaced as an exception from the
             // factory inside the call.
             return localVarResponse.Data;
@@ -387,7 +387,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetConfigurationsTypesByParentIdQuestionsInfoCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns only the count body; the WithHttpInfo variant exposes status and headers.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetConfigurationsTypesByParentIdQuestionsInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetConfigurationsTypesByParentIdQuestionsInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -189,7 +189,7 @@ namespace Velriren.Api
             // Only the deserialized body is returned, so the status code and headers in the
             // ApiResponse are not available to the caller. Any failure still surfaces as an
             // exception thrown from the WithHttpInfo call.
-            Velriren.Client.ApiResponse<Velriren.Model.ConfigurationTypeQuestionInfo> localVarResponse = GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdInfoWithHttpInfo(grandparentId, parentId, id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ConfigurationTypeQuestionInfo> localVarResponse = GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdInfoWithHttpInfo(grandparentId, parentId, id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the response body is empty or not deserialized, and the
             // configured factory did not throw for that response.
             return localVarResponse.Data;
@@ -292,8 +292,7 @@ namespace Velriren.Api
             // use them to tell operations apart, for example when choosing credentials or retry
             // behaviour.
             localVarRequestOptions.Operation = "ConfigurationTypeQuestionValueInfosApi.GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdInfo";
-            // operationIndex defaults to 0. The blocking wrapper above does not pass its own
-            // operationIndex through, so calls made via the wrapper always use 0 here.
+            // operationIndex defaults to 0.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -426,8 +425,7 @@ namespace Velriren.Api
             // The Operation string carries the full class-qualified name. The factory call below
             // uses only the method name.
             localVarRequestOptions.Operation = "ConfigurationTypeQuestionValueInfosApi.GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdInfo";
-            // Unlike the blocking wrapper, the async wrapper forwards operationIndex, so a
-            // caller's value reaches this point.
+            // The async wrapper forwards operationIndex, so a caller's value reaches this point.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -464,9 +462,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ConfigurationTypeQuestionValueInfo&gt;</returns>
         public List<ConfigurationTypeQuestionValueInfo> GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesInfo(int grandparentId, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // operationIndex is not forwarded here, so the WithHttpInfo call always uses its
-            // default of 0.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ConfigurationTypeQuestionValueInfo>> localVarResponse = GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesInfoWithHttpInfo(grandparentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ConfigurationTypeQuestionValueInfo>> localVarResponse = GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesInfoWithHttpInfo(grandparentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // When the question has no matching values the server's body decides whether Data is
             // an empty list or null. Callers should handle both.
             return localVarResponse.Data;
@@ -701,9 +697,8 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesInfoCount(int grandparentId, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The count call forwards the same filter and paging arguments as the list call, but
-            // not operationIndex, which stays at 0.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesInfoCountWithHttpInfo(grandparentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The count call forwards the same filter and paging arguments as the list call.
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesInfoCountWithHttpInfo(grandparentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data holds the Count model. It is null only when the factory let a response through
             // without a body.
             return localVarResponse.Data;
@@ -819,8 +814,7 @@ namespace Velriren.Api
         /// <returns>Task of Count</returns>
         public async System.Threading.Tasks.Task<Velriren.Model.Count> GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesInfoCountAsync(int grandparentId, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // The async count forwards operationIndex and the cancellation token, unlike the
-            // blocking count.
+            // The async count forwards operationIndex and the cancellation token.
             Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = await GetConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesInfoCountWithHttpInfoAsync(grandparentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Only the Count model is returned.
             return localVarResponse.Data;

@@ -175,7 +175,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded, so a successful delete returns nothing. A failure
             // reaches the caller only as an exception produced by the factory.
-            DeleteCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId);
+            DeleteCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -364,7 +364,7 @@ namespace Velriren.Api
         {
             // The blocking wrapper forwards every filter and paging argument. Everything except
             // the deserialised list is discarded on return.
-            Velriren.Client.ApiResponse<List<ConfigurationTypeQuestionValue>> localVarResponse = GetCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ConfigurationTypeQuestionValue>> localVarResponse = GetCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is handed back; the status code and headers are dropped. When paging
             // by pageId, the ID for the next page arrives as a pagination header, so a caller
             // walking pages that way has to use the WithHttpInfo form.
@@ -609,7 +609,7 @@ namespace Velriren.Api
         {
             // The single-record read still accepts the full set of list filters and paging options
             // and forwards them. Only the body is kept.
-            Velriren.Client.ApiResponse<ConfigurationTypeQuestionValue> localVarResponse = GetCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ConfigurationTypeQuestionValue> localVarResponse = GetCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -833,7 +833,7 @@ namespace Velriren.Api
         {
             // Returns Usage entries for one value rather than the value itself. Headers and status
             // are dropped.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdUsagesWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdUsagesWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1050,7 +1050,7 @@ namespace Velriren.Api
         {
             // Same arguments and return type as the usages call, but the request goes to the
             // /usages/list path. Only the body is returned.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdUsagesListWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdUsagesListWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1266,7 +1266,7 @@ namespace Velriren.Api
         {
             // Returns a Count model instead of records. orderBy, fields and the paging arguments
             // are accepted and forwarded just like the list call's.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1470,7 +1470,7 @@ namespace Velriren.Api
         public ConfigurationTypeQuestionValue PatchCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesById(int id, int parentId, int grandparentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the record from the response body; status and headers are discarded.
-            Velriren.Client.ApiResponse<ConfigurationTypeQuestionValue> localVarResponse = PatchCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ConfigurationTypeQuestionValue> localVarResponse = PatchCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1639,7 +1639,7 @@ namespace Velriren.Api
         public ConfigurationTypeQuestionValue PostCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValues(int parentId, int grandparentId, string clientId, ConfigurationTypeQuestionValue configurationTypeQuestionValue, int operationIndex = 0)
         {
             // Returns the created record from the response body.
-            Velriren.Client.ApiResponse<ConfigurationTypeQuestionValue> localVarResponse = PostCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesWithHttpInfo(parentId, grandparentId, clientId, configurationTypeQuestionValue);
+            Velriren.Client.ApiResponse<ConfigurationTypeQuestionValue> localVarResponse = PostCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesWithHttpInfo(parentId, grandparentId, clientId, configurationTypeQuestionValue, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1799,7 +1799,7 @@ namespace Velriren.Api
         public ConfigurationTypeQuestionValue PutCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesById(int id, int parentId, int grandparentId, string clientId, ConfigurationTypeQuestionValue configurationTypeQuestionValue, int operationIndex = 0)
         {
             // Returns the updated record from the response body.
-            Velriren.Client.ApiResponse<ConfigurationTypeQuestionValue> localVarResponse = PutCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, configurationTypeQuestionValue);
+            Velriren.Client.ApiResponse<ConfigurationTypeQuestionValue> localVarResponse = PutCompanyConfigurationsTypesByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, configurationTypeQuestionValue, operationIndex);
             return localVarResponse.Data;
         }
 

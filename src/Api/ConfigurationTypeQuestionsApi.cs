@@ -182,7 +182,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded here. Failures reach the caller only as exceptions,
             // either from the clientId check or from ExceptionFactory.
-            DeleteCompanyConfigurationsTypesByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyConfigurationsTypesByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace Velriren.Api
         {
             // This wrapper keeps only Data. Callers who need status or headers should use
             // GetCompanyConfigurationsTypesByParentIdQuestionsWithHttpInfo.
-            Velriren.Client.ApiResponse<List<ConfigurationTypeQuestion>> localVarResponse = GetCompanyConfigurationsTypesByParentIdQuestionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ConfigurationTypeQuestion>> localVarResponse = GetCompanyConfigurationsTypesByParentIdQuestionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Status and headers stay in the discarded ApiResponse; only the deserialized list
             // reaches the caller.
             return localVarResponse.Data;
@@ -625,7 +625,7 @@ namespace Velriren.Api
         public ConfigurationTypeQuestion GetCompanyConfigurationsTypesByParentIdQuestionsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This wrapper keeps only the single question from Data and drops status and headers.
-            Velriren.Client.ApiResponse<ConfigurationTypeQuestion> localVarResponse = GetCompanyConfigurationsTypesByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ConfigurationTypeQuestion> localVarResponse = GetCompanyConfigurationsTypesByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized question reaches the caller.
             return localVarResponse.Data;
         }
@@ -870,7 +870,7 @@ namespace Velriren.Api
         public Count GetCompanyConfigurationsTypesByParentIdQuestionsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This wrapper returns only the Count model and drops status and headers.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyConfigurationsTypesByParentIdQuestionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyConfigurationsTypesByParentIdQuestionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data reaches the caller.
             return localVarResponse.Data;
         }
@@ -1101,7 +1101,7 @@ namespace Velriren.Api
         public ConfigurationTypeQuestion PatchCompanyConfigurationsTypesByParentIdQuestionsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // This wrapper returns only the updated question from Data.
-            Velriren.Client.ApiResponse<ConfigurationTypeQuestion> localVarResponse = PatchCompanyConfigurationsTypesByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ConfigurationTypeQuestion> localVarResponse = PatchCompanyConfigurationsTypesByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // Status and headers are dropped.
             return localVarResponse.Data;
         }
@@ -1282,7 +1282,7 @@ namespace Velriren.Api
         public ConfigurationTypeQuestion PostCompanyConfigurationsTypesByParentIdQuestions(int parentId, string clientId, ConfigurationTypeQuestion configurationTypeQuestion, int operationIndex = 0)
         {
             // This wrapper returns only the attached question from Data.
-            Velriren.Client.ApiResponse<ConfigurationTypeQuestion> localVarResponse = PostCompanyConfigurationsTypesByParentIdQuestionsWithHttpInfo(parentId, clientId, configurationTypeQuestion);
+            Velriren.Client.ApiResponse<ConfigurationTypeQuestion> localVarResponse = PostCompanyConfigurationsTypesByParentIdQuestionsWithHttpInfo(parentId, clientId, configurationTypeQuestion, operationIndex);
             // Status and headers are dropped.
             return localVarResponse.Data;
         }
@@ -1457,7 +1457,7 @@ namespace Velriren.Api
         public ConfigurationTypeQuestion PutCompanyConfigurationsTypesByParentIdQuestionsById(int id, int parentId, string clientId, ConfigurationTypeQuestion configurationTypeQuestion, int operationIndex = 0)
         {
             // This wrapper returns only the updated question from Data.
-            Velriren.Client.ApiResponse<ConfigurationTypeQuestion> localVarResponse = PutCompanyConfigurationsTypesByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, configurationTypeQuestion);
+            Velriren.Client.ApiResponse<ConfigurationTypeQuestion> localVarResponse = PutCompanyConfigurationsTypesByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, configurationTypeQuestion, operationIndex);
             // Status and headers are dropped.
             return localVarResponse.Data;
         }

@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // The response, including status and headers, is discarded. Failures reach the caller
             // only as exceptions thrown by the client or by the exception factory.
-            DeleteCompanyConfigurationsTypesByIdWithHttpInfo(id, clientId);
+            DeleteCompanyConfigurationsTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -327,7 +327,7 @@ namespace Velriren.Api
             // Only the deserialized body is returned here. Use the WithHttpInfo variant when the
             // status code or headers are needed, such as paging information the server returns
             // outside the body.
-            Velriren.Client.ApiResponse<List<ConfigurationType>> localVarResponse = GetCompanyConfigurationsTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ConfigurationType>> localVarResponse = GetCompanyConfigurationsTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. This method adds no null or empty
             // handling, so an empty page comes back exactly as the client produced it.
             return localVarResponse.Data;
@@ -591,7 +591,7 @@ namespace Velriren.Api
             // A single configuration type is fetched by id. The query filters and paging values
             // are forwarded as well, and the server decides whether they affect a single-entity
             // result.
-            Velriren.Client.ApiResponse<ConfigurationType> localVarResponse = GetCompanyConfigurationsTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ConfigurationType> localVarResponse = GetCompanyConfigurationsTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned. Whether a missing id yields an exception or an empty body
             // depends on the factory and the client, not on this method.
             return localVarResponse.Data;
@@ -829,7 +829,7 @@ namespace Velriren.Api
         {
             // Usages of one configuration type are listed, with the same filter and paging inputs
             // as the main list.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The usage list is returned without its response metadata. Use the WithHttpInfo
             // variant when paging headers are needed.
             return localVarResponse.Data;
@@ -1065,7 +1065,7 @@ namespace Velriren.Api
         {
             // This calls the "/usages/list" route. It takes the same inputs and returns the same
             // element type as the plain usages call, but it is a separate endpoint.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyConfigurationsTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned. The server defines how this list differs from the plain
             // usages result.
             return localVarResponse.Data;
@@ -1298,7 +1298,7 @@ namespace Velriren.Api
             // A count is returned instead of records. The same filters narrow what is counted, so
             // the count for a given conditions string should match the records the list call
             // returns with it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyConfigurationsTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyConfigurationsTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The Count body is returned as deserialized, and this method adds no defaulting when
             // the body is empty.
             return localVarResponse.Data;
@@ -1518,7 +1518,7 @@ namespace Velriren.Api
         {
             // The patch operations are applied to the type with the given id, and the updated type
             // returned by the server is handed back.
-            Velriren.Client.ApiResponse<ConfigurationType> localVarResponse = PatchCompanyConfigurationsTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ConfigurationType> localVarResponse = PatchCompanyConfigurationsTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1671,7 +1671,7 @@ namespace Velriren.Api
         {
             // A new configuration type is created from the given object, and the created type as
             // returned by the server is handed back.
-            Velriren.Client.ApiResponse<ConfigurationType> localVarResponse = PostCompanyConfigurationsTypesWithHttpInfo(clientId, configurationType);
+            Velriren.Client.ApiResponse<ConfigurationType> localVarResponse = PostCompanyConfigurationsTypesWithHttpInfo(clientId, configurationType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1815,7 +1815,7 @@ namespace Velriren.Api
         {
             // The copy is driven by a ConfigurationTypeCopy request, and the response is the
             // resulting configuration type, not the copy request.
-            Velriren.Client.ApiResponse<ConfigurationType> localVarResponse = PostCompanyConfigurationsTypesCopyWithHttpInfo(clientId, configurationTypeCopy);
+            Velriren.Client.ApiResponse<ConfigurationType> localVarResponse = PostCompanyConfigurationsTypesCopyWithHttpInfo(clientId, configurationTypeCopy, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1958,7 +1958,7 @@ namespace Velriren.Api
         {
             // The type with the given id is replaced by the given object, and the stored result
             // returned by the server is handed back.
-            Velriren.Client.ApiResponse<ConfigurationType> localVarResponse = PutCompanyConfigurationsTypesByIdWithHttpInfo(id, clientId, configurationType);
+            Velriren.Client.ApiResponse<ConfigurationType> localVarResponse = PutCompanyConfigurationsTypesByIdWithHttpInfo(id, clientId, configurationType, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -177,7 +177,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; the status code and headers are discarded. Use the
             // WithHttpInfo form when they matter.
-            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = DeleteCompanyConfigurationsBulkWithHttpInfo(clientId);
+            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = DeleteCompanyConfigurationsBulkWithHttpInfo(clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -358,7 +358,7 @@ namespace Velriren.Api
             // The response is discarded. A failure surfaces only as an exception from
             // ExceptionFactory, so with a null factory this call returns normally whatever the
             // server answered.
-            DeleteCompanyConfigurationsByIdWithHttpInfo(id, clientId);
+            DeleteCompanyConfigurationsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -529,7 +529,7 @@ namespace Velriren.Api
             // Returns only the deserialized list. Paging links sent in response headers, such as
             // the Link header the pageId docs mention, are lost here; use the WithHttpInfo form to
             // read them.
-            Velriren.Client.ApiResponse<List<Velriren.Model.CompanyConfiguration>> localVarResponse = GetCompanyConfigurationsWithHttpInfo(clientId, managedIdentifier, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.CompanyConfiguration>> localVarResponse = GetCompanyConfigurationsWithHttpInfo(clientId, managedIdentifier, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -812,7 +812,7 @@ namespace Velriren.Api
         {
             // The filter and paging arguments are forwarded even though a single id is requested.
             // What they do for one record is decided by the server.
-            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = GetCompanyConfigurationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = GetCompanyConfigurationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1072,7 +1072,7 @@ namespace Velriren.Api
             // The response is deserialized as plain object, not a model type. Callers receive
             // whatever the client's deserializer builds for object and must inspect it themselves,
             // unlike GetCompanyConfigurationsCount, which returns the typed Count.
-            Velriren.Client.ApiResponse<object> localVarResponse = GetCompanyConfigurationsByIdQuickAccessCountWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<object> localVarResponse = GetCompanyConfigurationsByIdQuickAccessCountWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1328,7 +1328,7 @@ namespace Velriren.Api
         {
             // Takes the same filter and paging arguments as GetCompanyConfigurations, so the same
             // values can be reused to size a listing before paging through it.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyConfigurationsCountWithHttpInfo(clientId, managedIdentifier, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyConfigurationsCountWithHttpInfo(clientId, managedIdentifier, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1580,7 +1580,7 @@ namespace Velriren.Api
         public Velriren.Model.CompanyConfiguration PatchCompanyConfigurationsById(int id, string clientId, List<Velriren.Model.PatchOperation> patchOperation, Velriren.Model.ManagedInformation managedInformation = null, int operationIndex = 0)
         {
             // Returns the configuration as the server reports it after the patch.
-            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PatchCompanyConfigurationsByIdWithHttpInfo(id, clientId, patchOperation, managedInformation);
+            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PatchCompanyConfigurationsByIdWithHttpInfo(id, clientId, patchOperation, managedInformation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1777,7 +1777,7 @@ namespace Velriren.Api
         {
             // Unlike PatchCompanyConfigurationsById, this takes no managedInformation and targets
             // the changeType sub-path. The body is still a PatchOperation list.
-            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PatchCompanyConfigurationsByIdChangeTypeWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PatchCompanyConfigurationsByIdChangeTypeWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1951,7 +1951,7 @@ namespace Velriren.Api
         public Velriren.Model.CompanyConfiguration PostCompanyConfigurations(string clientId, Velriren.Model.CompanyConfiguration companyConfiguration, Velriren.Model.ManagedInformation managedInformation = null, int operationIndex = 0)
         {
             // Returns the created configuration as the server reports it.
-            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PostCompanyConfigurationsWithHttpInfo(clientId, companyConfiguration, managedInformation);
+            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PostCompanyConfigurationsWithHttpInfo(clientId, companyConfiguration, managedInformation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2133,7 +2133,7 @@ namespace Velriren.Api
         {
             // The limit of 1000 in the summary is not checked here. A list of any length,
             // including an empty one, is sent in a single request.
-            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PostCompanyConfigurationsBulkWithHttpInfo(clientId, companyConfiguration, managedInformation);
+            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PostCompanyConfigurationsBulkWithHttpInfo(clientId, companyConfiguration, managedInformation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2309,7 +2309,7 @@ namespace Velriren.Api
         public Velriren.Model.CompanyConfiguration PutCompanyConfigurationsBulk(string clientId, List<Velriren.Model.CompanyConfiguration> companyConfiguration, Velriren.Model.ManagedInformation managedInformation = null, int operationIndex = 0)
         {
             // As with bulk create, the list length is not checked. The whole list goes in one PUT.
-            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PutCompanyConfigurationsBulkWithHttpInfo(clientId, companyConfiguration, managedInformation);
+            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PutCompanyConfigurationsBulkWithHttpInfo(clientId, companyConfiguration, managedInformation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2484,7 +2484,7 @@ namespace Velriren.Api
         public Velriren.Model.CompanyConfiguration PutCompanyConfigurationsById(int id, string clientId, Velriren.Model.CompanyConfiguration companyConfiguration, Velriren.Model.ManagedInformation managedInformation = null, int operationIndex = 0)
         {
             // Returns the configuration as the server reports it after the update.
-            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PutCompanyConfigurationsByIdWithHttpInfo(id, clientId, companyConfiguration, managedInformation);
+            Velriren.Client.ApiResponse<Velriren.Model.CompanyConfiguration> localVarResponse = PutCompanyConfigurationsByIdWithHttpInfo(id, clientId, companyConfiguration, managedInformation, operationIndex);
             return localVarResponse.Data;
         }
 

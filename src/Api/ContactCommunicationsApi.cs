@@ -159,10 +159,9 @@ namespace Velriren.Api
         /// <returns></returns>
         public void DeleteCompanyContactsByParentIdCommunicationsById(int id, int parentId, string clientId, int operationIndex = 0)
         {
-            // Only the first three arguments are forwarded, so the WithHttpInfo call runs with its
-            // own operationIndex default of 0. The response is discarded, and a failure shows up
-            // only as an exception from ExceptionFactory.
-            DeleteCompanyContactsByParentIdCommunicationsByIdWithHttpInfo(id, parentId, clientId);
+            // The response is discarded, and a failure shows up only as an exception from
+            // ExceptionFactory.
+            DeleteCompanyContactsByParentIdCommunicationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -309,10 +308,9 @@ namespace Velriren.Api
         /// <returns>List&lt;ContactCommunication&gt;</returns>
         public List<ContactCommunication> GetCompanyContactsByParentIdCommunications(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so the request is always tagged with index 0. Data
-            // may be null if the body was empty or could not be mapped, and the status code is
-            // dropped.
-            Velriren.Client.ApiResponse<List<ContactCommunication>> localVarResponse = GetCompanyContactsByParentIdCommunicationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Data may be null if the body was empty or could not be mapped, and the status code
+            // is dropped.
+            Velriren.Client.ApiResponse<List<ContactCommunication>> localVarResponse = GetCompanyContactsByParentIdCommunicationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned; headers and status stay in the ApiResponse
             // available from the WithHttpInfo overload.
             return localVarResponse.Data;
@@ -418,8 +416,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;ContactCommunication&gt;</returns>
         public async System.Threading.Tasks.Task<List<ContactCommunication>> GetCompanyContactsByParentIdCommunicationsAsync(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            // The async wrapper forwards operationIndex and the token, unlike the blocking
-            // wrapper, which leaves operationIndex out.
+            // The async wrapper forwards operationIndex and the token.
             Velriren.Client.ApiResponse<List<ContactCommunication>> localVarResponse = await GetCompanyContactsByParentIdCommunicationsWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -517,9 +514,7 @@ namespace Velriren.Api
         /// <returns>ContactCommunication</returns>
         public ContactCommunication GetCompanyContactsByParentIdCommunicationsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // As with the other blocking wrappers, operationIndex is not forwarded to the
-            // WithHttpInfo call.
-            Velriren.Client.ApiResponse<ContactCommunication> localVarResponse = GetCompanyContactsByParentIdCommunicationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ContactCommunication> localVarResponse = GetCompanyContactsByParentIdCommunicationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -721,7 +716,7 @@ namespace Velriren.Api
         {
             // Returns Count as parsed from the body. If the body could not be mapped, Data may be
             // null rather than zero.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsByParentIdCommunicationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsByParentIdCommunicationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -908,9 +903,8 @@ namespace Velriren.Api
         /// <returns>ContactCommunication</returns>
         public ContactCommunication PatchCompanyContactsByParentIdCommunicationsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // operationIndex is not forwarded here either; the returned object is the record as
-            // the server reports it after the patch.
-            Velriren.Client.ApiResponse<ContactCommunication> localVarResponse = PatchCompanyContactsByParentIdCommunicationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            // The returned object is the record as the server reports it after the patch.
+            Velriren.Client.ApiResponse<ContactCommunication> localVarResponse = PatchCompanyContactsByParentIdCommunicationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1061,9 +1055,9 @@ namespace Velriren.Api
         /// <returns>ContactCommunication</returns>
         public ContactCommunication PostCompanyContactsByParentIdCommunications(int parentId, string clientId, ContactCommunication contactCommunication, int operationIndex = 0)
         {
-            // operationIndex is not forwarded. The returned object is the server's copy of the new
-            // record, including any values the server assigned.
-            Velriren.Client.ApiResponse<ContactCommunication> localVarResponse = PostCompanyContactsByParentIdCommunicationsWithHttpInfo(parentId, clientId, contactCommunication);
+            // The returned object is the server's copy of the new record, including any values the
+            // server assigned.
+            Velriren.Client.ApiResponse<ContactCommunication> localVarResponse = PostCompanyContactsByParentIdCommunicationsWithHttpInfo(parentId, clientId, contactCommunication, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1207,9 +1201,8 @@ namespace Velriren.Api
         /// <returns>ContactCommunication</returns>
         public ContactCommunication PutCompanyContactsByParentIdCommunicationsById(int id, int parentId, string clientId, ContactCommunication contactCommunication, int operationIndex = 0)
         {
-            // operationIndex is not forwarded. The returned object is the record as stored after
-            // the replacement.
-            Velriren.Client.ApiResponse<ContactCommunication> localVarResponse = PutCompanyContactsByParentIdCommunicationsByIdWithHttpInfo(id, parentId, clientId, contactCommunication);
+            // The returned object is the record as stored after the replacement.
+            Velriren.Client.ApiResponse<ContactCommunication> localVarResponse = PutCompanyContactsByParentIdCommunicationsByIdWithHttpInfo(id, parentId, clientId, contactCommunication, operationIndex);
             return localVarResponse.Data;
         }
 

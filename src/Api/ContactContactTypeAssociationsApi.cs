@@ -181,7 +181,7 @@ namespace Velriren.Api
         {
             // Only the response wrapper is discarded. Any exception from the inner call still
             // propagates, so a failed delete is not silent.
-            DeleteCompanyContactsByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyContactsByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -340,7 +340,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Status code and headers are dropped, so callers needing the
             // Link header for paging must use the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ContactContactTypeAssociationContactTypeAssociation>> localVarResponse = GetCompanyContactsByParentIdTypeAssociationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ContactContactTypeAssociationContactTypeAssociation>> localVarResponse = GetCompanyContactsByParentIdTypeAssociationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -553,7 +553,7 @@ namespace Velriren.Api
         {
             // A single item is requested, yet all list filters are still accepted and sent when
             // non-null. The server decides what they mean for one record.
-            Velriren.Client.ApiResponse<Velriren.Model.ContactContactTypeAssociationContactTypeAssociation> localVarResponse = GetCompanyContactsByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactContactTypeAssociationContactTypeAssociation> localVarResponse = GetCompanyContactsByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -754,7 +754,7 @@ namespace Velriren.Api
         {
             // The result is a Count model, not a list. Filters narrow what is counted, while page
             // and size values are sent but do not obviously apply to a count.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyContactsByParentIdTypeAssociationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyContactsByParentIdTypeAssociationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -940,7 +940,7 @@ namespace Velriren.Api
         public Velriren.Model.ContactContactTypeAssociationContactTypeAssociation PatchCompanyContactsByParentIdTypeAssociationsById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated association is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.ContactContactTypeAssociationContactTypeAssociation> localVarResponse = PatchCompanyContactsByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactContactTypeAssociationContactTypeAssociation> localVarResponse = PatchCompanyContactsByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1088,7 +1088,7 @@ namespace Velriren.Api
         public Velriren.Model.ContactContactTypeAssociationContactTypeAssociation PostCompanyContactsByParentIdTypeAssociations(int parentId, string clientId, Velriren.Model.ContactContactTypeAssociationContactTypeAssociation contactContactTypeAssociationContactTypeAssociation, int operationIndex = 0)
         {
             // Only the created association is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.ContactContactTypeAssociationContactTypeAssociation> localVarResponse = PostCompanyContactsByParentIdTypeAssociationsWithHttpInfo(parentId, clientId, contactContactTypeAssociationContactTypeAssociation);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactContactTypeAssociationContactTypeAssociation> localVarResponse = PostCompanyContactsByParentIdTypeAssociationsWithHttpInfo(parentId, clientId, contactContactTypeAssociationContactTypeAssociation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1231,7 +1231,7 @@ namespace Velriren.Api
         public Velriren.Model.ContactContactTypeAssociationContactTypeAssociation PutCompanyContactsByParentIdTypeAssociationsById(int id, int parentId, string clientId, Velriren.Model.ContactContactTypeAssociationContactTypeAssociation contactContactTypeAssociationContactTypeAssociation, int operationIndex = 0)
         {
             // Only the updated association is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.ContactContactTypeAssociationContactTypeAssociation> localVarResponse = PutCompanyContactsByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, contactContactTypeAssociationContactTypeAssociation);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactContactTypeAssociationContactTypeAssociation> localVarResponse = PutCompanyContactsByParentIdTypeAssociationsByIdWithHttpInfo(id, parentId, clientId, contactContactTypeAssociationContactTypeAssociation, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned; status code and headers are dropped. Use the
             // WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<ContactDepartmentInfo> localVarResponse = GetCompanyContactsDepartmentsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ContactDepartmentInfo> localVarResponse = GetCompanyContactsDepartmentsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -431,7 +431,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. When the server sends an empty array, this is an empty list,
             // not an error.
-            Velriren.Client.ApiResponse<List<ContactDepartmentInfo>> localVarResponse = GetCompanyContactsDepartmentsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ContactDepartmentInfo>> localVarResponse = GetCompanyContactsDepartmentsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -668,7 +668,7 @@ namespace Velriren.Api
         public Count GetCompanyContactsDepartmentsInfoCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The count comes back wrapped in a Count object, not a bare number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsDepartmentsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsDepartmentsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -187,7 +187,7 @@ namespace Velriren.Api
         {
             // Returns nothing. Failures reach the caller only as exceptions, and the status code
             // and headers are discarded; use the WithHttpInfo variant to see them.
-            DeleteCompanyContactsDepartmentsByIdWithHttpInfo(id, clientId);
+            DeleteCompanyContactsDepartmentsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace Velriren.Api
         {
             // Unwraps the typed body. When the server returns an empty array, the result is an
             // empty list, not an error.
-            Velriren.Client.ApiResponse<List<ContactDepartment>> localVarResponse = GetCompanyContactsDepartmentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ContactDepartment>> localVarResponse = GetCompanyContactsDepartmentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized list is returned. Paging state such as the last id for pageId
             // must be read from the items themselves, because headers are dropped here.
             return localVarResponse.Data;
@@ -656,7 +656,7 @@ namespace Velriren.Api
         public ContactDepartment GetCompanyContactsDepartmentsById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Unwraps the single record. Status and headers are discarded.
-            Velriren.Client.ApiResponse<ContactDepartment> localVarResponse = GetCompanyContactsDepartmentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ContactDepartment> localVarResponse = GetCompanyContactsDepartmentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns the deserialized ContactDepartment. Errors surface only through the
             // factory's exception.
             return localVarResponse.Data;
@@ -930,7 +930,7 @@ namespace Velriren.Api
         public List<Usage> GetCompanyContactsDepartmentsByIdUsages(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Unwraps the list of Usage items from the "/usages" route.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyContactsDepartmentsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyContactsDepartmentsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the deserialized list; paging headers, if any, are dropped.
             return localVarResponse.Data;
         }
@@ -1201,7 +1201,7 @@ namespace Velriren.Api
         public List<Usage> GetCompanyContactsDepartmentsByIdUsagesList(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Calls the "/usages/list" route, not "/usages".
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyContactsDepartmentsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyContactsDepartmentsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the list.
             return localVarResponse.Data;
         }
@@ -1469,7 +1469,7 @@ namespace Velriren.Api
         {
             // Unwraps the Count model; the number is inside that object, not returned as a bare
             // int.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsDepartmentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsDepartmentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the Count body.
             return localVarResponse.Data;
         }
@@ -1722,7 +1722,7 @@ namespace Velriren.Api
         public ContactDepartment PatchCompanyContactsDepartmentsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the record as the server sends it back after the patch.
-            Velriren.Client.ApiResponse<ContactDepartment> localVarResponse = PatchCompanyContactsDepartmentsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ContactDepartment> localVarResponse = PatchCompanyContactsDepartmentsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Returns only the updated record.
             return localVarResponse.Data;
         }
@@ -1893,7 +1893,7 @@ namespace Velriren.Api
         public ContactDepartment PostCompanyContactsDepartments(string clientId, ContactDepartment contactDepartment, int operationIndex = 0)
         {
             // Returns the record as the server sends it back after creation.
-            Velriren.Client.ApiResponse<ContactDepartment> localVarResponse = PostCompanyContactsDepartmentsWithHttpInfo(clientId, contactDepartment);
+            Velriren.Client.ApiResponse<ContactDepartment> localVarResponse = PostCompanyContactsDepartmentsWithHttpInfo(clientId, contactDepartment, operationIndex);
             // Returns only the created record.
             return localVarResponse.Data;
         }
@@ -2056,7 +2056,7 @@ namespace Velriren.Api
         public ContactDepartment PutCompanyContactsDepartmentsById(int id, string clientId, ContactDepartment contactDepartment, int operationIndex = 0)
         {
             // Sends the whole record to replace the one at id.
-            Velriren.Client.ApiResponse<ContactDepartment> localVarResponse = PutCompanyContactsDepartmentsByIdWithHttpInfo(id, clientId, contactDepartment);
+            Velriren.Client.ApiResponse<ContactDepartment> localVarResponse = PutCompanyContactsDepartmentsByIdWithHttpInfo(id, clientId, contactDepartment, operationIndex);
             // Returns only the record the server sends back.
             return localVarResponse.Data;
         }

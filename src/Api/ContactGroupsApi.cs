@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // The response body is discarded here. Any failure still reaches the caller as an
             // exception from the WithHttpInfo call.
-            DeleteCompanyContactsByParentIdGroupsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyContactsByParentIdGroupsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace Velriren.Api
         {
             // Only the deserialized Data is returned. The status code and headers are available
             // only through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ContactGroup>> localVarResponse = GetCompanyContactsByParentIdGroupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ContactGroup>> localVarResponse = GetCompanyContactsByParentIdGroupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The result can be null if the client leaves Data unset, for example when the
             // response body is empty.
             return localVarResponse.Data;
@@ -560,7 +560,7 @@ namespace Velriren.Api
         /// <returns>ContactGroup</returns>
         public Velriren.Model.ContactGroup GetCompanyContactsByParentIdGroupsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.ContactGroup> localVarResponse = GetCompanyContactsByParentIdGroupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactGroup> localVarResponse = GetCompanyContactsByParentIdGroupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -765,7 +765,7 @@ namespace Velriren.Api
         {
             // The count endpoint takes the full filter set, so a total can be matched to a
             // filtered listing by passing the same conditions to both.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyContactsByParentIdGroupsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyContactsByParentIdGroupsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -954,7 +954,7 @@ namespace Velriren.Api
         {
             // The patch list is sent as the body exactly as given. The order of the operations is
             // kept and they are not checked here.
-            Velriren.Client.ApiResponse<Velriren.Model.ContactGroup> localVarResponse = PatchCompanyContactsByParentIdGroupsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactGroup> localVarResponse = PatchCompanyContactsByParentIdGroupsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1128,7 +1128,7 @@ namespace Velriren.Api
         /// <returns>ContactGroup</returns>
         public Velriren.Model.ContactGroup PostCompanyContactsByParentIdGroups(int parentId, string clientId, ContactGroup contactGroup, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.ContactGroup> localVarResponse = PostCompanyContactsByParentIdGroupsWithHttpInfo(parentId, clientId, contactGroup);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactGroup> localVarResponse = PostCompanyContactsByParentIdGroupsWithHttpInfo(parentId, clientId, contactGroup, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1296,7 +1296,7 @@ namespace Velriren.Api
         /// <returns>ContactGroup</returns>
         public Velriren.Model.ContactGroup PutCompanyContactsByParentIdGroupsById(int id, int parentId, string clientId, ContactGroup contactGroup, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.ContactGroup> localVarResponse = PutCompanyContactsByParentIdGroupsByIdWithHttpInfo(id, parentId, clientId, contactGroup);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactGroup> localVarResponse = PutCompanyContactsByParentIdGroupsByIdWithHttpInfo(id, parentId, clientId, contactGroup, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -169,7 +169,7 @@ namespace Velriren.Api
             // The response is discarded, so failure reaches this caller only as an exception. When
             // ExceptionFactory is null or returns null, an unsuccessful delete returns normally.
             // Use the WithHttpInfo variant to see the status code.
-            DeleteCompanyContactsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyContactsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -347,7 +347,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; status code and headers are available from the WithHttpInfo
             // variant.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<ContactNote>> localVarResponse = GetCompanyContactsByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<ContactNote>> localVarResponse = GetCompanyContactsByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -608,7 +608,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; the ContactNote is whatever the response body deserialized
             // to.
-            Velriren.Client.ApiResponse<ContactNote> localVarResponse = GetCompanyContactsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ContactNote> localVarResponse = GetCompanyContactsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -866,7 +866,7 @@ namespace Velriren.Api
         public Count GetCompanyContactsByParentIdNotesCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The count comes back wrapped in a Count object, not as a bare integer.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1106,7 +1106,7 @@ namespace Velriren.Api
         public ContactNote PatchCompanyContactsByParentIdNotesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the ContactNote deserialized from the response body.
-            Velriren.Client.ApiResponse<ContactNote> localVarResponse = PatchCompanyContactsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ContactNote> localVarResponse = PatchCompanyContactsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1281,7 +1281,7 @@ namespace Velriren.Api
         public ContactNote PostCompanyContactsByParentIdNotes(int parentId, string clientId, ContactNote contactNote, int operationIndex = 0)
         {
             // Returns the ContactNote deserialized from the response to the create.
-            Velriren.Client.ApiResponse<ContactNote> localVarResponse = PostCompanyContactsByParentIdNotesWithHttpInfo(parentId, clientId, contactNote);
+            Velriren.Client.ApiResponse<ContactNote> localVarResponse = PostCompanyContactsByParentIdNotesWithHttpInfo(parentId, clientId, contactNote, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1443,7 +1443,7 @@ namespace Velriren.Api
         public ContactNote PutCompanyContactsByParentIdNotesById(int id, int parentId, string clientId, ContactNote contactNote, int operationIndex = 0)
         {
             // Returns the ContactNote deserialized from the response to the replace.
-            Velriren.Client.ApiResponse<ContactNote> localVarResponse = PutCompanyContactsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, contactNote);
+            Velriren.Client.ApiResponse<ContactNote> localVarResponse = PutCompanyContactsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, contactNote, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // Only the response from the HTTP-info call is discarded here. Error responses still
             // surface as exceptions from that call, as long as a factory is set.
-            DeleteCompanyContactsRelationshipsByIdWithHttpInfo(id, clientId);
+            DeleteCompanyContactsRelationshipsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace Velriren.Api
         {
             // Only the payload is returned. The status code and headers of the response are
             // dropped, so callers that need paging headers must use the HTTP-info variant.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ContactRelationship>> localVarResponse = GetCompanyContactsRelationshipsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ContactRelationship>> localVarResponse = GetCompanyContactsRelationshipsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -559,7 +559,7 @@ namespace Velriren.Api
         {
             // The by-id read accepts the same search and paging parameters as the list call. They
             // are sent as query values alongside the {id} path segment.
-            Velriren.Client.ApiResponse<Velriren.Model.ContactRelationship> localVarResponse = GetCompanyContactsRelationshipsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactRelationship> localVarResponse = GetCompanyContactsRelationshipsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -791,7 +791,7 @@ namespace Velriren.Api
         {
             // The count call returns the Count model, not a number. Callers read the total from
             // that object.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsRelationshipsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsRelationshipsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1010,7 +1010,7 @@ namespace Velriren.Api
         {
             // Patch returns the relationship as the server reports it after the update, not the
             // object the caller sent.
-            Velriren.Client.ApiResponse<Velriren.Model.ContactRelationship> localVarResponse = PatchCompanyContactsRelationshipsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactRelationship> localVarResponse = PatchCompanyContactsRelationshipsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1162,7 +1162,7 @@ namespace Velriren.Api
         {
             // Create returns the relationship as the server stored it, which can include values
             // the server assigned. The object passed in is not updated.
-            Velriren.Client.ApiResponse<Velriren.Model.ContactRelationship> localVarResponse = PostCompanyContactsRelationshipsWithHttpInfo(clientId, contactRelationship);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactRelationship> localVarResponse = PostCompanyContactsRelationshipsWithHttpInfo(clientId, contactRelationship, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1308,7 +1308,7 @@ namespace Velriren.Api
         {
             // Put sends the full object for the given id. The id in the path decides which record
             // is replaced, whatever id the body itself may carry.
-            Velriren.Client.ApiResponse<Velriren.Model.ContactRelationship> localVarResponse = PutCompanyContactsRelationshipsByIdWithHttpInfo(id, clientId, contactRelationship);
+            Velriren.Client.ApiResponse<Velriren.Model.ContactRelationship> localVarResponse = PutCompanyContactsRelationshipsByIdWithHttpInfo(id, clientId, contactRelationship, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -179,7 +179,7 @@ namespace Velriren.Api
         {
             // The ApiResponse, including status and headers, is discarded; callers that need them
             // should call the WithHttpInfo variant directly.
-            DeleteCompanyContactsTypesByIdWithHttpInfo(id, clientId);
+            DeleteCompanyContactsTypesByIdWithHttpInfo(id, clientId, operationIndex);
             return;
         }
 
@@ -360,7 +360,7 @@ namespace Velriren.Api
         {
             // Convenience wrapper that keeps only the deserialized body; the status code and
             // headers stay on the ApiResponse.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyContactTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyContactTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check on Data; whatever the client left there, including null, reaches the
             // caller.
             return localVarResponse.Data;
@@ -480,8 +480,8 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;Usage&gt;</returns>
         public async System.Threading.Tasks.Task<List<Usage>> GetCompanyContactTypesByIdUsagesListAsync(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Unlike the synchronous wrapper, this one forwards operationIndex and the
-            // cancellation token to the WithHttpInfo method.
+            // This wrapper forwards operationIndex and the cancellation token to the WithHttpInfo
+            // method.
             Velriren.Client.ApiResponse<List<Usage>> localVarResponse = await GetCompanyContactTypesByIdUsagesListWithHttpInfoAsync(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Only the body is returned; callers needing status or headers should await the
             // WithHttpInfo variant.
@@ -594,7 +594,7 @@ namespace Velriren.Api
         {
             // Returns the deserialized list only; an empty result set arrives as whatever the
             // client deserialized, with no substitution here.
-            Velriren.Client.ApiResponse<List<ContactType>> localVarResponse = GetCompanyContactsTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ContactType>> localVarResponse = GetCompanyContactsTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is passed through without a null check.
             return localVarResponse.Data;
         }
@@ -796,7 +796,7 @@ namespace Velriren.Api
         public ContactType GetCompanyContactsTypesById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Single-entity read; only the deserialized ContactType is returned.
-            Velriren.Client.ApiResponse<ContactType> localVarResponse = GetCompanyContactsTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ContactType> localVarResponse = GetCompanyContactsTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check on Data.
             return localVarResponse.Data;
         }
@@ -1002,7 +1002,7 @@ namespace Velriren.Api
         public ContactTypeInfo GetCompanyContactsTypesByIdInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the ContactTypeInfo body only.
-            Velriren.Client.ApiResponse<ContactTypeInfo> localVarResponse = GetCompanyContactsTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ContactTypeInfo> localVarResponse = GetCompanyContactsTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Passed through without a null check.
             return localVarResponse.Data;
         }
@@ -1206,7 +1206,7 @@ namespace Velriren.Api
         public Count GetCompanyContactsTypesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count model only.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as the client left it.
             return localVarResponse.Data;
         }
@@ -1404,7 +1404,7 @@ namespace Velriren.Api
         public Count GetCompanyContactsTypesCountInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Same Count model as the plain count call, but fetched from the /count/info path.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsTypesCountInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsTypesCountInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Passed through as is.
             return localVarResponse.Data;
         }
@@ -1602,7 +1602,7 @@ namespace Velriren.Api
         public List<ContactTypeInfo> GetCompanyContactsTypesInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns a list of ContactTypeInfo rather than ContactType.
-            Velriren.Client.ApiResponse<List<ContactTypeInfo>> localVarResponse = GetCompanyContactsTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ContactTypeInfo>> localVarResponse = GetCompanyContactsTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check on Data.
             return localVarResponse.Data;
         }
@@ -1794,7 +1794,7 @@ namespace Velriren.Api
         public ContactType PatchCompanyContactsTypesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the updated ContactType only; status and headers stay on the ApiResponse.
-            Velriren.Client.ApiResponse<ContactType> localVarResponse = PatchCompanyContactsTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ContactType> localVarResponse = PatchCompanyContactsTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Passed through without a null check.
             return localVarResponse.Data;
         }
@@ -1967,7 +1967,7 @@ namespace Velriren.Api
         public ContactType PostCompanyContactsTypes(string clientId, ContactType contactType, int operationIndex = 0)
         {
             // Returns the created ContactType as the server sent it back.
-            Velriren.Client.ApiResponse<ContactType> localVarResponse = PostCompanyContactsTypesWithHttpInfo(clientId, contactType);
+            Velriren.Client.ApiResponse<ContactType> localVarResponse = PostCompanyContactsTypesWithHttpInfo(clientId, contactType, operationIndex);
             // Data passed through without a null check.
             return localVarResponse.Data;
         }
@@ -2131,7 +2131,7 @@ namespace Velriren.Api
         public ContactType PutCompanyContactsTypesById(int id, string clientId, ContactType contactType, int operationIndex = 0)
         {
             // Returns the replaced ContactType as sent back.
-            Velriren.Client.ApiResponse<ContactType> localVarResponse = PutCompanyContactsTypesByIdWithHttpInfo(id, clientId, contactType);
+            Velriren.Client.ApiResponse<ContactType> localVarResponse = PutCompanyContactsTypesByIdWithHttpInfo(id, clientId, contactType, operationIndex);
             // Passed through as is.
             return localVarResponse.Data;
         }

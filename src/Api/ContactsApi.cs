@@ -178,7 +178,7 @@ namespace Velriren.Api
             // The response is discarded. A failure shows up only as the exception thrown from
             // ExceptionFactory inside the call, so with ExceptionFactory set to null a failed
             // delete returns without any sign.
-            DeleteCompanyContactsByIdWithHttpInfo(id, clientId, transferContactId);
+            DeleteCompanyContactsByIdWithHttpInfo(id, clientId, transferContactId, operationIndex);
         }
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace Velriren.Api
         {
             // Returns only Data; status code and headers are dropped. Callers that need them use
             // GetCompanyContactsWithHttpInfo.
-            Velriren.Client.ApiResponse<List<Contact>> localVarResponse = GetCompanyContactsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Contact>> localVarResponse = GetCompanyContactsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -611,7 +611,7 @@ namespace Velriren.Api
         public Contact GetCompanyContactsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the deserialized Contact; status and headers are dropped.
-            Velriren.Client.ApiResponse<Contact> localVarResponse = GetCompanyContactsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Contact> localVarResponse = GetCompanyContactsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -851,7 +851,7 @@ namespace Velriren.Api
         {
             // The response is discarded, including any image body. Callers that need the bytes or
             // headers must use the WithHttpInfo form, whose Data is typed Object.
-            GetCompanyContactsByIdImageWithHttpInfo(id, clientId, useDefaultFlag, lastModified, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            GetCompanyContactsByIdImageWithHttpInfo(id, clientId, useDefaultFlag, lastModified, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
         }
 
         /// <summary>
@@ -1108,7 +1108,7 @@ namespace Velriren.Api
         public List<PortalSecurity> GetCompanyContactsByIdPortalSecurity(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the deserialized list of PortalSecurity entries.
-            Velriren.Client.ApiResponse<List<PortalSecurity>> localVarResponse = GetCompanyContactsByIdPortalSecurityWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PortalSecurity>> localVarResponse = GetCompanyContactsByIdPortalSecurityWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1342,7 +1342,7 @@ namespace Velriren.Api
         public List<Usage> GetCompanyContactsByIdUsages(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only Data from "/company/contacts/{id}/usages".
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyContactsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyContactsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1577,7 +1577,7 @@ namespace Velriren.Api
         {
             // Same return type as GetCompanyContactsByIdUsages but a different path, ending in
             // "/usages/list".
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyContactsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyContactsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1810,7 +1810,7 @@ namespace Velriren.Api
         public Count GetCompanyContactsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns the Count model, not an int, so callers read the number from its property.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyContactsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2038,7 +2038,7 @@ namespace Velriren.Api
         public Contact GetCompanyContactsDefault(string clientId, int companyId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns a single Contact for the given company.
-            Velriren.Client.ApiResponse<Contact> localVarResponse = GetCompanyContactsDefaultWithHttpInfo(clientId, companyId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Contact> localVarResponse = GetCompanyContactsDefaultWithHttpInfo(clientId, companyId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2266,7 +2266,7 @@ namespace Velriren.Api
         public Contact PatchCompanyContactsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the Contact the server sends back after applying the operations.
-            Velriren.Client.ApiResponse<Contact> localVarResponse = PatchCompanyContactsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Contact> localVarResponse = PatchCompanyContactsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2444,7 +2444,7 @@ namespace Velriren.Api
         {
             // Returns the Contact as the server sends it back, which may differ from the object
             // passed in.
-            Velriren.Client.ApiResponse<Contact> localVarResponse = PostCompanyContactsWithHttpInfo(clientId, contact);
+            Velriren.Client.ApiResponse<Contact> localVarResponse = PostCompanyContactsWithHttpInfo(clientId, contact, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2612,7 +2612,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Only the exception factory tells a failed request apart,
             // so with a null factory a failure goes unreported.
-            PostCompanyContactsRequestPasswordWithHttpInfo(clientId, requestPasswordRequest);
+            PostCompanyContactsRequestPasswordWithHttpInfo(clientId, requestPasswordRequest, operationIndex);
         }
 
         /// <summary>
@@ -2773,7 +2773,7 @@ namespace Velriren.Api
         {
             // Returns only the ValidatePortalResponse. Any outcome the server signals through
             // status alone is handled by the exception factory, not here.
-            Velriren.Client.ApiResponse<ValidatePortalResponse> localVarResponse = PostCompanyContactsValidatePortalCredentialsWithHttpInfo(clientId, validatePortalRequest);
+            Velriren.Client.ApiResponse<ValidatePortalResponse> localVarResponse = PostCompanyContactsValidatePortalCredentialsWithHttpInfo(clientId, validatePortalRequest, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2940,7 +2940,7 @@ namespace Velriren.Api
         public Contact PutCompanyContactsById(int id, string clientId, Contact contact, int operationIndex = 0)
         {
             // Returns the Contact the server sends back after the update.
-            Velriren.Client.ApiResponse<Contact> localVarResponse = PutCompanyContactsByIdWithHttpInfo(id, clientId, contact);
+            Velriren.Client.ApiResponse<Contact> localVarResponse = PutCompanyContactsByIdWithHttpInfo(id, clientId, contact, operationIndex);
             return localVarResponse.Data;
         }
 

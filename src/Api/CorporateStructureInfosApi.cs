@@ -171,7 +171,7 @@ namespace Velriren.Api
         {
             // Blocking form of the single-entry lookup. It builds and sends the request through
             // the WithHttpInfo method, then keeps only the deserialized body.
-            Velriren.Client.ApiResponse<CorporateStructureInfo> localVarResponse = GetSystemMyCompanyCorporateStructureByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CorporateStructureInfo> localVarResponse = GetSystemMyCompanyCorporateStructureByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Status code and headers are dropped here. Callers that need them should call
             // GetSystemMyCompanyCorporateStructureByIdInfoWithHttpInfo directly.
             return localVarResponse.Data;
@@ -427,7 +427,7 @@ namespace Velriren.Api
             // Returns at most one page, as chosen by page, pageSize or pageId. Collecting every
             // entry means repeating the call for the following pages until one comes back short or
             // empty.
-            Velriren.Client.ApiResponse<List<CorporateStructureInfo>> localVarResponse = GetSystemMyCompanyCorporateStructureInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CorporateStructureInfo>> localVarResponse = GetSystemMyCompanyCorporateStructureInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the list is returned. Paging or status information carried in the response
             // headers is lost unless the WithHttpInfo form is used.
             return localVarResponse.Data;
@@ -655,7 +655,7 @@ namespace Velriren.Api
             // Takes the same filter parameters as the list call. A count made with the same
             // conditions, childConditions and customFieldConditions describes the same set the
             // list pages through.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMyCompanyCorporateStructureInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMyCompanyCorporateStructureInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the Count body is returned. The status and headers are dropped.
             return localVarResponse.Data;
         }

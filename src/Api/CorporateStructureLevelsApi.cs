@@ -179,7 +179,7 @@ namespace Velriren.Api
         {
             // The blocking wrapper returns only Data and drops the status code and headers. Errors
             // still reach the caller as exceptions from the WithHttpInfo call.
-            ApiResponse<List<CorporateStructureLevel>> localVarResponse = GetSystemMyCompanyCorporateStructureLevelsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<CorporateStructureLevel>> localVarResponse = GetSystemMyCompanyCorporateStructureLevelsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -444,7 +444,7 @@ namespace Velriren.Api
         {
             // Returns only Data; a missing record surfaces through the factory's exception, not a
             // null return, whenever the factory rejects the response.
-            ApiResponse<CorporateStructureLevel> localVarResponse = GetSystemMyCompanyCorporateStructureLevelsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<CorporateStructureLevel> localVarResponse = GetSystemMyCompanyCorporateStructureLevelsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -700,7 +700,7 @@ namespace Velriren.Api
         {
             // Returns the Count model rather than a bare number, so the caller reads the total
             // from it.
-            ApiResponse<Count> localVarResponse = GetSystemMyCompanyCorporateStructureLevelsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetSystemMyCompanyCorporateStructureLevelsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

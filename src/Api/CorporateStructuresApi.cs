@@ -154,7 +154,7 @@ namespace Velriren.Api
         /// <returns>List&lt;CorporateStructure&gt;</returns>
         public List<CorporateStructure> GetSystemMyCompanyCorporateStructure(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            ApiResponse<List<CorporateStructure>> localVarResponse = GetSystemMyCompanyCorporateStructureWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<CorporateStructure>> localVarResponse = GetSystemMyCompanyCorporateStructureWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without checking the status code. Error handling depends entirely
             // on ExceptionFactory inside the WithHttpInfo call.
             return localVarResponse.Data;
@@ -411,7 +411,7 @@ namespace Velriren.Api
         /// <returns>CorporateStructure</returns>
         public CorporateStructure GetSystemMyCompanyCorporateStructureById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            ApiResponse<CorporateStructure> localVarResponse = GetSystemMyCompanyCorporateStructureByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<CorporateStructure> localVarResponse = GetSystemMyCompanyCorporateStructureByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -653,7 +653,7 @@ namespace Velriren.Api
         {
             // The Count method takes the same paging and ordering arguments as the list call and
             // sends them along as well.
-            ApiResponse<Count> localVarResponse = GetSystemMyCompanyCorporateStructureCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetSystemMyCompanyCorporateStructureCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -878,7 +878,7 @@ namespace Velriren.Api
         public CorporateStructure PatchSystemMyCompanyCorporateStructureById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // This goes through the blocking client. The async overloads do not share this path.
-            ApiResponse<CorporateStructure> localVarResponse = PatchSystemMyCompanyCorporateStructureByIdWithHttpInfo(id, clientId, patchOperation);
+            ApiResponse<CorporateStructure> localVarResponse = PatchSystemMyCompanyCorporateStructureByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1026,7 +1026,7 @@ namespace Velriren.Api
         /// <returns>CorporateStructure</returns>
         public CorporateStructure PutSystemMyCompanyCorporateStructureById(int id, string clientId, CorporateStructure corporateStructure, int operationIndex = 0)
         {
-            ApiResponse<CorporateStructure> localVarResponse = PutSystemMyCompanyCorporateStructureByIdWithHttpInfo(id, clientId, corporateStructure);
+            ApiResponse<CorporateStructure> localVarResponse = PutSystemMyCompanyCorporateStructureByIdWithHttpInfo(id, clientId, corporateStructure, operationIndex);
             return localVarResponse.Data;
         }
 

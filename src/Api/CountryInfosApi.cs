@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // The sync wrapper returns only Data. The status code and headers are available only
             // through the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<CountryInfo> localVarResponse = GetCompanyCountriesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CountryInfo> localVarResponse = GetCompanyCountriesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -393,7 +393,7 @@ namespace Velriren.Api
         {
             // This returns the deserialized list alone. The list is whatever the server sent for
             // the requested page, and it may be empty.
-            Velriren.Client.ApiResponse<List<CountryInfo>> localVarResponse = GetCompanyCountriesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CountryInfo>> localVarResponse = GetCompanyCountriesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -597,7 +597,7 @@ namespace Velriren.Api
         {
             // The count endpoint accepts the same filters as the list, so the same conditions give
             // a count that matches the list query.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCountriesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCountriesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

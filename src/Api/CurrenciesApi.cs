@@ -172,7 +172,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded, so a failed delete is reported only by an exception
             // from ExceptionFactory. With a null factory, a failed delete returns silently.
-            DeleteFinanceCurrenciesByIdWithHttpInfo(id, clientId);
+            DeleteFinanceCurrenciesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -312,8 +312,7 @@ namespace Velriren.Api
 
             // Same operation name as the blocking DELETE, so both forms report identically.
             localVarRequestOptions.Operation = "CurrenciesApi.DeleteFinanceCurrenciesById";
-            // Unlike the blocking wrapper, the async wrapper forwards its operationIndex to this
-            // method.
+            // The async wrapper forwards its operationIndex to this method.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -351,9 +350,7 @@ namespace Velriren.Api
         /// <returns>List&lt;FinanceCurrency&gt;</returns>
         public List<FinanceCurrency> GetFinanceCurrencies(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // Only the paging and filter arguments are forwarded; operationIndex is not passed to
-            // the HTTP-info method here.
-            Velriren.Client.ApiResponse<List<FinanceCurrency>> localVarResponse = GetFinanceCurrenciesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<FinanceCurrency>> localVarResponse = GetFinanceCurrenciesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized list is returned. Status and headers, including the Pagination
             // header whose identifier pageId expects, are dropped, so paging by pageId needs the
             // WithHttpInfo form.
@@ -441,8 +438,6 @@ namespace Velriren.Api
             // Operation and OperationIndex are set before the request so the client receives them
             // with the options.
             localVarRequestOptions.Operation = "CurrenciesApi.GetFinanceCurrencies";
-            // operationIndex is 0 whenever the blocking wrapper is used, because that wrapper does
-            // not forward it.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -481,8 +476,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;FinanceCurrency&gt;</returns>
         public async System.Threading.Tasks.Task<List<FinanceCurrency>> GetFinanceCurrenciesAsync(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // The cancellation token and operationIndex are both forwarded, unlike the blocking
-            // list wrapper's forwarding.
+            // The cancellation token and operationIndex are both forwarded.
             Velriren.Client.ApiResponse<List<FinanceCurrency>> localVarResponse = await GetFinanceCurrenciesWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Only Data is returned. To read the Pagination header for pageId, call the
             // WithHttpInfo async form.
@@ -600,8 +594,8 @@ namespace Velriren.Api
         /// <returns>FinanceCurrency</returns>
         public FinanceCurrency GetFinanceCurrenciesById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The id and filters are forwarded; operationIndex is not passed on from this wrapper.
-            Velriren.Client.ApiResponse<FinanceCurrency> localVarResponse = GetFinanceCurrenciesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The id and filters are forwarded.
+            Velriren.Client.ApiResponse<FinanceCurrency> localVarResponse = GetFinanceCurrenciesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns the single deserialized currency and drops status and headers.
             return localVarResponse.Data;
         }
@@ -685,7 +679,6 @@ namespace Velriren.Api
             // The name differs from the list call only by the "ById" suffix, which lets the
             // factory tell the two apart.
             localVarRequestOptions.Operation = "CurrenciesApi.GetFinanceCurrenciesById";
-            // 0 whenever the blocking wrapper is used.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -843,7 +836,7 @@ namespace Velriren.Api
         {
             // Calls the "/usages" operation, not "/usages/list". The two are distinct paths with
             // separate methods.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceCurrenciesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceCurrenciesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the list of usages is returned.
             return localVarResponse.Data;
         }
@@ -924,7 +917,6 @@ namespace Velriren.Api
             // Named "GetFinanceCurrenciesByIdUsages", which keeps it distinct from the
             // "...UsagesList" operation.
             localVarRequestOptions.Operation = "CurrenciesApi.GetFinanceCurrenciesByIdUsages";
-            // 0 when reached through the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1082,7 +1074,7 @@ namespace Velriren.Api
         {
             // Targets "/usages/list", a different endpoint from the plain usages call, though it
             // returns the same element type.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceCurrenciesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceCurrenciesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the list is returned.
             return localVarResponse.Data;
         }
@@ -1161,7 +1153,6 @@ namespace Velriren.Api
 
             // Ends in "UsagesList" so the factory can tell it apart from the plain usages call.
             localVarRequestOptions.Operation = "CurrenciesApi.GetFinanceCurrenciesByIdUsagesList";
-            // 0 when reached through the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1317,8 +1308,8 @@ namespace Velriren.Api
         public Count GetFinanceCurrenciesCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The count call takes the same parameters as the list call, including orderBy, fields
-            // and paging, and forwards them all except operationIndex.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceCurrenciesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // and paging, and forwards them all.
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceCurrenciesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns the Count model, not a plain number.
             return localVarResponse.Data;
         }
@@ -1396,7 +1387,6 @@ namespace Velriren.Api
 
             // Named "GetFinanceCurrenciesCount" for the factory.
             localVarRequestOptions.Operation = "CurrenciesApi.GetFinanceCurrenciesCount";
-            // 0 when reached through the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1542,7 +1532,7 @@ namespace Velriren.Api
         public FinanceCurrency PatchFinanceCurrenciesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only id, clientId and the operation list are forwarded.
-            Velriren.Client.ApiResponse<FinanceCurrency> localVarResponse = PatchFinanceCurrenciesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<FinanceCurrency> localVarResponse = PatchFinanceCurrenciesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Returns the currency as the service sends it back after the patch.
             return localVarResponse.Data;
         }
@@ -1600,7 +1590,6 @@ namespace Velriren.Api
 
             // Named "PatchFinanceCurrenciesById" for the factory.
             localVarRequestOptions.Operation = "CurrenciesApi.PatchFinanceCurrenciesById";
-            // 0 when reached through the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1720,7 +1709,7 @@ namespace Velriren.Api
         public FinanceCurrency PostFinanceCurrencies(string clientId, FinanceCurrency financeCurrency, int operationIndex = 0)
         {
             // Only clientId and the currency are forwarded.
-            Velriren.Client.ApiResponse<FinanceCurrency> localVarResponse = PostFinanceCurrenciesWithHttpInfo(clientId, financeCurrency);
+            Velriren.Client.ApiResponse<FinanceCurrency> localVarResponse = PostFinanceCurrenciesWithHttpInfo(clientId, financeCurrency, operationIndex);
             // Returns the currency as the service sends it back after creation.
             return localVarResponse.Data;
         }
@@ -1773,7 +1762,6 @@ namespace Velriren.Api
 
             // Named "PostFinanceCurrencies" for the factory.
             localVarRequestOptions.Operation = "CurrenciesApi.PostFinanceCurrencies";
-            // 0 when reached through the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1888,7 +1876,7 @@ namespace Velriren.Api
         public FinanceCurrency PutFinanceCurrenciesById(int id, string clientId, FinanceCurrency financeCurrency, int operationIndex = 0)
         {
             // Only id, clientId and the currency are forwarded.
-            Velriren.Client.ApiResponse<FinanceCurrency> localVarResponse = PutFinanceCurrenciesByIdWithHttpInfo(id, clientId, financeCurrency);
+            Velriren.Client.ApiResponse<FinanceCurrency> localVarResponse = PutFinanceCurrenciesByIdWithHttpInfo(id, clientId, financeCurrency, operationIndex);
             // Returns the currency as the service sends it back after replacement.
             return localVarResponse.Data;
         }
@@ -1944,7 +1932,6 @@ namespace Velriren.Api
 
             // Named "PutFinanceCurrenciesById" for the factory.
             localVarRequestOptions.Operation = "CurrenciesApi.PutFinanceCurrenciesById";
-            // 0 when reached through the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request

@@ -166,7 +166,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are dropped, so
             // callers that need them should call the WithHttpInfo form.
-            Velriren.Client.ApiResponse<CurrencyInfo> localVarResponse = GetFinanceCurrenciesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CurrencyInfo> localVarResponse = GetFinanceCurrenciesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. When the factory returns null for a
             // response, this can be null or a default object, and no exception is raised.
             return localVarResponse.Data;
@@ -443,7 +443,7 @@ namespace Velriren.Api
         {
             // This returns the list body only. The count endpoint is separate, so counting does
             // not require fetching pages.
-            Velriren.Client.ApiResponse<List<CurrencyInfo>> localVarResponse = GetFinanceCurrenciesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CurrencyInfo>> localVarResponse = GetFinanceCurrenciesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the deserialized list. How an empty result is represented depends on the
             // server body and the deserializer.
             return localVarResponse.Data;
@@ -695,7 +695,7 @@ namespace Velriren.Api
         {
             // Only the Count body is returned. Count is read from its own endpoint, which accepts
             // the same query parameters as the list call.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceCurrenciesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceCurrenciesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data holds the deserialized Count object.
             return localVarResponse.Data;
         }

@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. Failures reach the caller only as exceptions from
             // the exception factory.
-            DeleteSystemCustomReportsByParentIdParametersByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemCustomReportsByParentIdParametersByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -215,8 +215,6 @@ namespace Velriren.Api
             // This label is passed with the request together with OperationIndex, so client-side
             // handling can tell operations apart.
             localVarRequestOptions.Operation = "CustomReportParametersApi.DeleteSystemCustomReportsByParentIdParametersById";
-            // The sync wrapper does not pass its own operationIndex here, so a blocking call made
-            // through it always carries the default value.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -252,7 +250,7 @@ namespace Velriren.Api
         public List<CustomReportParameter> GetSystemCustomReportsByParentIdParameters(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the body is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<List<CustomReportParameter>> localVarResponse = GetSystemCustomReportsByParentIdParametersWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<CustomReportParameter>> localVarResponse = GetSystemCustomReportsByParentIdParametersWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized and may be null for an empty body.
             return localVarResponse.Data;
         }
@@ -402,7 +400,7 @@ namespace Velriren.Api
         {
             // The lookup by id still accepts the list filters and paging. They are forwarded as
             // query parameters unchanged.
-            Velriren.Client.ApiResponse<CustomReportParameter> localVarResponse = GetSystemCustomReportsByParentIdParametersByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<CustomReportParameter> localVarResponse = GetSystemCustomReportsByParentIdParametersByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -542,7 +540,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filters as the list call, so a count matches the list
             // for the same conditions.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemCustomReportsByParentIdParametersCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemCustomReportsByParentIdParametersCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -668,8 +666,7 @@ namespace Velriren.Api
         /// <returns>CustomReportParameter</returns>
         public CustomReportParameter PatchSystemCustomReportsByParentIdParametersById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so the inner call runs with its default.
-            Velriren.Client.ApiResponse<CustomReportParameter> localVarResponse = PatchSystemCustomReportsByParentIdParametersByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<CustomReportParameter> localVarResponse = PatchSystemCustomReportsByParentIdParametersByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -753,7 +750,7 @@ namespace Velriren.Api
         {
             // Create returns the server's copy of the parameter, not the object that was passed
             // in.
-            Velriren.Client.ApiResponse<CustomReportParameter> localVarResponse = PostSystemCustomReportsByParentIdParametersWithHttpInfo(parentId, clientId, customReportParameter);
+            Velriren.Client.ApiResponse<CustomReportParameter> localVarResponse = PostSystemCustomReportsByParentIdParametersWithHttpInfo(parentId, clientId, customReportParameter, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -832,7 +829,7 @@ namespace Velriren.Api
         public CustomReportParameter PutSystemCustomReportsByParentIdParametersById(int id, int parentId, string clientId, CustomReportParameter customReportParameter, int operationIndex = 0)
         {
             // Replace sends the whole object. Partial changes go through the patch call instead.
-            Velriren.Client.ApiResponse<CustomReportParameter> localVarResponse = PutSystemCustomReportsByParentIdParametersByIdWithHttpInfo(id, parentId, clientId, customReportParameter);
+            Velriren.Client.ApiResponse<CustomReportParameter> localVarResponse = PutSystemCustomReportsByParentIdParametersByIdWithHttpInfo(id, parentId, clientId, customReportParameter, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1000,7 +997,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;CustomReportParameter&gt;</returns>
         public async Task<List<CustomReportParameter>> GetSystemCustomReportsByParentIdParametersAsync(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Unlike the sync wrappers, the async wrappers forward operationIndex and the token.
+            // The async wrappers forward operationIndex and the token.
             Velriren.Client.ApiResponse<List<CustomReportParameter>> localVarResponse = await GetSystemCustomReportsByParentIdParametersWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }

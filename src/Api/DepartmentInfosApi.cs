@@ -172,7 +172,7 @@ namespace Velriren.Api
             // Returns only the body. Status code and headers are dropped, so use the WithHttpInfo
             // variant when they are needed. Data can be null if the body did not deserialize to a
             // list.
-            ApiResponse<List<DepartmentInfo>> localVarResponse = GetSystemInfoDepartmentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<DepartmentInfo>> localVarResponse = GetSystemInfoDepartmentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check is made on Data; callers must handle a null list as well as an empty
             // one.
             return localVarResponse.Data;
@@ -411,7 +411,7 @@ namespace Velriren.Api
         {
             // Blocking fetch of one department by id. Data may be null when the body does not
             // deserialize.
-            ApiResponse<DepartmentInfo> localVarResponse = GetSystemInfoDepartmentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<DepartmentInfo> localVarResponse = GetSystemInfoDepartmentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -628,7 +628,7 @@ namespace Velriren.Api
         public Count GetSystemInfoDepartmentsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Blocking count. It returns the Count model, not a bare number, and Data may be null.
-            ApiResponse<Count> localVarResponse = GetSystemInfoDepartmentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetSystemInfoDepartmentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -170,7 +170,7 @@ namespace Velriren.Api
         {
             // Returns only the payload; status code and headers are dropped. Use the WithHttpInfo
             // form when those are needed.
-            Velriren.Client.ApiResponse<List<DepartmentLocationInfo>> localVarResponse = GetSystemInfoDepartmentlocationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<DepartmentLocationInfo>> localVarResponse = GetSystemInfoDepartmentlocationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -466,7 +466,7 @@ namespace Velriren.Api
         public DepartmentLocationInfo GetSystemInfoDepartmentlocationsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the record; status and headers are dropped.
-            Velriren.Client.ApiResponse<DepartmentLocationInfo> localVarResponse = GetSystemInfoDepartmentlocationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<DepartmentLocationInfo> localVarResponse = GetSystemInfoDepartmentlocationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -751,7 +751,7 @@ namespace Velriren.Api
         public Count GetSystemInfoDepartmentlocationsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the count payload; status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInfoDepartmentlocationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInfoDepartmentlocationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -163,7 +163,7 @@ namespace Velriren.Api
              // The response is discarded. A delete that gets an error status surfaces only through
              // the exception built by ExceptionFactory, so with the factory set to null such a
              // delete returns without any sign of failure.
-             DeleteSystemDepartmentsByIdWithHttpInfo(id, clientId);
+             DeleteSystemDepartmentsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace Velriren.Api
         {
             // Only Data is passed back. Status code and headers are dropped, so callers that need
             // them must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<Department>> localVarResponse = GetSystemDepartmentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Department>> localVarResponse = GetSystemDepartmentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as the client deserialized it, with no null or empty-list check
             // here. An empty page yields whatever the client produced for an empty body.
             return localVarResponse.Data;
@@ -550,7 +550,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A missing department shows up as the factory's exception, not
             // as a null result, unless the factory is null.
-            Velriren.Client.ApiResponse<Department> localVarResponse = GetSystemDepartmentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Department> localVarResponse = GetSystemDepartmentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -762,7 +762,7 @@ namespace Velriren.Api
         {
             // This returns the usage list from "/usages". The "List" variant below takes the same
             // arguments but calls a different path.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemDepartmentsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemDepartmentsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -979,7 +979,7 @@ namespace Velriren.Api
         {
             // Same arguments and result type as GetSystemDepartmentsByIdUsages, but the request
             // goes to "/usages/list".
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemDepartmentsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemDepartmentsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1190,7 +1190,7 @@ namespace Velriren.Api
         {
             // Only the Count object is returned. The status of the count request is visible only
             // through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemDepartmentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemDepartmentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1380,7 +1380,7 @@ namespace Velriren.Api
         public Department PatchSystemDepartmentsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // This returns the Department the server sends back after applying the patch.
-            Velriren.Client.ApiResponse<Department> localVarResponse = PatchSystemDepartmentsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Department> localVarResponse = PatchSystemDepartmentsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1537,7 +1537,7 @@ namespace Velriren.Api
         {
             // This returns the Department the server created, which carries the identifier the
             // server assigned.
-            Velriren.Client.ApiResponse<Department> localVarResponse = PostSystemDepartmentsWithHttpInfo(clientId, department);
+            Velriren.Client.ApiResponse<Department> localVarResponse = PostSystemDepartmentsWithHttpInfo(clientId, department, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1683,7 +1683,7 @@ namespace Velriren.Api
         {
             // Read the identifier from the returned Department rather than reusing id, because the
             // doc above allows the server to store the result under a new identifier.
-            Velriren.Client.ApiResponse<Department> localVarResponse = PutSystemDepartmentsByIdWithHttpInfo(id, clientId, department);
+            Velriren.Client.ApiResponse<Department> localVarResponse = PutSystemDepartmentsByIdWithHttpInfo(id, clientId, department, operationIndex);
             return localVarResponse.Data;
         }
 

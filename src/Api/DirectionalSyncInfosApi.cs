@@ -164,7 +164,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned; status code and headers of the response are
             // dropped. Errors still surface as exceptions from the call below.
-            Velriren.Client.ApiResponse<DirectionalSyncInfo> localVarResponse = GetSystemDirectionalSyncsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<DirectionalSyncInfo> localVarResponse = GetSystemDirectionalSyncsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -261,8 +261,7 @@ namespace Velriren.Api
             // The operation label is class-qualified, while the exception factory below receives
             // the bare method name. Both must match what any per-operation settings expect.
             localVarRequestOptions.Operation = "DirectionalSyncInfosApi.GetSystemDirectionalSyncsByIdInfo";
-            // The caller's operation index is stored with the request options. The blocking
-            // wrappers above pass no value, so it stays 0 there.
+            // The caller's operation index is stored with the request options.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -434,7 +433,7 @@ namespace Velriren.Api
         {
             // Only the list is returned. Paging tokens or totals carried in headers are not
             // available through this overload.
-            Velriren.Client.ApiResponse<List<DirectionalSyncInfo>> localVarResponse = GetSystemDirectionalSyncsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<DirectionalSyncInfo>> localVarResponse = GetSystemDirectionalSyncsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -681,7 +680,7 @@ namespace Velriren.Api
         {
             // Returns the Count body only. The count endpoint still accepts the sorting, field and
             // paging arguments, and they are forwarded unchanged.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemDirectionalSyncsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemDirectionalSyncsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

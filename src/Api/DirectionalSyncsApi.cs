@@ -170,7 +170,7 @@ namespace Velriren.Api
         {
             // Blocking delete. Failures surface as exceptions from the WithHttpInfo call, and
             // there is no return value to inspect.
-            DeleteProcurementDirectionalSyncsByIdWithHttpInfo(id, clientId);
+            DeleteProcurementDirectionalSyncsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body. Status code and headers are dropped; use the
             // WithHttpInfo form to see them.
-            Velriren.Client.ApiResponse<List<DirectionalSync>> localVarResponse = GetProcurementDirectionalSyncsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<DirectionalSync>> localVarResponse = GetProcurementDirectionalSyncsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This is whatever the client deserialized from the body. An empty page is a list with
             // no items, not an error.
             return localVarResponse.Data;
@@ -376,7 +376,7 @@ namespace Velriren.Api
         public DirectionalSync GetProcurementDirectionalSyncsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Passes every filter through and unwraps the body; status and headers are discarded.
-            Velriren.Client.ApiResponse<DirectionalSync> localVarResponse = GetProcurementDirectionalSyncsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<DirectionalSync> localVarResponse = GetProcurementDirectionalSyncsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized model is returned to the caller.
             return localVarResponse.Data;
         }
@@ -488,7 +488,7 @@ namespace Velriren.Api
         {
             // Count accepts the same filters as the list call, so the count can match a filtered
             // list. Only the body is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementDirectionalSyncsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementDirectionalSyncsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This is the Count model, not a bare integer.
             return localVarResponse.Data;
         }
@@ -591,7 +591,7 @@ namespace Velriren.Api
         {
             // Blocking patch. It returns the record as the service sends it back after applying
             // the operations.
-            Velriren.Client.ApiResponse<DirectionalSync> localVarResponse = PatchProcurementDirectionalSyncsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<DirectionalSync> localVarResponse = PatchProcurementDirectionalSyncsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Only the deserialized record is returned.
             return localVarResponse.Data;
         }
@@ -678,7 +678,7 @@ namespace Velriren.Api
         public DirectionalSync PostProcurementDirectionalSyncs(string clientId, DirectionalSync directionalSync, int operationIndex = 0)
         {
             // Blocking create. It returns the record as stored by the service.
-            Velriren.Client.ApiResponse<DirectionalSync> localVarResponse = PostProcurementDirectionalSyncsWithHttpInfo(clientId, directionalSync);
+            Velriren.Client.ApiResponse<DirectionalSync> localVarResponse = PostProcurementDirectionalSyncsWithHttpInfo(clientId, directionalSync, operationIndex);
             // Only the deserialized record is returned, not the status or headers.
             return localVarResponse.Data;
         }
@@ -761,7 +761,7 @@ namespace Velriren.Api
         public DirectionalSync PutProcurementDirectionalSyncsById(int id, string clientId, DirectionalSync directionalSync, int operationIndex = 0)
         {
             // Blocking full replace of the record with the given id.
-            Velriren.Client.ApiResponse<DirectionalSync> localVarResponse = PutProcurementDirectionalSyncsByIdWithHttpInfo(id, clientId, directionalSync);
+            Velriren.Client.ApiResponse<DirectionalSync> localVarResponse = PutProcurementDirectionalSyncsByIdWithHttpInfo(id, clientId, directionalSync, operationIndex);
             // Only the deserialized record is returned.
             return localVarResponse.Data;
         }
@@ -897,8 +897,8 @@ namespace Velriren.Api
 
             // Same operation name as the blocking form, so both are identified alike.
             localVarRequestOptions.Operation = "DirectionalSyncsApi.DeleteProcurementDirectionalSyncsById";
-            // Unlike the blocking wrapper, the async wrapper forwards the caller's operation index
-            // and cancellation token down to here.
+            // The async wrapper forwards the caller's operation index and cancellation token down
+            // to here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request

@@ -174,7 +174,7 @@ namespace Velriren.Api
         {
             // This returns only the payload; use the WithHttpInfo form when the status or headers
             // matter.
-            Velriren.Client.ApiResponse<DocumentType> localVarResponse = GetSystemDocumentTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<DocumentType> localVarResponse = GetSystemDocumentTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // If the factory lets a failed response through, Data can be the default for the type
             // and not a populated DocumentType.
             return localVarResponse.Data;
@@ -477,7 +477,7 @@ namespace Velriren.Api
         public List<DocumentType> GetSystemDocumentTypesInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns the deserialized list only.
-            Velriren.Client.ApiResponse<List<DocumentType>> localVarResponse = GetSystemDocumentTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<DocumentType>> localVarResponse = GetSystemDocumentTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The list may be the default for the type when an error response is not turned into
             // an exception.
             return localVarResponse.Data;
@@ -742,7 +742,7 @@ namespace Velriren.Api
         public Count GetSystemDocumentTypesInfoCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns only the Count payload.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemDocumentTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemDocumentTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be the default for the type if a failed response is not converted into an
             // exception.
             return localVarResponse.Data;

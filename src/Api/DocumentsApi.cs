@@ -166,7 +166,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded. A failed delete is visible here only as the exception
             // the factory returns; with a null factory, a failure passes silently.
-            DeleteSystemDocumentsByIdWithHttpInfo(id, clientId);
+            DeleteSystemDocumentsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -317,7 +317,7 @@ namespace Velriren.Api
         {
             // Only the response's Data is kept. When the factory is null and the call fails, Data
             // may be empty or null and is returned without an exception.
-            Velriren.Client.ApiResponse<List<DocumentInfo>> localVarResponse = GetSystemDocumentsWithHttpInfo(clientId, recordType, recordId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<DocumentInfo>> localVarResponse = GetSystemDocumentsWithHttpInfo(clientId, recordType, recordId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The list holds at most one page of documents. Fetching everything means repeating
             // the call with page increased until a short or empty page comes back.
             return localVarResponse.Data;
@@ -583,7 +583,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A missing record is reported only through the factory's
             // exception; with a null factory, Data may simply be null.
-            Velriren.Client.ApiResponse<DocumentInfo> localVarResponse = GetSystemDocumentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<DocumentInfo> localVarResponse = GetSystemDocumentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The result is a single DocumentInfo even though paging arguments are accepted.
             return localVarResponse.Data;
         }
@@ -810,7 +810,7 @@ namespace Velriren.Api
         {
             // The returned value is a Stream from the response. Nothing in this wrapper reads,
             // copies or disposes it, so the caller takes charge of it.
-            Velriren.Client.ApiResponse<System.IO.Stream> localVarResponse = GetSystemDocumentsByIdDownloadWithHttpInfo(id, clientId, lastModified, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.IO.Stream> localVarResponse = GetSystemDocumentsByIdDownloadWithHttpInfo(id, clientId, lastModified, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // With a null factory, a failed download can return a stream holding an error body
             // rather than document bytes.
             return localVarResponse.Data;
@@ -1053,7 +1053,7 @@ namespace Velriren.Api
         public System.IO.Stream GetSystemDocumentsByIdThumbnail(int id, string clientId, string lastModified = default, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The thumbnail stream is returned untouched. Nothing here closes it.
-            Velriren.Client.ApiResponse<System.IO.Stream> localVarResponse = GetSystemDocumentsByIdThumbnailWithHttpInfo(id, clientId, lastModified, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.IO.Stream> localVarResponse = GetSystemDocumentsByIdThumbnailWithHttpInfo(id, clientId, lastModified, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // A failed thumbnail request with a null factory can yield a stream that does not hold
             // image data.
             return localVarResponse.Data;
@@ -1287,7 +1287,7 @@ namespace Velriren.Api
         {
             // Only the Count object is returned. Using the same recordType, recordId and
             // conditions as the list call keeps the total consistent with the pages listed.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemDocumentsCountWithHttpInfo(clientId, recordType, recordId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemDocumentsCountWithHttpInfo(clientId, recordType, recordId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // A total of 60 with pageSize 25 means three pages, holding 25, 25 and 10 records.
             // Page 4 would come back empty.
             return localVarResponse.Data;
@@ -1528,7 +1528,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so this form can only report failure through the
             // factory's exception.
-            GetSystemDocumentsUploadsampleWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            GetSystemDocumentsUploadsampleWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -1744,7 +1744,7 @@ namespace Velriren.Api
         public DocumentInfo PostSystemDocuments(string clientId, System.IO.Stream @file = default, int? recordId = default, string recordType = default, string title = default, string url = default, bool? privateFlag = default, bool? readOnlyFlay = default, bool? isAvatar = default, int operationIndex = 0)
         {
             // Only Data is returned, which holds the server's description of the created document.
-            Velriren.Client.ApiResponse<DocumentInfo> localVarResponse = PostSystemDocumentsWithHttpInfo(clientId, file, recordId, recordType, title, url, privateFlag, readOnlyFlay, isAvatar);
+            Velriren.Client.ApiResponse<DocumentInfo> localVarResponse = PostSystemDocumentsWithHttpInfo(clientId, file, recordId, recordType, title, url, privateFlag, readOnlyFlay, isAvatar, operationIndex);
             // With a null factory, a rejected upload returns whatever Data deserialized to,
             // possibly null, with no exception.
             return localVarResponse.Data;
@@ -1984,7 +1984,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. The re-post result is the server's DocumentInfo for the same
             // id.
-            Velriren.Client.ApiResponse<DocumentInfo> localVarResponse = PostSystemDocumentsByIdWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<DocumentInfo> localVarResponse = PostSystemDocumentsByIdWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
              // The synchronous delete wrapper throws the response away. With ExceptionFactory set
              // to null, a failed delete returns normally and the caller gets no sign of it.
-             DeleteSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesByIdWithHttpInfo(id, parentId, grandparentId, clientId);
+             DeleteSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesByIdWithHttpInfo(id, parentId, grandparentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -340,7 +340,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Status and headers stay in the ApiResponse, so use the
             // HttpInfo variant when they are needed.
-            Velriren.Client.ApiResponse<List<EmailConnectorParsingRule>> localVarResponse = GetSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<EmailConnectorParsingRule>> localVarResponse = GetSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -569,7 +569,7 @@ namespace Velriren.Api
         {
             // This unwraps Data from the by-id response. Use the HttpInfo variant to see status or
             // headers.
-            Velriren.Client.ApiResponse<EmailConnectorParsingRule> localVarResponse = GetSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<EmailConnectorParsingRule> localVarResponse = GetSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -786,7 +786,7 @@ namespace Velriren.Api
         {
             // This returns the Count model rather than a number. Reading the value out is left to
             // the caller.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -990,7 +990,7 @@ namespace Velriren.Api
         {
             // This returns the rule as Data from the patch response. Status and headers are in the
             // HttpInfo variant.
-            Velriren.Client.ApiResponse<EmailConnectorParsingRule> localVarResponse = PatchSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<EmailConnectorParsingRule> localVarResponse = PatchSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1155,7 +1155,7 @@ namespace Velriren.Api
         public EmailConnectorParsingRule PostSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRules(int parentId, int grandparentId, string clientId, EmailConnectorParsingRule emailConnectorParsingRule, int operationIndex = 0)
         {
             // This returns the created rule from the response Data.
-            Velriren.Client.ApiResponse<EmailConnectorParsingRule> localVarResponse = PostSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesWithHttpInfo(parentId, grandparentId, clientId, emailConnectorParsingRule);
+            Velriren.Client.ApiResponse<EmailConnectorParsingRule> localVarResponse = PostSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesWithHttpInfo(parentId, grandparentId, clientId, emailConnectorParsingRule, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1312,7 +1312,7 @@ namespace Velriren.Api
         public EmailConnectorParsingRule PutSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesById(int id, int parentId, int grandparentId, string clientId, EmailConnectorParsingRule emailConnectorParsingRule, int operationIndex = 0)
         {
             // This returns the rule from the put response Data.
-            Velriren.Client.ApiResponse<EmailConnectorParsingRule> localVarResponse = PutSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesByIdWithHttpInfo(id, parentId, grandparentId, clientId, emailConnectorParsingRule);
+            Velriren.Client.ApiResponse<EmailConnectorParsingRule> localVarResponse = PutSystemEmailConnectorsByGrandparentIdParsingStylesByParentIdParsingRulesByIdWithHttpInfo(id, parentId, grandparentId, clientId, emailConnectorParsingRule, operationIndex);
             return localVarResponse.Data;
         }
 

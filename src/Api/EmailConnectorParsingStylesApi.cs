@@ -173,7 +173,7 @@ namespace Velriren.Api
             // The response is discarded, so a caller learns of failure only through an exception
             // from the exception factory. The clientId null check in the WithHttpInfo method still
             // applies.
-            DeleteSystemEmailConnectorsByParentIdParsingStylesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemEmailConnectorsByParentIdParsingStylesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -336,7 +336,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; status code and headers from the ApiResponse are dropped. Use
             // the WithHttpInfo variant to read them.
-            Velriren.Client.ApiResponse<List<EmailConnectorParsingStyle>> localVarResponse = GetSystemEmailConnectorsByParentIdParsingStylesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<EmailConnectorParsingStyle>> localVarResponse = GetSystemEmailConnectorsByParentIdParsingStylesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the response body is empty and the exception factory raised
             // nothing; callers should not assume an empty list.
             return localVarResponse.Data;
@@ -570,7 +570,7 @@ namespace Velriren.Api
         {
             // A single-item read still accepts the list-style filter and paging parameters; each
             // is passed to the server only when non-null.
-            Velriren.Client.ApiResponse<EmailConnectorParsingStyle> localVarResponse = GetSystemEmailConnectorsByParentIdParsingStylesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<EmailConnectorParsingStyle> localVarResponse = GetSystemEmailConnectorsByParentIdParsingStylesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null if the server returns no body and the factory does not turn that
             // status into an exception.
             return localVarResponse.Data;
@@ -796,7 +796,7 @@ namespace Velriren.Api
         {
             // The count call returns a Count model, not a bare integer, and paging and ordering
             // parameters are still forwarded if supplied.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemEmailConnectorsByParentIdParsingStylesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemEmailConnectorsByParentIdParsingStylesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1009,7 +1009,7 @@ namespace Velriren.Api
         {
             // Only the updated entity is returned. Status and headers need the WithHttpInfo
             // variant.
-            Velriren.Client.ApiResponse<EmailConnectorParsingStyle> localVarResponse = PatchSystemEmailConnectorsByParentIdParsingStylesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<EmailConnectorParsingStyle> localVarResponse = PatchSystemEmailConnectorsByParentIdParsingStylesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1170,7 +1170,7 @@ namespace Velriren.Api
         {
             // Create returns the entity as the server stored it, which may differ from the object
             // that was sent.
-            Velriren.Client.ApiResponse<EmailConnectorParsingStyle> localVarResponse = PostSystemEmailConnectorsByParentIdParsingStylesWithHttpInfo(parentId, clientId, emailConnectorParsingStyle);
+            Velriren.Client.ApiResponse<EmailConnectorParsingStyle> localVarResponse = PostSystemEmailConnectorsByParentIdParsingStylesWithHttpInfo(parentId, clientId, emailConnectorParsingStyle, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1324,7 +1324,7 @@ namespace Velriren.Api
         {
             // Put replaces the whole pattern, so fields left unset in the entity may be cleared;
             // for field-level changes use Patch.
-            Velriren.Client.ApiResponse<EmailConnectorParsingStyle> localVarResponse = PutSystemEmailConnectorsByParentIdParsingStylesByIdWithHttpInfo(id, parentId, clientId, emailConnectorParsingStyle);
+            Velriren.Client.ApiResponse<EmailConnectorParsingStyle> localVarResponse = PutSystemEmailConnectorsByParentIdParsingStylesByIdWithHttpInfo(id, parentId, clientId, emailConnectorParsingStyle, operationIndex);
             return localVarResponse.Data;
         }
 

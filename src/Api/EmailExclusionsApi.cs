@@ -169,9 +169,8 @@ namespace Velriren.Api
         {
 
             // The ApiResponse is dropped; only failures reported through ExceptionFactory reach
-            // the caller. operationIndex is not passed on, so the inner call uses its default of
-            // 0.
-            DeleteSystemEmailExclusionsByIdWithHttpInfo(id, clientId);
+            // the caller.
+            DeleteSystemEmailExclusionsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -321,7 +320,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; headers such as the rel=next link used for pageId paging are
             // dropped. Callers that page by pageId need the WithHttpInfo form.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.EmailExclusion>> localVarResponse = GetSystemEmailExclusionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.EmailExclusion>> localVarResponse = GetSystemEmailExclusionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a check, so a response with no body gives the caller
             // whatever the client left in Data.
             return localVarResponse.Data;
@@ -445,7 +444,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;EmailExclusion&gt;</returns>
         public async System.Threading.Tasks.Task<System.Collections.Generic.List<Velriren.Model.EmailExclusion>> GetSystemEmailExclusionsAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // The async wrapper does pass operationIndex and the token through, and returns only
+            // The async wrapper passes operationIndex and the token through, and returns only
             // Data.
             Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.EmailExclusion>> localVarResponse = await GetSystemEmailExclusionsWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -558,9 +557,8 @@ namespace Velriren.Api
         /// <returns>EmailExclusion</returns>
         public Velriren.Model.EmailExclusion GetSystemEmailExclusionsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Only Data is returned, and operationIndex is not passed to the inner call, which
-            // uses 0.
-            Velriren.Client.ApiResponse<Velriren.Model.EmailExclusion> localVarResponse = GetSystemEmailExclusionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Only Data is returned.
+            Velriren.Client.ApiResponse<Velriren.Model.EmailExclusion> localVarResponse = GetSystemEmailExclusionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -789,7 +787,7 @@ namespace Velriren.Api
         {
             // Only the Count body is returned; operationIndex is dropped on the way to the inner
             // call.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemEmailExclusionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemEmailExclusionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1002,9 +1000,8 @@ namespace Velriren.Api
         /// <returns>EmailExclusion</returns>
         public Velriren.Model.EmailExclusion PatchSystemEmailExclusionsById(int id, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // Only the updated EmailExclusion from Data is returned, and operationIndex is not
-            // passed on.
-            Velriren.Client.ApiResponse<Velriren.Model.EmailExclusion> localVarResponse = PatchSystemEmailExclusionsByIdWithHttpInfo(id, clientId, patchOperation);
+            // Only the updated EmailExclusion from Data is returned.
+            Velriren.Client.ApiResponse<Velriren.Model.EmailExclusion> localVarResponse = PatchSystemEmailExclusionsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1149,8 +1146,7 @@ namespace Velriren.Api
         public Velriren.Model.EmailExclusion PostSystemEmailExclusions(string clientId, Velriren.Model.EmailExclusion emailExclusion, int operationIndex = 0)
         {
             // Only Data, the created exclusion as the server returned it, comes back.
-            // operationIndex is not passed on.
-            Velriren.Client.ApiResponse<Velriren.Model.EmailExclusion> localVarResponse = PostSystemEmailExclusionsWithHttpInfo(clientId, emailExclusion);
+            Velriren.Client.ApiResponse<Velriren.Model.EmailExclusion> localVarResponse = PostSystemEmailExclusionsWithHttpInfo(clientId, emailExclusion, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1290,8 +1286,8 @@ namespace Velriren.Api
         /// <returns>EmailExclusion</returns>
         public Velriren.Model.EmailExclusion PutSystemEmailExclusionsById(int id, string clientId, Velriren.Model.EmailExclusion emailExclusion, int operationIndex = 0)
         {
-            // Only the replacement result in Data is returned; operationIndex is not passed on.
-            Velriren.Client.ApiResponse<Velriren.Model.EmailExclusion> localVarResponse = PutSystemEmailExclusionsByIdWithHttpInfo(id, clientId, emailExclusion);
+            // Only the replacement result in Data is returned.
+            Velriren.Client.ApiResponse<Velriren.Model.EmailExclusion> localVarResponse = PutSystemEmailExclusionsByIdWithHttpInfo(id, clientId, emailExclusion, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -152,7 +152,7 @@ namespace Velriren.Api
         {
             // Only the body is returned here. Use the WithHttpInfo form when the status code or
             // headers are needed.
-            Velriren.Client.ApiResponse<List<EmailToken>> localVarResponse = GetSystemEmailTokensWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<EmailToken>> localVarResponse = GetSystemEmailTokensWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -429,7 +429,7 @@ namespace Velriren.Api
         public EmailToken GetSystemEmailTokensById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Like the list form, this returns only the body.
-            Velriren.Client.ApiResponse<EmailToken> localVarResponse = GetSystemEmailTokensByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<EmailToken> localVarResponse = GetSystemEmailTokensByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -681,7 +681,7 @@ namespace Velriren.Api
         {
             // This returns the Count body only. The count applies the same filters as the listing,
             // so pass the same conditions to get matching totals.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemEmailTokensCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemEmailTokensCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

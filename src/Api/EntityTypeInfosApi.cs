@@ -174,7 +174,7 @@ namespace Velriren.Api
         {
             // This wrapper returns only the body. Status code and headers stay available through
             // the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyEntityTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyEntityTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. If the factory lets a response through
             // without throwing, this can be null or a default value rather than a count.
             return localVarResponse.Data;
@@ -457,7 +457,7 @@ namespace Velriren.Api
         {
             // The integer id needs no null check. Zero and negative values are sent as given, and
             // the server decides whether they exist.
-            Velriren.Client.ApiResponse<EntityTypeInfo> localVarResponse = GetCompanyEntitytypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<EntityTypeInfo> localVarResponse = GetCompanyEntitytypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -705,7 +705,7 @@ namespace Velriren.Api
         {
             // The list wrapper returns the deserialized list. Whether an empty result comes back
             // as an empty list or as null depends on the body and the deserializer.
-            Velriren.Client.ApiResponse<List<EntityTypeInfo>> localVarResponse = GetCompanyEntitytypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<EntityTypeInfo>> localVarResponse = GetCompanyEntitytypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
             // This wrapper returns only Data and drops the status code and headers. Callers who
             // need the total-record header have to use the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<EntityType>> localVarResponse = GetCompanyEntityTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<EntityType>> localVarResponse = GetCompanyEntityTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -271,8 +271,7 @@ namespace Velriren.Api
             // client-side hooks can tell calls apart. They must stay in step with the name given
             // to the exception factory below.
             localVarRequestOptions.Operation = "EntityTypesApi.GetCompanyEntityTypes";
-            // The index is taken from the caller. The synchronous wrappers do not forward their
-            // operationIndex, so calls that go through them carry the default of 0.
+            // The index is taken from the caller.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -384,7 +383,7 @@ namespace Velriren.Api
         /// <returns>EntityType</returns>
         public EntityType GetCompanyEntityTypesById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<EntityType> localVarResponse = GetCompanyEntityTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<EntityType> localVarResponse = GetCompanyEntityTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -570,7 +569,7 @@ namespace Velriren.Api
         {
             // The count call forwards the paging and field parameters too. Whether they affect a
             // count is up to the server; this client sends them whenever they are set.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyEntityTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyEntityTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

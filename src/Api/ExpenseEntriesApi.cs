@@ -164,7 +164,7 @@ namespace Velriren.Api
         {
             // The response wrapper is dropped, so a successful delete returns nothing. Failures
             // still surface through ExceptionFactory as exceptions.
-            DeleteExpenseEntriesByIdWithHttpInfo(id, clientId);
+            DeleteExpenseEntriesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are lost. Callers who need
             // them should use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<ExpenseEntry>> localVarResponse = GetExpenseEntriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ExpenseEntry>> localVarResponse = GetExpenseEntriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -544,7 +544,7 @@ namespace Velriren.Api
         {
             // The optional query filters are also forwarded on the single-entry route, next to the
             // id in the path.
-            Velriren.Client.ApiResponse<ExpenseEntry> localVarResponse = GetExpenseEntriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ExpenseEntry> localVarResponse = GetExpenseEntriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -767,7 +767,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetExpenseEntriesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetExpenseEntriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetExpenseEntriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -976,7 +976,7 @@ namespace Velriren.Api
         /// <returns>ExpenseEntry</returns>
         public ExpenseEntry PatchExpenseEntriesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ExpenseEntry> localVarResponse = PatchExpenseEntriesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ExpenseEntry> localVarResponse = PatchExpenseEntriesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1118,7 +1118,7 @@ namespace Velriren.Api
         /// <returns>ExpenseEntry</returns>
         public ExpenseEntry PostExpenseEntries(string clientId, ExpenseEntry expenseEntry, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ExpenseEntry> localVarResponse = PostExpenseEntriesWithHttpInfo(clientId, expenseEntry);
+            Velriren.Client.ApiResponse<ExpenseEntry> localVarResponse = PostExpenseEntriesWithHttpInfo(clientId, expenseEntry, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1252,7 +1252,7 @@ namespace Velriren.Api
         /// <returns>ExpenseEntry</returns>
         public ExpenseEntry PutExpenseEntriesById(int id, string clientId, ExpenseEntry expenseEntry, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ExpenseEntry> localVarResponse = PutExpenseEntriesByIdWithHttpInfo(id, clientId, expenseEntry);
+            Velriren.Client.ApiResponse<ExpenseEntry> localVarResponse = PutExpenseEntriesByIdWithHttpInfo(id, clientId, expenseEntry, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -176,9 +176,8 @@ namespace Velriren.Api
         /// <returns>List&lt;ExpenseEntryAudit&gt;</returns>
         public List<ExpenseEntryAudit> GetExpenseEntriesByParentIdAudits(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // Only Data is returned; status code and headers are dropped. operationIndex is not
-            // forwarded, so the WithHttpInfo call runs with its default of 0.
-            Velriren.Client.ApiResponse<List<ExpenseEntryAudit>> localVarResponse = GetExpenseEntriesByParentIdAuditsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Only Data is returned; status code and headers are dropped.
+            Velriren.Client.ApiResponse<List<ExpenseEntryAudit>> localVarResponse = GetExpenseEntriesByParentIdAuditsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the exception factory lets a failed response through. Callers
             // then get null rather than an exception.
             return localVarResponse.Data;
@@ -284,8 +283,6 @@ namespace Velriren.Api
             // call to whatever the client does with them, such as per-operation handling keyed by
             // name.
             localVarRequestOptions.Operation = "ExpenseEntryAuditsApi.GetExpenseEntriesByParentIdAudits";
-            // The blocking wrapper above always reaches here with 0, whatever the caller passed to
-            // it.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -325,9 +322,8 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;ExpenseEntryAudit&gt;</returns>
         public async System.Threading.Tasks.Task<List<ExpenseEntryAudit>> GetExpenseEntriesByParentIdAuditsAsync(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // Unlike the blocking wrapper, this passes operationIndex and the cancellation token
-            // through. ConfigureAwait(false) avoids resuming on the caller's synchronization
-            // context.
+            // This passes operationIndex and the cancellation token through. ConfigureAwait(false)
+            // avoids resuming on the caller's synchronization context.
             Velriren.Client.ApiResponse<List<ExpenseEntryAudit>> localVarResponse = await GetExpenseEntriesByParentIdAuditsWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Data may be null on an error response that the exception factory did not turn into
             // an exception.
@@ -457,9 +453,8 @@ namespace Velriren.Api
         /// <returns>ExpenseEntryAudit</returns>
         public ExpenseEntryAudit GetExpenseEntriesByParentIdAuditsById(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The same rules apply as for the list wrapper: only Data is returned, and
-            // operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<ExpenseEntryAudit> localVarResponse = GetExpenseEntriesByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The same rules apply as for the list wrapper: only Data is returned.
+            Velriren.Client.ApiResponse<ExpenseEntryAudit> localVarResponse = GetExpenseEntriesByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
 
         }
@@ -588,7 +583,7 @@ namespace Velriren.Api
         /// <returns>Task of ExpenseEntryAudit</returns>
         public async System.Threading.Tasks.Task<ExpenseEntryAudit> GetExpenseEntriesByParentIdAuditsByIdAsync(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // The async wrapper forwards operationIndex and the token, unlike the blocking form.
+            // The async wrapper forwards operationIndex and the token.
             Velriren.Client.ApiResponse<ExpenseEntryAudit> localVarResponse = await GetExpenseEntriesByParentIdAuditsByIdWithHttpInfoAsync(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -710,8 +705,8 @@ namespace Velriren.Api
         public Count GetExpenseEntriesByParentIdAuditsCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Paging, ordering and field parameters are forwarded to the count request as well.
-            // The server decides what they mean for a count. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetExpenseEntriesByParentIdAuditsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The server decides what they mean for a count.
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetExpenseEntriesByParentIdAuditsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is a Count object, not a number. It may be null if an error response was let
             // through.
             return localVarResponse.Data;

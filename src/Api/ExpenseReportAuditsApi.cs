@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body; callers needing status code or headers should
             // use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<ExpenseReportAudit>> localVarResponse = GetExpenseReportsByParentIdAuditsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ExpenseReportAudit>> localVarResponse = GetExpenseReportsByParentIdAuditsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -425,7 +425,7 @@ namespace Velriren.Api
         public ExpenseReportAudit GetExpenseReportsByParentIdAuditsById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // An exception from the factory propagates from here unchanged.
-            Velriren.Client.ApiResponse<ExpenseReportAudit> localVarResponse = GetExpenseReportsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ExpenseReportAudit> localVarResponse = GetExpenseReportsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -672,7 +672,7 @@ namespace Velriren.Api
         public Count GetExpenseReportsByParentIdAuditsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count object itself, not a number, so callers read the value from it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetExpenseReportsByParentIdAuditsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetExpenseReportsByParentIdAuditsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are dropped, so
             // callers who need them must use the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ExpenseReport>> localVarResponse = GetExpenseReportsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ExpenseReport>> localVarResponse = GetExpenseReportsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -383,7 +383,7 @@ namespace Velriren.Api
         public Velriren.Model.ExpenseReport GetExpenseReportsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the body, discarding status and headers.
-            Velriren.Client.ApiResponse<Velriren.Model.ExpenseReport> localVarResponse = GetExpenseReportsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ExpenseReport> localVarResponse = GetExpenseReportsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -584,7 +584,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetExpenseReportsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the Count body.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetExpenseReportsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetExpenseReportsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -767,7 +767,7 @@ namespace Velriren.Api
         public Velriren.Model.SuccessResponse PostExpenseReportsByIdApprove(int id, string clientId, Velriren.Model.ExpenseReportTierUpdate expenseReportTierUpdate, int operationIndex = 0)
         {
             // Returns only the SuccessResponse body.
-            Velriren.Client.ApiResponse<Velriren.Model.SuccessResponse> localVarResponse = PostExpenseReportsByIdApproveWithHttpInfo(id, clientId, expenseReportTierUpdate);
+            Velriren.Client.ApiResponse<Velriren.Model.SuccessResponse> localVarResponse = PostExpenseReportsByIdApproveWithHttpInfo(id, clientId, expenseReportTierUpdate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -914,7 +914,7 @@ namespace Velriren.Api
         public Velriren.Model.SuccessResponse PostExpenseReportsByIdReject(int id, string clientId, int operationIndex = 0)
         {
             // Returns only the SuccessResponse body.
-            Velriren.Client.ApiResponse<Velriren.Model.SuccessResponse> localVarResponse = PostExpenseReportsByIdRejectWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<Velriren.Model.SuccessResponse> localVarResponse = PostExpenseReportsByIdRejectWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1047,7 +1047,7 @@ namespace Velriren.Api
         public Velriren.Model.SuccessResponse PostExpenseReportsByIdReverse(int id, string clientId, int operationIndex = 0)
         {
             // Returns only the SuccessResponse body.
-            Velriren.Client.ApiResponse<Velriren.Model.SuccessResponse> localVarResponse = PostExpenseReportsByIdReverseWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<Velriren.Model.SuccessResponse> localVarResponse = PostExpenseReportsByIdReverseWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1179,7 +1179,7 @@ namespace Velriren.Api
         public Velriren.Model.SuccessResponse PostExpenseReportsByIdSubmit(int id, string clientId, int operationIndex = 0)
         {
             // Returns only the SuccessResponse body.
-            Velriren.Client.ApiResponse<Velriren.Model.SuccessResponse> localVarResponse = PostExpenseReportsByIdSubmitWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<Velriren.Model.SuccessResponse> localVarResponse = PostExpenseReportsByIdSubmitWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 

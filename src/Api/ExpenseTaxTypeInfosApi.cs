@@ -182,7 +182,7 @@ namespace Velriren.Api
         {
             // This returns only the response body, so status and headers are dropped. Any failure
             // surfaces through the exception factory inside the called method.
-            Velriren.Client.ApiResponse<List<ExpenseTaxTypeInfo>> localVarResponse = GetExpenseInfoTaxTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ExpenseTaxTypeInfo>> localVarResponse = GetExpenseInfoTaxTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the factory accepts a response that has no body.
             return localVarResponse.Data;
         }
@@ -363,7 +363,7 @@ namespace Velriren.Api
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
             // The operation name is the same as the blocking variant.
             localVarRequestOptions.Operation = "ExpenseTaxTypeInfosApi.GetExpenseInfoTaxTypes";
-            // The caller's index is forwarded here, unlike in the blocking wrapper's call.
+            // The caller's index is forwarded here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -408,7 +408,7 @@ namespace Velriren.Api
         public ExpenseTaxTypeInfo GetExpenseInfoTaxTypesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the body is returned from the by-id call.
-            Velriren.Client.ApiResponse<ExpenseTaxTypeInfo> localVarResponse = GetExpenseInfoTaxTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ExpenseTaxTypeInfo> localVarResponse = GetExpenseInfoTaxTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the factory accepts a response with no body.
             return localVarResponse.Data;
         }
@@ -623,7 +623,7 @@ namespace Velriren.Api
         public Count GetExpenseInfoTaxTypesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the count body is returned, and status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetExpenseInfoTaxTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetExpenseInfoTaxTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when a bodiless response is accepted by the factory.
             return localVarResponse.Data;
         }

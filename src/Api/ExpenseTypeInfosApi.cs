@@ -170,7 +170,7 @@ namespace Velriren.Api
         {
             // This returns only the deserialized body. The status code and headers are discarded,
             // so call the WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyExpenseTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyExpenseTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. It can be null when the factory accepted a
             // response whose body did not map onto Count.
             return localVarResponse.Data;
@@ -402,7 +402,7 @@ namespace Velriren.Api
         public Velriren.Model.ExpenseTypeInfo GetExpenseTypesByIdInfo(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This blocking wrapper returns only the body of the single-item response.
-            Velriren.Client.ApiResponse<Velriren.Model.ExpenseTypeInfo> localVarResponse = GetExpenseTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ExpenseTypeInfo> localVarResponse = GetExpenseTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null if the factory let through a response with no usable body.
             return localVarResponse.Data;
         }
@@ -612,7 +612,7 @@ namespace Velriren.Api
         {
             // This returns only the list. Paging headers in the response, if any, are discarded,
             // so use the WithHttpInfo form to read them.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ExpenseTypeInfo>> localVarResponse = GetExpenseTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ExpenseTypeInfo>> localVarResponse = GetExpenseTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The list can be null when the factory accepts a response with no body, so do not
             // assume it is empty in that case.
             return localVarResponse.Data;

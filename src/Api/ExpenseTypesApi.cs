@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
             // The void wrapper discards the response, so a delete that the factory does not turn
             // into an exception gives the caller no signal.
-            DeleteExpenseTypesByIdWithHttpInfo(id, clientId);
+            DeleteExpenseTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -304,7 +304,7 @@ namespace Velriren.Api
         {
             // Data is returned without a status check, so when ExceptionFactory is null a failed
             // call can yield null or an empty list instead of an exception.
-            Velriren.Client.ApiResponse<List<ExpenseType>> localVarResponse = GetExpenseTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ExpenseType>> localVarResponse = GetExpenseTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -532,7 +532,7 @@ namespace Velriren.Api
         {
             // The lookup is by id, yet the same filter, sort and paging options as the list call
             // are accepted and sent.
-            Velriren.Client.ApiResponse<ExpenseType> localVarResponse = GetExpenseTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ExpenseType> localVarResponse = GetExpenseTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -752,7 +752,7 @@ namespace Velriren.Api
         {
             // The count call takes the full list parameter set, so a count and a list made with
             // the same conditions describe the same selection.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetExpenseTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetExpenseTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -958,7 +958,7 @@ namespace Velriren.Api
         public ExpenseType PatchExpenseTypesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Data is the updated ExpenseType as returned by the server, not the patch list sent.
-            Velriren.Client.ApiResponse<ExpenseType> localVarResponse = PatchExpenseTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ExpenseType> localVarResponse = PatchExpenseTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1098,7 +1098,7 @@ namespace Velriren.Api
         {
             // Returns the created ExpenseType as sent back by the server, which may include values
             // the caller did not set.
-            Velriren.Client.ApiResponse<ExpenseType> localVarResponse = PostExpenseTypesWithHttpInfo(clientId, expenseType);
+            Velriren.Client.ApiResponse<ExpenseType> localVarResponse = PostExpenseTypesWithHttpInfo(clientId, expenseType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1231,7 +1231,7 @@ namespace Velriren.Api
         {
             // Put replaces the whole item, so fields left unset on expenseType are sent as unset
             // rather than kept from the stored item.
-            Velriren.Client.ApiResponse<ExpenseType> localVarResponse = PutExpenseTypesByIdWithHttpInfo(id, clientId, expenseType);
+            Velriren.Client.ApiResponse<ExpenseType> localVarResponse = PutExpenseTypesByIdWithHttpInfo(id, clientId, expenseType, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -181,7 +181,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are discarded. A failure
             // reaches the caller only through the exception raised in the WithHttpInfo call.
-            Velriren.Client.ApiResponse<List<Experiment>> localVarResponse = GetSystemExperimentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Experiment>> localVarResponse = GetSystemExperimentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -499,7 +499,7 @@ namespace Velriren.Api
         public Experiment GetSystemExperimentsById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the Data of the response is handed back to the caller.
-            Velriren.Client.ApiResponse<Experiment> localVarResponse = GetSystemExperimentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Experiment> localVarResponse = GetSystemExperimentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -804,7 +804,7 @@ namespace Velriren.Api
         public Count GetSystemExperimentsCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the Count in Data is returned, so the status code and headers are discarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemExperimentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemExperimentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
             // This returns only the body. Callers who need the status code or headers should call
             // the WithHttpInfo form.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<FileUploadSetting>> localVarResponse = GetSystemFileuploadsettingsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<FileUploadSetting>> localVarResponse = GetSystemFileuploadsettingsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -368,7 +368,7 @@ namespace Velriren.Api
         {
             // This returns only the deserialized setting. The data may be null if the response has
             // no usable body and the factory raised no error.
-            Velriren.Client.ApiResponse<FileUploadSetting> localVarResponse = GetSystemFileuploadsettingsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<FileUploadSetting> localVarResponse = GetSystemFileuploadsettingsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -561,7 +561,7 @@ namespace Velriren.Api
         {
             // Returns a Count model rather than a bare number, so callers read the value from that
             // object.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemFileuploadsettingsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemFileuploadsettingsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -746,7 +746,7 @@ namespace Velriren.Api
         {
             // The operations are applied by the server in list order. Properties that no operation
             // names are left as they are.
-            Velriren.Client.ApiResponse<FileUploadSetting> localVarResponse = PatchSystemFileuploadsettingsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<FileUploadSetting> localVarResponse = PatchSystemFileuploadsettingsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -925,7 +925,7 @@ namespace Velriren.Api
         {
             // PUT replaces the whole setting. Fields left unset in the object are sent as they
             // are, unlike a patch, which touches only the properties it names.
-            Velriren.Client.ApiResponse<FileUploadSetting> localVarResponse = PutSystemFileuploadsettingsByIdWithHttpInfo(id, clientId, fileUploadSetting);
+            Velriren.Client.ApiResponse<FileUploadSetting> localVarResponse = PutSystemFileuploadsettingsByIdWithHttpInfo(id, clientId, fileUploadSetting, operationIndex);
             return localVarResponse.Data;
         }
 

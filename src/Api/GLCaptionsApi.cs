@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // Only the payload is returned; the status code and headers are dropped. Use the
             // WithHttpInfo form to see them.
-            Velriren.Client.ApiResponse<List<GLCaption>> localVarResponse = GetFinanceGlCaptionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<GLCaption>> localVarResponse = GetFinanceGlCaptionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -352,7 +352,7 @@ namespace Velriren.Api
         /// <returns>GLCaption</returns>
         public GLCaption GetFinanceGlCaptionsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<GLCaption> localVarResponse = GetFinanceGlCaptionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<GLCaption> localVarResponse = GetFinanceGlCaptionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -531,7 +531,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetFinanceGlCaptionsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceGlCaptionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceGlCaptionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -696,7 +696,7 @@ namespace Velriren.Api
         /// <returns>GLCaption</returns>
         public GLCaption PatchFinanceGlCaptionsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<GLCaption> localVarResponse = PatchFinanceGlCaptionsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<GLCaption> localVarResponse = PatchFinanceGlCaptionsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -841,7 +841,7 @@ namespace Velriren.Api
         /// <returns>GLCaption</returns>
         public GLCaption PutFinanceGlCaptionsById(int id, string clientId, GLCaption gLCaption, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<GLCaption> localVarResponse = PutFinanceGlCaptionsByIdWithHttpInfo(id, clientId, gLCaption);
+            Velriren.Client.ApiResponse<GLCaption> localVarResponse = PutFinanceGlCaptionsByIdWithHttpInfo(id, clientId, gLCaption, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // Only the effect of the call matters here. The ApiResponse with status and headers is
             // discarded, and failures surface as exceptions from the WithHttpInfo call.
-            DeleteFinanceGlpathsByIdWithHttpInfo(id, clientId);
+            DeleteFinanceGlpathsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -318,7 +318,7 @@ namespace Velriren.Api
         {
             // Only Data is handed back and the status code and headers are dropped. Use
             // GetFinanceGlpathsWithHttpInfo when they are needed.
-            Velriren.Client.ApiResponse<List<GLPath>> localVarResponse = GetFinanceGlpathsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<GLPath>> localVarResponse = GetFinanceGlpathsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -525,7 +525,7 @@ namespace Velriren.Api
         public GLPath GetFinanceGlpathsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns the single GLPath from Data and drops the status and headers.
-            Velriren.Client.ApiResponse<GLPath> localVarResponse = GetFinanceGlpathsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<GLPath> localVarResponse = GetFinanceGlpathsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -722,7 +722,7 @@ namespace Velriren.Api
         public Count GetFinanceGlpathsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Data is a Count object, not a bare number, so callers read the total from it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceGlpathsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceGlpathsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -901,7 +901,7 @@ namespace Velriren.Api
         public GLPath PatchFinanceGlpathsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // This returns the updated GLPath from Data and drops the status and headers.
-            Velriren.Client.ApiResponse<GLPath> localVarResponse = PatchFinanceGlpathsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<GLPath> localVarResponse = PatchFinanceGlpathsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1041,7 +1041,7 @@ namespace Velriren.Api
         public GLPath PostFinanceGlpaths(string clientId, GLPath gLPath, int operationIndex = 0)
         {
             // This returns the created GLPath from Data and drops the status and headers.
-            Velriren.Client.ApiResponse<GLPath> localVarResponse = PostFinanceGlpathsWithHttpInfo(clientId, gLPath);
+            Velriren.Client.ApiResponse<GLPath> localVarResponse = PostFinanceGlpathsWithHttpInfo(clientId, gLPath, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1174,7 +1174,7 @@ namespace Velriren.Api
         {
             // This returns the GLPath from Data after the replacement and drops the status and
             // headers.
-            Velriren.Client.ApiResponse<GLPath> localVarResponse = PutFinanceGlpathsByIdWithHttpInfo(id, clientId, gLPath);
+            Velriren.Client.ApiResponse<GLPath> localVarResponse = PutFinanceGlpathsByIdWithHttpInfo(id, clientId, gLPath, operationIndex);
             return localVarResponse.Data;
         }
 

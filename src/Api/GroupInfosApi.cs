@@ -175,7 +175,7 @@ namespace Velriren.Api
         {
             // A null clientId makes the called method throw ApiException with status 400 before
             // any request is sent.
-            Velriren.Client.ApiResponse<Velriren.Model.GroupInfo> localVarResponse = GetMarketingGroupsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.GroupInfo> localVarResponse = GetMarketingGroupsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the body is empty or the factory did not turn a failed
             // response into an exception.
             return localVarResponse.Data;
@@ -400,7 +400,7 @@ namespace Velriren.Api
         {
             // A null clientId fails with ApiException 400 inside the called method, before any
             // network traffic.
-            Velriren.Client.ApiResponse<List<Velriren.Model.GroupInfo>> localVarResponse = GetMarketingGroupsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.GroupInfo>> localVarResponse = GetMarketingGroupsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // An empty match yields whatever the server sends for no records. Callers should
             // handle both an empty list and null Data.
             return localVarResponse.Data;
@@ -598,7 +598,7 @@ namespace Velriren.Api
         {
             // As with the other blocking wrappers, a null clientId fails with ApiException 400
             // before the request.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetMarketingGroupsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetMarketingGroupsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The count arrives wrapped in a Count object, not as a bare integer.
             return localVarResponse.Data;
         }

@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // The response, including status and headers, is discarded. A failed delete only
             // surfaces if ExceptionFactory throws; otherwise this method returns normally.
-            DeleteMarketingGroupsByIdWithHttpInfo(id, clientId);
+            DeleteMarketingGroupsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Group&gt;</returns>
         public List<Group> GetMarketingGroups(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Group>> localVarResponse = GetMarketingGroupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Group>> localVarResponse = GetMarketingGroupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Status code and headers are dropped, so call
             // GetMarketingGroupsWithHttpInfo when those are needed.
             return localVarResponse.Data;
@@ -425,8 +425,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;Group&gt;</returns>
         public async System.Threading.Tasks.Task<List<Group>> GetMarketingGroupsAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // Unlike the blocking wrapper, this one forwards operationIndex along with the
-            // cancellation token.
+            // This wrapper forwards operationIndex along with the cancellation token.
             Velriren.Client.ApiResponse<List<Group>> localVarResponse = await GetMarketingGroupsWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
@@ -527,7 +526,7 @@ namespace Velriren.Api
         {
             // Returns only the body of the single-group response. Use the WithHttpInfo form for
             // status and headers.
-            Velriren.Client.ApiResponse<Group> localVarResponse = GetMarketingGroupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Group> localVarResponse = GetMarketingGroupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -733,7 +732,7 @@ namespace Velriren.Api
         public List<Usage> GetMarketingGroupsByIdUsages(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the usage list body from the "/usages" endpoint.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetMarketingGroupsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetMarketingGroupsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -937,7 +936,7 @@ namespace Velriren.Api
         public List<Usage> GetMarketingGroupsByIdUsagesList(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the body from the "/usages/list" endpoint.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetMarketingGroupsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetMarketingGroupsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1139,7 +1138,7 @@ namespace Velriren.Api
         public Count GetMarketingGroupsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the Count body.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingGroupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingGroupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1330,7 +1329,7 @@ namespace Velriren.Api
         public Group PatchMarketingGroupsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the Group from the response body of the patch request.
-            Velriren.Client.ApiResponse<Group> localVarResponse = PatchMarketingGroupsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Group> localVarResponse = PatchMarketingGroupsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1485,7 +1484,7 @@ namespace Velriren.Api
         public Group PostMarketingGroups(string clientId, Group group, int operationIndex = 0)
         {
             // Returns the Group from the create response body.
-            Velriren.Client.ApiResponse<Group> localVarResponse = PostMarketingGroupsWithHttpInfo(clientId, group);
+            Velriren.Client.ApiResponse<Group> localVarResponse = PostMarketingGroupsWithHttpInfo(clientId, group, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1633,7 +1632,7 @@ namespace Velriren.Api
         public Group PutMarketingGroupsById(int id, string clientId, Group group, int operationIndex = 0)
         {
             // Returns the Group from the replace response body.
-            Velriren.Client.ApiResponse<Group> localVarResponse = PutMarketingGroupsByIdWithHttpInfo(id, clientId, group);
+            Velriren.Client.ApiResponse<Group> localVarResponse = PutMarketingGroupsByIdWithHttpInfo(id, clientId, group, operationIndex);
             return localVarResponse.Data;
         }
 

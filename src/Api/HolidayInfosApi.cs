@@ -189,7 +189,7 @@ namespace Velriren.Api
         {
             // The sync wrapper calls the WithHttpInfo variant and keeps only Data. Response
             // headers, including any paging id the server sends back, are discarded here.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesScheduleHolidaylistsByParentIdHolidaysInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesScheduleHolidaylistsByParentIdHolidaysInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. If the factory let an error response
             // through, this may be null rather than a Count.
             return localVarResponse.Data;
@@ -294,8 +294,6 @@ namespace Velriren.Api
             // The operation name carries the class prefix. It tells the client which API call
             // these options belong to.
             localVarRequestOptions.Operation = "HolidayInfosApi.GetSalesScheduleHolidaylistsByParentIdHolidaysInfoCount";
-            // Note that the sync wrapper above does not forward its operationIndex, so calls made
-            // through it arrive here with the default of 0.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -353,8 +351,8 @@ namespace Velriren.Api
         public async System.Threading.Tasks.Task<Velriren.Model.Count> GetSalesScheduleHolidaylistsByParentIdHolidaysInfoCountAsync(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
-            // context, which avoids deadlocks when callers block on the task. Unlike the sync
-            // wrapper, this one forwards operationIndex and the cancellation token.
+            // context, which avoids deadlocks when callers block on the task. This wrapper
+            // forwards operationIndex and the cancellation token.
             Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = await GetSalesScheduleHolidaylistsByParentIdHolidaysInfoCountWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Only Data is returned; status and headers stay in the discarded response.
             return localVarResponse.Data;
@@ -493,9 +491,8 @@ namespace Velriren.Api
         /// <returns>HolidayInfo</returns>
         public HolidayInfo GetScheduleHolidaylistsByParentIdHolidaysByIdInfo(int parentId, int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // The sync wrapper takes both ids and returns only Data. operationIndex is not
-            // forwarded, so the inner call always gets 0.
-            Velriren.Client.ApiResponse<HolidayInfo> localVarResponse = GetScheduleHolidaylistsByParentIdHolidaysByIdInfoWithHttpInfo(parentId, id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The sync wrapper takes both ids and returns only Data.
+            Velriren.Client.ApiResponse<HolidayInfo> localVarResponse = GetScheduleHolidaylistsByParentIdHolidaysByIdInfoWithHttpInfo(parentId, id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This may be null if the factory accepted an error response, so callers should not
             // assume a holiday came back.
             return localVarResponse.Data;
@@ -763,8 +760,8 @@ namespace Velriren.Api
         public List<HolidayInfo> GetScheduleHolidaylistsByParentIdHolidaysInfo(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The list wrapper drops headers, so a caller paging by pageId should use the
-            // WithHttpInfo variant to read lastId. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<List<HolidayInfo>> localVarResponse = GetScheduleHolidaylistsByParentIdHolidaysInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // WithHttpInfo variant to read lastId.
+            Velriren.Client.ApiResponse<List<HolidayInfo>> localVarResponse = GetScheduleHolidaylistsByParentIdHolidaysInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the deserialized list. An empty page gives whatever the client makes of an
             // empty array, and an accepted error response can give null.
             return localVarResponse.Data;

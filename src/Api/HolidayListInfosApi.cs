@@ -144,7 +144,7 @@ namespace Velriren.Api
         /// </summary>
         public Velriren.Model.Count GetSalesScheduleHolidaylistsInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesScheduleHolidaylistsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesScheduleHolidaylistsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -396,7 +396,7 @@ namespace Velriren.Api
         public Velriren.Model.HolidayListInfo GetScheduleHolidaylistsByIdInfo(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the body for one holiday list. Status and headers are dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.HolidayListInfo> localVarResponse = GetScheduleHolidaylistsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.HolidayListInfo> localVarResponse = GetScheduleHolidaylistsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -640,7 +640,7 @@ namespace Velriren.Api
         {
             // Returns the list of holiday list records. With page and pageSize set, this may be
             // only one page of the matches.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.HolidayListInfo>> localVarResponse = GetScheduleHolidaylistsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.HolidayListInfo>> localVarResponse = GetScheduleHolidaylistsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -171,7 +171,7 @@ namespace Velriren.Api
         {
             // Only the side effect matters here. Callers who need the status code or headers use
             // DeleteScheduleHolidayListsByIdWithHttpInfo.
-            DeleteScheduleHolidayListsByIdWithHttpInfo(id, clientId);
+            DeleteScheduleHolidayListsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. The status and headers are discarded, and
             // GetScheduleHolidayListsWithHttpInfo keeps them.
-            Velriren.Client.ApiResponse<List<HolidayList>> localVarResponse = GetScheduleHolidayListsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<HolidayList>> localVarResponse = GetScheduleHolidayListsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -620,7 +620,7 @@ namespace Velriren.Api
         public HolidayList GetScheduleHolidayListsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data is returned. Callers that need the status use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<HolidayList> localVarResponse = GetScheduleHolidayListsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<HolidayList> localVarResponse = GetScheduleHolidayListsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -890,7 +890,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. This route is the paginated one, per the summary, while
             // GetScheduleHolidayListsByIdUsagesList uses /usages/list.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetScheduleHolidayListsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetScheduleHolidayListsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1160,7 +1160,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. This is the /usages/list route, which the paginated /usages
             // route is described as mirroring.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetScheduleHolidayListsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetScheduleHolidayListsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1424,7 +1424,7 @@ namespace Velriren.Api
         public Count GetScheduleHolidayListsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data, the Count model, is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetScheduleHolidayListsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetScheduleHolidayListsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1679,7 +1679,7 @@ namespace Velriren.Api
         {
             // Returns the HolidayList from the response. The WithHttpInfo form keeps the status as
             // well.
-            Velriren.Client.ApiResponse<HolidayList> localVarResponse = PatchScheduleHolidayListsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<HolidayList> localVarResponse = PatchScheduleHolidayListsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1853,7 +1853,7 @@ namespace Velriren.Api
         public HolidayList PostScheduleHolidayLists(string clientId, HolidayList holidayList, int operationIndex = 0)
         {
             // Returns the created HolidayList as the server sent it back.
-            Velriren.Client.ApiResponse<HolidayList> localVarResponse = PostScheduleHolidayListsWithHttpInfo(clientId, holidayList);
+            Velriren.Client.ApiResponse<HolidayList> localVarResponse = PostScheduleHolidayListsWithHttpInfo(clientId, holidayList, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2017,7 +2017,7 @@ namespace Velriren.Api
         public HolidayList PostScheduleHolidayListsCopy(string clientId, HolidayList holidayList, int operationIndex = 0)
         {
             // Returns the new copy, not the prototype that was passed in.
-            Velriren.Client.ApiResponse<HolidayList> localVarResponse = PostScheduleHolidayListsCopyWithHttpInfo(clientId, holidayList);
+            Velriren.Client.ApiResponse<HolidayList> localVarResponse = PostScheduleHolidayListsCopyWithHttpInfo(clientId, holidayList, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2181,7 +2181,7 @@ namespace Velriren.Api
         {
             // Returns the stored HolidayList. Per the summary, this call can update an existing
             // list or insert a new one.
-            Velriren.Client.ApiResponse<HolidayList> localVarResponse = PutScheduleHolidayListsByIdWithHttpInfo(id, clientId, holidayList);
+            Velriren.Client.ApiResponse<HolidayList> localVarResponse = PutScheduleHolidayListsByIdWithHttpInfo(id, clientId, holidayList, operationIndex);
             return localVarResponse.Data;
         }
 

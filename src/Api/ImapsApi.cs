@@ -154,7 +154,7 @@ namespace Velriren.Api
         {
             // Only the response body, status and headers are dropped here; failures still surface
             // as exceptions from the call.
-            DeleteSystemImapsByIdWithHttpInfo(id, clientId);
+            DeleteSystemImapsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -302,7 +302,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Imap&gt;</returns>
         public List<Imap> GetSystemImaps(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Imap>> localVarResponse = GetSystemImapsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Imap>> localVarResponse = GetSystemImapsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned. Callers who need the status code or headers should use the
             // WithHttpInfo variant.
             return localVarResponse.Data;
@@ -503,7 +503,7 @@ namespace Velriren.Api
         /// <returns>Imap</returns>
         public Imap GetSystemImapsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Imap> localVarResponse = GetSystemImapsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Imap> localVarResponse = GetSystemImapsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -698,7 +698,7 @@ namespace Velriren.Api
         public Count GetSystemImapsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The count call forwards the same optional query values as the list call.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemImapsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemImapsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -879,7 +879,7 @@ namespace Velriren.Api
         /// <returns>Imap</returns>
         public Imap PatchSystemImapsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Imap> localVarResponse = PatchSystemImapsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Imap> localVarResponse = PatchSystemImapsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1024,7 +1024,7 @@ namespace Velriren.Api
         /// <returns>Imap</returns>
         public Imap PostSystemImaps(string clientId, Imap imap, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Imap> localVarResponse = PostSystemImapsWithHttpInfo(clientId, imap);
+            Velriren.Client.ApiResponse<Imap> localVarResponse = PostSystemImapsWithHttpInfo(clientId, imap, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1163,7 +1163,7 @@ namespace Velriren.Api
         /// <returns>Imap</returns>
         public Imap PutSystemImapsById(int id, string clientId, Imap imap, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Imap> localVarResponse = PutSystemImapsByIdWithHttpInfo(id, clientId, imap);
+            Velriren.Client.ApiResponse<Imap> localVarResponse = PutSystemImapsByIdWithHttpInfo(id, clientId, imap, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -166,7 +166,7 @@ namespace Velriren.Api {
         /// <returns>List&lt;Impact&gt;</returns>
         public List<Impact> GetServiceImpacts(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Impact>> localVarResponse = GetServiceImpactsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Impact>> localVarResponse = GetServiceImpactsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data from a response the factory accepted is returned as is. Use the WithHttpInfo
             // variant to see the status code and headers.
             return localVarResponse.Data;
@@ -264,8 +264,6 @@ namespace Velriren.Api {
             // The operation name and index travel with the request options so the client layer can
             // tell which operation a request belongs to. The async variant uses the same name.
             localVarRequestOptions.Operation = "ImpactsApi.GetServiceImpacts";
-            // The blocking wrappers above do not forward their own operationIndex, so this value
-            // comes from whoever calls the WithHttpInfo method directly.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -422,7 +420,7 @@ namespace Velriren.Api {
         {
             // Besides id, this overload forwards all the list-style filters and paging values
             // unchanged to the by-id request.
-            Velriren.Client.ApiResponse<Impact> localVarResponse = GetServiceImpactsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Impact> localVarResponse = GetServiceImpactsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -652,7 +650,7 @@ namespace Velriren.Api {
         {
             // The count call takes the same filter, sort and paging arguments as the list call and
             // forwards them all.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceImpactsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceImpactsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -867,7 +865,7 @@ namespace Velriren.Api {
         /// <returns>Impact</returns>
         public Impact PatchServiceImpactsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Impact> localVarResponse = PatchServiceImpactsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Impact> localVarResponse = PatchServiceImpactsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -942,7 +940,7 @@ namespace Velriren.Api {
         /// <returns>Task of Impact</returns>
         public async System.Threading.Tasks.Task<Impact> PatchServiceImpactsByIdAsync(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // operationIndex and the token are forwarded here, unlike in the blocking wrapper.
+            // operationIndex and the token are forwarded here.
             Velriren.Client.ApiResponse<Impact> localVarResponse = await PatchServiceImpactsByIdWithHttpInfoAsync(id, clientId, patchOperation, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -1018,7 +1016,7 @@ namespace Velriren.Api {
         /// <returns>Impact</returns>
         public Impact PutServiceImpactsById(int id, string clientId, Impact impact, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Impact> localVarResponse = PutServiceImpactsByIdWithHttpInfo(id, clientId, impact);
+            Velriren.Client.ApiResponse<Impact> localVarResponse = PutServiceImpactsByIdWithHttpInfo(id, clientId, impact, operationIndex);
             return localVarResponse.Data;
         }
 

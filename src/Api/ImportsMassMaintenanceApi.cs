@@ -147,7 +147,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned; the status code and headers of the response
             // are dropped. Use the WithHttpInfo form when they are needed.
-            Velriren.Client.ApiResponse<ImportMassMaintenance> localVarResponse = PostSystemImportMassMaintenanceByIdWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<ImportMassMaintenance> localVarResponse = PostSystemImportMassMaintenanceByIdWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // The blocking form discards the response. Failures reach the caller only as
             // exceptions from the validation, the client or the ExceptionFactory.
-            DeleteSystemInOutBoardsByIdWithHttpInfo(id, clientId);
+            DeleteSystemInOutBoardsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace Velriren.Api
         {
             // Only Data is kept and the status and headers are dropped. If the factory does not
             // throw for an error response, whatever Data holds is returned, which can be null.
-            Velriren.Client.ApiResponse<List<InOutBoard>> localVarResponse = GetSystemInOutBoardsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<InOutBoard>> localVarResponse = GetSystemInOutBoardsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -578,7 +578,7 @@ namespace Velriren.Api
         {
             // The list-style filters and paging values are accepted for a single-item fetch and
             // forwarded unchanged. What they do for one record is decided by the server.
-            Velriren.Client.ApiResponse<InOutBoard> localVarResponse = GetSystemInOutBoardsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<InOutBoard> localVarResponse = GetSystemInOutBoardsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -819,7 +819,7 @@ namespace Velriren.Api
         {
             // Count forwards the same paging arguments as the list call. page and pageSize are
             // still sent when supplied, even though the result is a single Count.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInOutBoardsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInOutBoardsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1047,7 +1047,7 @@ namespace Velriren.Api
         {
             // An empty patchOperation list passes the null check and is sent as an empty JSON
             // array body.
-            Velriren.Client.ApiResponse<InOutBoard> localVarResponse = PatchSystemInOutBoardsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<InOutBoard> localVarResponse = PatchSystemInOutBoardsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1205,7 +1205,7 @@ namespace Velriren.Api
         {
             // Returns the deserialized response body rather than the object passed in, so values
             // the response adds are only present on the returned board.
-            Velriren.Client.ApiResponse<InOutBoard> localVarResponse = PostSystemInOutBoardsWithHttpInfo(clientId, inOutBoard);
+            Velriren.Client.ApiResponse<InOutBoard> localVarResponse = PostSystemInOutBoardsWithHttpInfo(clientId, inOutBoard, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1358,7 +1358,7 @@ namespace Velriren.Api
         {
             // This replacement sends the whole board as its new state, as opposed to the patch
             // call, which sends only a list of operations.
-            Velriren.Client.ApiResponse<InOutBoard> localVarResponse = PutSystemInOutBoardsByIdWithHttpInfo(id, clientId, inOutBoard);
+            Velriren.Client.ApiResponse<InOutBoard> localVarResponse = PutSystemInOutBoardsByIdWithHttpInfo(id, clientId, inOutBoard, operationIndex);
             return localVarResponse.Data;
         }
 

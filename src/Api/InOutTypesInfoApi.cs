@@ -164,7 +164,7 @@ namespace Velriren.Api
         {
             // This returns only the deserialized body. Call the WithHttpInfo variant when the
             // status code or headers are needed.
-            Velriren.Client.ApiResponse<InOutTypeInfo> localVarResponse = GetSystemInOutTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<InOutTypeInfo> localVarResponse = GetSystemInOutTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -422,7 +422,7 @@ namespace Velriren.Api
         {
             // This returns only the Count body. It makes the same request as
             // GetSystemInOutTypesCountInfoWithHttpInfo.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInOutTypesCountInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInOutTypesCountInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -655,7 +655,7 @@ namespace Velriren.Api
         {
             // This returns only the deserialized list. Call the WithHttpInfo variant when headers
             // are needed, for example for paging.
-            Velriren.Client.ApiResponse<List<InOutTypeInfo>> localVarResponse = GetSystemInOutTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<InOutTypeInfo>> localVarResponse = GetSystemInOutTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -151,7 +151,7 @@ namespace Velriren.Api
         {
             // Returns just the body. Callers needing the status code or headers must call
             // GetSystemInfoWithHttpInfo.
-            Velriren.Client.ApiResponse<Info> localVarResponse = GetSystemInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Info> localVarResponse = GetSystemInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // Only the side effect matters here. The response from the WithHttpInfo call is
             // discarded, so errors reach the caller only through exceptions.
-            DeleteSystemIntegratorloginsByIdWithHttpInfo(id, clientId);
+            DeleteSystemIntegratorloginsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace Velriren.Api
         {
             // The convenience method returns only Data, so status code and headers are lost. Use
             // the WithHttpInfo version when they matter.
-            Velriren.Client.ApiResponse<List<IntegratorLogin>> localVarResponse = GetSystemIntegratorloginsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<IntegratorLogin>> localVarResponse = GetSystemIntegratorloginsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the body is empty or the factory let an error response
             // through.
             return localVarResponse.Data;
@@ -467,8 +467,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;IntegratorLogin&gt;</returns>
         public async System.Threading.Tasks.Task<List<IntegratorLogin>> GetSystemIntegratorloginsAsync(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // The async wrapper, unlike the sync one, forwards operationIndex and
-            // cancellationToken.
+            // The async wrapper forwards operationIndex and cancellationToken.
             Velriren.Client.ApiResponse<List<IntegratorLogin>> localVarResponse = await GetSystemIntegratorloginsWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // As in the sync version, only the parsed data is returned.
             return localVarResponse.Data;
@@ -592,7 +591,7 @@ namespace Velriren.Api
         {
             // Filtering, paging and field options are passed on for a single-record read too; how
             // the service treats them for one record is up to the service.
-            Velriren.Client.ApiResponse<IntegratorLogin> localVarResponse = GetSystemIntegratorloginsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<IntegratorLogin> localVarResponse = GetSystemIntegratorloginsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -838,7 +837,7 @@ namespace Velriren.Api
         {
             // The count endpoint takes the same filters as the list, so the same conditions give a
             // count that matches the list.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemIntegratorloginsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemIntegratorloginsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1071,7 +1070,7 @@ namespace Velriren.Api
         {
             // The patch list is sent as given. Each PatchOperation is applied by the service, not
             // checked here.
-            Velriren.Client.ApiResponse<IntegratorLogin> localVarResponse = PatchSystemIntegratorloginsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<IntegratorLogin> localVarResponse = PatchSystemIntegratorloginsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1219,7 +1218,7 @@ namespace Velriren.Api
         {
             // The created record comes back in the response, so the caller gets the values
             // assigned by the service.
-            Velriren.Client.ApiResponse<IntegratorLogin> localVarResponse = PostSystemIntegratorloginsWithHttpInfo(clientId, integratorLogin);
+            Velriren.Client.ApiResponse<IntegratorLogin> localVarResponse = PostSystemIntegratorloginsWithHttpInfo(clientId, integratorLogin, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1360,7 +1359,7 @@ namespace Velriren.Api
         {
             // PUT sends the whole record, so the service may treat fields left at default values
             // as values to store.
-            Velriren.Client.ApiResponse<IntegratorLogin> localVarResponse = PutSystemIntegratorloginsByIdWithHttpInfo(id, clientId, integratorLogin);
+            Velriren.Client.ApiResponse<IntegratorLogin> localVarResponse = PutSystemIntegratorloginsByIdWithHttpInfo(id, clientId, integratorLogin, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -174,7 +174,7 @@ namespace Velriren.Api
         {
             // Throws before any request is sent when clientId is null, because the WithHttpInfo
             // method checks it first.
-            Velriren.Client.ApiResponse<InvoiceEmailTemplateInfo> localVarResponse = GetFinanceInvoiceEmailTemplatesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<InvoiceEmailTemplateInfo> localVarResponse = GetFinanceInvoiceEmailTemplatesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned; status code and headers remain available
             // through the WithHttpInfo variant.
             return localVarResponse.Data;
@@ -428,7 +428,7 @@ namespace Velriren.Api
         {
             // Returns the list for one page as the server chose it; the paging arguments limit
             // what comes back.
-            Velriren.Client.ApiResponse<List<InvoiceEmailTemplateInfo>> localVarResponse = GetFinanceInvoiceEmailTemplatesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<InvoiceEmailTemplateInfo>> localVarResponse = GetFinanceInvoiceEmailTemplatesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -653,7 +653,7 @@ namespace Velriren.Api
         {
             // The count request accepts the same filter arguments as the list request, so the same
             // conditions can be used to size a result set before paging through it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInvoiceEmailTemplatesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInvoiceEmailTemplatesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -174,7 +174,7 @@ namespace Velriren.Api
             // The ApiResponse is thrown away, so failures reach the caller only as exceptions.
             // These are the ApiException with status 400 for a null clientId, anything the client
             // raises, or whatever ExceptionFactory returns for the response.
-            DeleteFinanceInvoiceEmailTemplatesByIdWithHttpInfo(id, clientId);
+            DeleteFinanceInvoiceEmailTemplatesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -362,7 +362,7 @@ namespace Velriren.Api
             // Only Data is returned; status code and headers are dropped. Use the WithHttpInfo
             // form to see them. A null clientId throws ApiException with status 400 there, before
             // any request is made.
-            Velriren.Client.ApiResponse<List<InvoiceEmailTemplate>> localVarResponse = GetFinanceInvoiceEmailTemplatesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<InvoiceEmailTemplate>> localVarResponse = GetFinanceInvoiceEmailTemplatesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -616,7 +616,7 @@ namespace Velriren.Api
         {
             // Returns the single template in Data and drops the status and headers. A null
             // clientId throws ApiException with status 400 before any request goes out.
-            Velriren.Client.ApiResponse<InvoiceEmailTemplate> localVarResponse = GetFinanceInvoiceEmailTemplatesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<InvoiceEmailTemplate> localVarResponse = GetFinanceInvoiceEmailTemplatesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -869,7 +869,7 @@ namespace Velriren.Api
             // Returns only the list of Usage in Data. This method and
             // GetFinanceInvoiceEmailTemplatesByIdUsagesList share parameters and result type but
             // call different paths.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceInvoiceEmailTemplatesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceInvoiceEmailTemplatesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1117,7 +1117,7 @@ namespace Velriren.Api
         {
             // Same parameters and result type as GetFinanceInvoiceEmailTemplatesByIdUsages, but
             // this calls the ".../usages/list" path. Only Data is returned.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceInvoiceEmailTemplatesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetFinanceInvoiceEmailTemplatesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1361,7 +1361,7 @@ namespace Velriren.Api
         {
             // Returns the Count model from Data rather than a bare number. The same filters as the
             // list call can be passed, so a count can be matched to a filtered list.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInvoiceEmailTemplatesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInvoiceEmailTemplatesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1595,7 +1595,7 @@ namespace Velriren.Api
             // Returns the template that comes back in Data after the patch. A null clientId or a
             // null patchOperation list throws ApiException with status 400 before any request is
             // made.
-            Velriren.Client.ApiResponse<InvoiceEmailTemplate> localVarResponse = PatchFinanceInvoiceEmailTemplatesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<InvoiceEmailTemplate> localVarResponse = PatchFinanceInvoiceEmailTemplatesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1777,7 +1777,7 @@ namespace Velriren.Api
         {
             // Creates a template and returns the one in Data. Both clientId and the template are
             // required; either being null throws ApiException with status 400 before any request.
-            Velriren.Client.ApiResponse<InvoiceEmailTemplate> localVarResponse = PostFinanceInvoiceEmailTemplatesWithHttpInfo(clientId, invoiceEmailTemplate);
+            Velriren.Client.ApiResponse<InvoiceEmailTemplate> localVarResponse = PostFinanceInvoiceEmailTemplatesWithHttpInfo(clientId, invoiceEmailTemplate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1948,7 +1948,7 @@ namespace Velriren.Api
         {
             // Sends the whole template for the given id and returns the template in Data. A null
             // clientId or a null template throws ApiException with status 400 before any request.
-            Velriren.Client.ApiResponse<InvoiceEmailTemplate> localVarResponse = PutFinanceInvoiceEmailTemplatesByIdWithHttpInfo(id, clientId, invoiceEmailTemplate);
+            Velriren.Client.ApiResponse<InvoiceEmailTemplate> localVarResponse = PutFinanceInvoiceEmailTemplatesByIdWithHttpInfo(id, clientId, invoiceEmailTemplate, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -181,7 +181,7 @@ namespace Velriren.Api
              // The void form discards the ApiResponse. Callers that need the status code or
              // headers should use the WithHttpInfo variant. Any exception from the factory
              // propagates unchanged.
-             DeleteProcurementInvoicegroupingByIdWithHttpInfo(id, clientId);
+             DeleteProcurementInvoicegroupingByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are dropped. The WithHttpInfo
             // form keeps them.
-            Velriren.Client.ApiResponse<List<InvoiceGrouping>> localVarResponse = GetProcurementInvoicegroupingWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<InvoiceGrouping>> localVarResponse = GetProcurementInvoicegroupingWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -642,7 +642,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Use the WithHttpInfo form when the status code matters, for
             // example to tell an empty body from a missing record.
-            Velriren.Client.ApiResponse<InvoiceGrouping> localVarResponse = GetProcurementInvoicegroupingByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<InvoiceGrouping> localVarResponse = GetProcurementInvoicegroupingByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -894,7 +894,7 @@ namespace Velriren.Api
         public List<Usage> GetProcurementInvoicegroupingByIdUsages(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the list of usages is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementInvoicegroupingByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementInvoicegroupingByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1140,7 +1140,7 @@ namespace Velriren.Api
         public List<Usage> GetProcurementInvoicegroupingByIdUsagesList(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the list is returned. This call targets /usages/list, not /usages.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementInvoicegroupingByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementInvoicegroupingByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1382,7 +1382,7 @@ namespace Velriren.Api
         public Count GetProcurementInvoicegroupingCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the Count object is returned. The filters narrow what is counted.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementInvoicegroupingCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementInvoicegroupingCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1615,7 +1615,7 @@ namespace Velriren.Api
         public InvoiceGrouping PatchProcurementInvoicegroupingById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated InvoiceGrouping from the response is returned.
-            Velriren.Client.ApiResponse<InvoiceGrouping> localVarResponse = PatchProcurementInvoicegroupingByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<InvoiceGrouping> localVarResponse = PatchProcurementInvoicegroupingByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1777,7 +1777,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. This POST sends its filter in the body rather than in the
             // query string.
-            Velriren.Client.ApiResponse<InvoiceGrouping> localVarResponse = PostProcurementInvoicegroupingCountWithHttpInfo(clientId, invoiceGrouping);
+            Velriren.Client.ApiResponse<InvoiceGrouping> localVarResponse = PostProcurementInvoicegroupingCountWithHttpInfo(clientId, invoiceGrouping, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1930,7 +1930,7 @@ namespace Velriren.Api
         public InvoiceGrouping PutProcurementInvoicegroupingById(int id, string clientId, InvoiceGrouping invoiceGrouping, int operationIndex = 0)
         {
             // Only the InvoiceGrouping from the response is returned.
-            Velriren.Client.ApiResponse<InvoiceGrouping> localVarResponse = PutProcurementInvoicegroupingByIdWithHttpInfo(id, clientId, invoiceGrouping);
+            Velriren.Client.ApiResponse<InvoiceGrouping> localVarResponse = PutProcurementInvoicegroupingByIdWithHttpInfo(id, clientId, invoiceGrouping, operationIndex);
             return localVarResponse.Data;
         }
 

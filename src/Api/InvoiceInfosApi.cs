@@ -159,7 +159,7 @@ namespace Velriren.Api
             // The response is checked by the exception factory before Data is read. If the factory
             // lets a response through, Data may be null or default rather than an exception being
             // raised.
-            Velriren.Client.ApiResponse<InvoiceInfo> localVarResponse = GetFinanceInfoInvoiceByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<InvoiceInfo> localVarResponse = GetFinanceInfoInvoiceByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // Only the ApiResponse's side effects matter here. Any failure reaches the caller as
             // the exception raised inside the WithHttpInfo call.
-            DeleteFinanceInvoicesByParentIdPaymentsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceInvoicesByParentIdPaymentsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace Velriren.Api
         {
             // Only the payment data is kept. Status code and headers are dropped, so use the
             // WithHttpInfo form to see them.
-            Velriren.Client.ApiResponse<List<InvoicePayment>> localVarResponse = GetFinanceInvoicesByParentIdPaymentsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<InvoicePayment>> localVarResponse = GetFinanceInvoicesByParentIdPaymentsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. A response the factory lets through
             // without a body can yield null here.
             return localVarResponse.Data;
@@ -577,7 +577,7 @@ namespace Velriren.Api
         {
             // Returns just the single payment. The same list-style query options are accepted and
             // sent if not null.
-            Velriren.Client.ApiResponse<InvoicePayment> localVarResponse = GetFinanceInvoicesByParentIdPaymentsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<InvoicePayment> localVarResponse = GetFinanceInvoicesByParentIdPaymentsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -806,7 +806,7 @@ namespace Velriren.Api
         public InvoicePayment PatchFinanceInvoicesByParentIdPaymentsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The returned payment is the one deserialized from the patch response.
-            Velriren.Client.ApiResponse<InvoicePayment> localVarResponse = PatchFinanceInvoicesByParentIdPaymentsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<InvoicePayment> localVarResponse = PatchFinanceInvoicesByParentIdPaymentsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -960,7 +960,7 @@ namespace Velriren.Api
         public InvoicePayment PostFinanceInvoicesByParentIdPayments(int parentId, string clientId, InvoicePayment invoicePayment, int operationIndex = 0)
         {
             // Returns the payment the server sends back after creating it.
-            Velriren.Client.ApiResponse<InvoicePayment> localVarResponse = PostFinanceInvoicesByParentIdPaymentsWithHttpInfo(parentId, clientId, invoicePayment);
+            Velriren.Client.ApiResponse<InvoicePayment> localVarResponse = PostFinanceInvoicesByParentIdPaymentsWithHttpInfo(parentId, clientId, invoicePayment, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1109,7 +1109,7 @@ namespace Velriren.Api
         public InvoicePayment PutFinanceInvoicesByParentIdPaymentsById(int id, int parentId, string clientId, InvoicePayment invoicePayment, int operationIndex = 0)
         {
             // Returns the payment as the server sends it back after the update.
-            Velriren.Client.ApiResponse<InvoicePayment> localVarResponse = PutFinanceInvoicesByParentIdPaymentsByIdWithHttpInfo(id, parentId, clientId, invoicePayment);
+            Velriren.Client.ApiResponse<InvoicePayment> localVarResponse = PutFinanceInvoicesByParentIdPaymentsByIdWithHttpInfo(id, parentId, clientId, invoicePayment, operationIndex);
             return localVarResponse.Data;
         }
 

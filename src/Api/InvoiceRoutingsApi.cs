@@ -157,7 +157,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so a failure reaches this caller only as an exception
             // from the exception factory.
-            DeleteFinanceInvoicesByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceInvoicesByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace Velriren.Api
         public System.Collections.Generic.List<InvoiceRouting> GetFinanceInvoicesByParentIdRoutings(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Data is what the client deserialized from the response body.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<InvoiceRouting>> localVarResponse = GetFinanceInvoicesByParentIdRoutingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<InvoiceRouting>> localVarResponse = GetFinanceInvoicesByParentIdRoutingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -571,7 +571,7 @@ namespace Velriren.Api
         {
             // The single-item GET accepts the same filter and paging options as the list call and
             // forwards them unchanged.
-            Velriren.Client.ApiResponse<InvoiceRouting> localVarResponse = GetFinanceInvoicesByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<InvoiceRouting> localVarResponse = GetFinanceInvoicesByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -814,7 +814,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filters as the list, so both can be given identical
             // conditions.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInvoicesByParentIdRoutingsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInvoicesByParentIdRoutingsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1047,7 +1047,7 @@ namespace Velriren.Api
         {
             // The response body, holding the routing returned by the server, is what the caller
             // gets.
-            Velriren.Client.ApiResponse<InvoiceRouting> localVarResponse = PatchFinanceInvoicesByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<InvoiceRouting> localVarResponse = PatchFinanceInvoicesByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1214,7 +1214,7 @@ namespace Velriren.Api
         public InvoiceRouting PostFinanceInvoicesByParentIdRoutings(int parentId, string clientId, InvoiceRouting invoiceRouting, int operationIndex = 0)
         {
             // The created routing as returned by the server, deserialized from the body.
-            Velriren.Client.ApiResponse<InvoiceRouting> localVarResponse = PostFinanceInvoicesByParentIdRoutingsWithHttpInfo(parentId, clientId, invoiceRouting);
+            Velriren.Client.ApiResponse<InvoiceRouting> localVarResponse = PostFinanceInvoicesByParentIdRoutingsWithHttpInfo(parentId, clientId, invoiceRouting, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1376,7 +1376,7 @@ namespace Velriren.Api
         {
             // PUT sends the whole routing as a replacement, unlike PATCH, which sends a list of
             // operations.
-            Velriren.Client.ApiResponse<InvoiceRouting> localVarResponse = PutFinanceInvoicesByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, invoiceRouting);
+            Velriren.Client.ApiResponse<InvoiceRouting> localVarResponse = PutFinanceInvoicesByParentIdRoutingsByIdWithHttpInfo(id, parentId, clientId, invoiceRouting, operationIndex);
             return localVarResponse.Data;
         }
 

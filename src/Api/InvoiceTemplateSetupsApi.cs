@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers stay on the response
             // object, which the WithHttpInfo variant exposes.
-            Velriren.Client.ApiResponse<List<Velriren.Model.InvoiceTemplateSetup>> localVarResponse = GetFinanceInvoiceTemplateSetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.InvoiceTemplateSetup>> localVarResponse = GetFinanceInvoiceTemplateSetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -429,7 +429,7 @@ namespace Velriren.Api
         {
             // Only the single deserialized setup is returned. Use the WithHttpInfo variant to see
             // the status.
-            Velriren.Client.ApiResponse<InvoiceTemplateSetup> localVarResponse = GetFinanceInvoiceTemplateSetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<InvoiceTemplateSetup> localVarResponse = GetFinanceInvoiceTemplateSetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -672,7 +672,7 @@ namespace Velriren.Api
         public Count GetFinanceInvoiceTemplateSetupsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns the Count model from the body rather than a bare number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInvoiceTemplateSetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInvoiceTemplateSetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

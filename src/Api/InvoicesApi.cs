@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so a failure only reaches the caller as an exception; a
             // status the factory does not reject goes unnoticed.
-            DeleteFinanceInvoicesByIdWithHttpInfo(id, clientId);
+            DeleteFinanceInvoicesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -338,7 +338,7 @@ namespace Velriren.Api
         {
             // Only Data is handed back; status code and headers are dropped, so use the
             // WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<List<Invoice>> localVarResponse = GetFinanceInvoicesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Invoice>> localVarResponse = GetFinanceInvoicesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -539,7 +539,7 @@ namespace Velriren.Api
         {
             // Only Data is returned from the single-invoice fetch; status and headers are not
             // available from this method.
-            Velriren.Client.ApiResponse<Invoice> localVarResponse = GetFinanceInvoicesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Invoice> localVarResponse = GetFinanceInvoicesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -736,7 +736,7 @@ namespace Velriren.Api
         public System.IO.Stream GetFinanceInvoicesByIdPdf(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The PDF comes back as a Stream; only Data is returned, without the response headers.
-            Velriren.Client.ApiResponse<System.IO.Stream> localVarResponse = GetFinanceInvoicesByIdPdfWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.IO.Stream> localVarResponse = GetFinanceInvoicesByIdPdfWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -933,7 +933,7 @@ namespace Velriren.Api
         {
             // A Count object is returned, not a plain integer; its shape is defined by the Count
             // model.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInvoicesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInvoicesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1113,7 +1113,7 @@ namespace Velriren.Api
         public Invoice PatchFinanceInvoicesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the patched Invoice from Data is returned.
-            Velriren.Client.ApiResponse<Invoice> localVarResponse = PatchFinanceInvoicesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Invoice> localVarResponse = PatchFinanceInvoicesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1274,7 +1274,7 @@ namespace Velriren.Api
         public Invoice PostFinanceInvoices(string clientId, Invoice invoice, int operationIndex = 0)
         {
             // The created Invoice is read from Data; status and headers are dropped.
-            Velriren.Client.ApiResponse<Invoice> localVarResponse = PostFinanceInvoicesWithHttpInfo(clientId, invoice);
+            Velriren.Client.ApiResponse<Invoice> localVarResponse = PostFinanceInvoicesWithHttpInfo(clientId, invoice, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1425,7 +1425,7 @@ namespace Velriren.Api
         public Invoice PutFinanceInvoicesById(int id, string clientId, Invoice invoice, int operationIndex = 0)
         {
             // The replaced Invoice is returned from Data.
-            Velriren.Client.ApiResponse<Invoice> localVarResponse = PutFinanceInvoicesByIdWithHttpInfo(id, clientId, invoice);
+            Velriren.Client.ApiResponse<Invoice> localVarResponse = PutFinanceInvoicesByIdWithHttpInfo(id, clientId, invoice, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -184,7 +184,7 @@ namespace Velriren.Api
         {
             // Only the unwrapped payload is returned, and the status code and headers are dropped.
             // When ExceptionFactory yields no exception for a failed response, this can be null.
-            Velriren.Client.ApiResponse<List<KPICategory>> localVarResponse = GetSystemKpiCategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<KPICategory>> localVarResponse = GetSystemKpiCategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Callers must be ready for null Data whenever error mapping has been disabled.
             return localVarResponse.Data;
         }
@@ -290,8 +290,7 @@ namespace Velriren.Api
             // name, while the name passed to ExceptionFactory below leaves out the class prefix.
             localVarRequestOptions.Operation = "KPICategoriesApi.GetSystemKpiCategories";
 
-            // The index is passed through untouched. The blocking wrappers call these methods
-            // without it, so it keeps its default of 0 there.
+            // The index is passed through untouched.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -420,7 +419,7 @@ namespace Velriren.Api
             // forms.
             localVarRequestOptions.Operation = "KPICategoriesApi.GetSystemKpiCategories";
 
-            // Unlike the blocking wrapper, the async wrapper passes operationIndex through.
+            // The async wrapper passes operationIndex through.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -458,7 +457,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Callers lose the status code needed to tell "not found" apart
             // from an empty payload if error mapping is off.
-            Velriren.Client.ApiResponse<KPICategory> localVarResponse = GetSystemKpiCategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<KPICategory> localVarResponse = GetSystemKpiCategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -694,7 +693,7 @@ namespace Velriren.Api
             // Paging and sorting arguments are still accepted and forwarded on the count route.
             // Only conditions affect which records are counted, according to the server's own
             // rules.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemKpiCategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemKpiCategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The result is the Count model, not a bare integer.
             return localVarResponse.Data;
         }

@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is thrown away. A failed call is reported only through the exception
             // produced by ExceptionFactory.
-            DeleteServiceKnowledgeBaseArticlesByIdWithHttpInfo(id, clientId);
+            DeleteServiceKnowledgeBaseArticlesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ namespace Velriren.Api
         {
             // Only Data is handed back, so response headers such as the Pagination-Page-ID
             // described for pageId are not visible here. Call the WithHttpInfo form to read them.
-            Velriren.Client.ApiResponse<List<KnowledgeBaseArticle>> localVarResponse = GetServiceKnowledgeBaseArticlesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<KnowledgeBaseArticle>> localVarResponse = GetServiceKnowledgeBaseArticlesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -505,7 +505,7 @@ namespace Velriren.Api
         public KnowledgeBaseArticle GetServiceKnowledgeBaseArticlesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the deserialized article is returned; status code and headers are dropped.
-            Velriren.Client.ApiResponse<KnowledgeBaseArticle> localVarResponse = GetServiceKnowledgeBaseArticlesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<KnowledgeBaseArticle> localVarResponse = GetServiceKnowledgeBaseArticlesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -687,7 +687,7 @@ namespace Velriren.Api
         {
             // Count is returned as the Count model, not as an int, so callers must read the value
             // from that object.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceKnowledgeBaseArticlesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceKnowledgeBaseArticlesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -854,7 +854,7 @@ namespace Velriren.Api
         public KnowledgeBaseArticle PatchServiceKnowledgeBaseArticlesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The patched article returned by the server is handed back as Data.
-            Velriren.Client.ApiResponse<KnowledgeBaseArticle> localVarResponse = PatchServiceKnowledgeBaseArticlesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<KnowledgeBaseArticle> localVarResponse = PatchServiceKnowledgeBaseArticlesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1008,7 +1008,7 @@ namespace Velriren.Api
         {
             // Returns the article as the server echoes it back after creation, which may carry
             // values the caller did not set.
-            Velriren.Client.ApiResponse<KnowledgeBaseArticle> localVarResponse = PostServiceKnowledgeBaseArticlesWithHttpInfo(clientId, knowledgeBaseArticle);
+            Velriren.Client.ApiResponse<KnowledgeBaseArticle> localVarResponse = PostServiceKnowledgeBaseArticlesWithHttpInfo(clientId, knowledgeBaseArticle, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1149,7 +1149,7 @@ namespace Velriren.Api
         public KnowledgeBaseArticle PutServiceKnowledgeBaseArticlesById(int id, string clientId, KnowledgeBaseArticle knowledgeBaseArticle, int operationIndex = 0)
         {
             // Returns the article as stored after the replacement.
-            Velriren.Client.ApiResponse<KnowledgeBaseArticle> localVarResponse = PutServiceKnowledgeBaseArticlesByIdWithHttpInfo(id, clientId, knowledgeBaseArticle);
+            Velriren.Client.ApiResponse<KnowledgeBaseArticle> localVarResponse = PutServiceKnowledgeBaseArticlesByIdWithHttpInfo(id, clientId, knowledgeBaseArticle, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -146,7 +146,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so the only signal of failure from this method is an
             // exception.
-            DeleteServiceKnowledgeBaseCategoriesByIdWithHttpInfo(id, clientId);
+            DeleteServiceKnowledgeBaseCategoriesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -291,7 +291,7 @@ namespace Velriren.Api
         /// <returns>List&lt;KnowledgeBaseCategory&gt;</returns>
         public List<KnowledgeBaseCategory> GetServiceKnowledgeBaseCategories(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<KnowledgeBaseCategory>> localVarResponse = GetServiceKnowledgeBaseCategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<KnowledgeBaseCategory>> localVarResponse = GetServiceKnowledgeBaseCategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned; the status code and headers are dropped.
             return localVarResponse.Data;
         }
@@ -516,7 +516,7 @@ namespace Velriren.Api
         /// <returns>KnowledgeBaseCategory</returns>
         public KnowledgeBaseCategory GetServiceKnowledgeBaseCategoriesById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<KnowledgeBaseCategory> localVarResponse = GetServiceKnowledgeBaseCategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<KnowledgeBaseCategory> localVarResponse = GetServiceKnowledgeBaseCategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -737,7 +737,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetServiceKnowledgeBaseCategoriesCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceKnowledgeBaseCategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceKnowledgeBaseCategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -944,7 +944,7 @@ namespace Velriren.Api
         /// <returns>KnowledgeBaseCategory</returns>
         public KnowledgeBaseCategory PatchServiceKnowledgeBaseCategoriesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<KnowledgeBaseCategory> localVarResponse = PatchServiceKnowledgeBaseCategoriesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<KnowledgeBaseCategory> localVarResponse = PatchServiceKnowledgeBaseCategoriesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1079,7 +1079,7 @@ namespace Velriren.Api
         /// <returns>KnowledgeBaseCategory</returns>
         public KnowledgeBaseCategory PostServiceKnowledgeBaseCategories(string clientId, KnowledgeBaseCategory knowledgeBaseCategory, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<KnowledgeBaseCategory> localVarResponse = PostServiceKnowledgeBaseCategoriesWithHttpInfo(clientId, knowledgeBaseCategory);
+            Velriren.Client.ApiResponse<KnowledgeBaseCategory> localVarResponse = PostServiceKnowledgeBaseCategoriesWithHttpInfo(clientId, knowledgeBaseCategory, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1208,7 +1208,7 @@ namespace Velriren.Api
         /// <returns>KnowledgeBaseCategory</returns>
         public KnowledgeBaseCategory PutServiceKnowledgeBaseCategoriesById(int id, string clientId, KnowledgeBaseCategory knowledgeBaseCategory, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<KnowledgeBaseCategory> localVarResponse = PutServiceKnowledgeBaseCategoriesByIdWithHttpInfo(id, clientId, knowledgeBaseCategory);
+            Velriren.Client.ApiResponse<KnowledgeBaseCategory> localVarResponse = PutServiceKnowledgeBaseCategoriesByIdWithHttpInfo(id, clientId, knowledgeBaseCategory, operationIndex);
             return localVarResponse.Data;
         }
 

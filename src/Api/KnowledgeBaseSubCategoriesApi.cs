@@ -162,7 +162,7 @@ namespace Velriren.Api
             // The response is discarded. Failures reach the caller only as exceptions from the
             // call below: either the ApiException for a null clientId, or whatever the exception
             // factory returns for the response.
-            DeleteServiceKnowledgeBaseSubCategoriesByIdWithHttpInfo(id, clientId);
+            DeleteServiceKnowledgeBaseSubCategoriesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace Velriren.Api
             // Keeps only Data and drops the status code and headers; use the WithHttpInfo form
             // when those are needed. Data is read without looking at the status. When the factory
             // lets a response through, the caller gets whatever the response carries in Data.
-            Velriren.Client.ApiResponse<List<KnowledgeBaseSubCategory>> localVarResponse = GetServiceKnowledgeBaseSubCategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<KnowledgeBaseSubCategory>> localVarResponse = GetServiceKnowledgeBaseSubCategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -531,7 +531,7 @@ namespace Velriren.Api
             // A single-item fetch still accepts the full set of list filters and paging arguments
             // and forwards every non-null one. Nothing here checks whether the server uses them on
             // this route.
-            Velriren.Client.ApiResponse<KnowledgeBaseSubCategory> localVarResponse = GetServiceKnowledgeBaseSubCategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<KnowledgeBaseSubCategory> localVarResponse = GetServiceKnowledgeBaseSubCategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized subcategory is returned. Whether it is present when the
             // factory accepts a failed response depends on what the response carries.
             return localVarResponse.Data;
@@ -722,7 +722,7 @@ namespace Velriren.Api
         public List<Usage> GetServiceKnowledgeBaseSubCategoriesByIdUsages(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the usage list from the response and drops the status and headers.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceKnowledgeBaseSubCategoriesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceKnowledgeBaseSubCategoriesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -913,7 +913,7 @@ namespace Velriren.Api
             // The list variant calls a separate route, {id}/usages/list. It takes exactly the same
             // arguments and returns the same result type as the usages call. The two differ only
             // in path and in the names given to Operation and the factory.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceKnowledgeBaseSubCategoriesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceKnowledgeBaseSubCategoriesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1101,7 +1101,7 @@ namespace Velriren.Api
             // Only a Count comes back, yet orderBy, fields, page, pageSize and pageId are
             // forwarded along with the filters. Nothing here drops the arguments that do not
             // obviously bear on a count.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceKnowledgeBaseSubCategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceKnowledgeBaseSubCategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1274,7 +1274,7 @@ namespace Velriren.Api
         {
             // Returns the subcategory from the response body, as the server sends it back after
             // applying the patch.
-            Velriren.Client.ApiResponse<KnowledgeBaseSubCategory> localVarResponse = PatchServiceKnowledgeBaseSubCategoriesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<KnowledgeBaseSubCategory> localVarResponse = PatchServiceKnowledgeBaseSubCategoriesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1431,7 +1431,7 @@ namespace Velriren.Api
         {
             // The returned object is deserialized from the response body and is a separate
             // instance from the argument passed in.
-            Velriren.Client.ApiResponse<KnowledgeBaseSubCategory> localVarResponse = PostServiceKnowledgeBaseSubCategoriesWithHttpInfo(clientId, knowledgeBaseSubCategory);
+            Velriren.Client.ApiResponse<KnowledgeBaseSubCategory> localVarResponse = PostServiceKnowledgeBaseSubCategoriesWithHttpInfo(clientId, knowledgeBaseSubCategory, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1578,7 +1578,7 @@ namespace Velriren.Api
         public KnowledgeBaseSubCategory PutServiceKnowledgeBaseSubCategoriesById(int id, string clientId, KnowledgeBaseSubCategory knowledgeBaseSubCategory, int operationIndex = 0)
         {
             // Returns only the subcategory as the server sends it back after the replacement.
-            Velriren.Client.ApiResponse<KnowledgeBaseSubCategory> localVarResponse = PutServiceKnowledgeBaseSubCategoriesByIdWithHttpInfo(id, clientId, knowledgeBaseSubCategory);
+            Velriren.Client.ApiResponse<KnowledgeBaseSubCategory> localVarResponse = PutServiceKnowledgeBaseSubCategoriesByIdWithHttpInfo(id, clientId, knowledgeBaseSubCategory, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -171,9 +171,7 @@ namespace Velriren.Api
         /// <returns>LdapConfigurationInfo</returns>
         public Velriren.Model.LdapConfigurationInfo GetSystemLdapConfigurationsByIdInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // operationIndex is not passed on here, so the inner call always runs with its default
-            // of 0 whatever the caller gave. The async wrapper does pass it on.
-            ApiResponse<Velriren.Model.LdapConfigurationInfo> localVarResponse = GetSystemLdapConfigurationsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Velriren.Model.LdapConfigurationInfo> localVarResponse = GetSystemLdapConfigurationsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -453,9 +451,7 @@ namespace Velriren.Api
         /// <returns>List&lt;LdapConfigurationInfo&gt;</returns>
         public List<Velriren.Model.LdapConfigurationInfo> GetSystemLdapConfigurationsInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // operationIndex is not passed on here, so the inner call always sees 0 and the
-            // caller's value is dropped. GetSystemLdapConfigurationsInfoAsync does pass it on.
-            ApiResponse<List<Velriren.Model.LdapConfigurationInfo>> localVarResponse = GetSystemLdapConfigurationsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<Velriren.Model.LdapConfigurationInfo>> localVarResponse = GetSystemLdapConfigurationsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -718,9 +714,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Velriren.Model.Count GetSystemLdapConfigurationsInfoCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // operationIndex is not passed on here, so the inner call always sees 0. The async
-            // form passes it on.
-            ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemLdapConfigurationsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemLdapConfigurationsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -154,7 +154,7 @@ namespace Velriren.Api
         {
             // Only the status-free wrapper. The ApiResponse, including status code and headers, is
             // discarded, and failures surface only through ExceptionFactory.
-            DeleteSystemLdapConfigurationsByIdWithHttpInfo(id, clientId);
+            DeleteSystemLdapConfigurationsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace Velriren.Api
         {
             // Returns only Data. The status code and headers stay inside the ApiResponse that the
             // WithHttpInfo form exposes.
-            Velriren.Client.ApiResponse<List<LdapConfiguration>> localVarResponse = GetSystemLdapConfigurationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<LdapConfiguration>> localVarResponse = GetSystemLdapConfigurationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -535,7 +535,7 @@ namespace Velriren.Api
         public LdapConfiguration GetSystemLdapConfigurationsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the deserialized configuration; status and headers are dropped.
-            Velriren.Client.ApiResponse<LdapConfiguration> localVarResponse = GetSystemLdapConfigurationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<LdapConfiguration> localVarResponse = GetSystemLdapConfigurationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -762,7 +762,7 @@ namespace Velriren.Api
         {
             // Count takes the full set of filters. conditions limits what is counted; orderBy,
             // fields and paging are passed through as sent.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemLdapConfigurationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemLdapConfigurationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -975,7 +975,7 @@ namespace Velriren.Api
         {
             // Patch sends a list of operations rather than a whole configuration. Fields not named
             // in the list are left to the server.
-            Velriren.Client.ApiResponse<LdapConfiguration> localVarResponse = PatchSystemLdapConfigurationsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<LdapConfiguration> localVarResponse = PatchSystemLdapConfigurationsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1121,7 +1121,7 @@ namespace Velriren.Api
         {
             // Create returns the stored configuration as the server sends it back, which may
             // differ from what was sent.
-            Velriren.Client.ApiResponse<LdapConfiguration> localVarResponse = PostSystemLdapConfigurationsWithHttpInfo(clientId, ldapConfiguration);
+            Velriren.Client.ApiResponse<LdapConfiguration> localVarResponse = PostSystemLdapConfigurationsWithHttpInfo(clientId, ldapConfiguration, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1258,7 +1258,7 @@ namespace Velriren.Api
         public SuccessResponse PostSystemLdapConfigurationsTestLink(string clientId, LdapConfigurationTestLink ldapConfigurationTestLink, int operationIndex = 0)
         {
             // Connection test: the response is a SuccessResponse, not a configuration.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemLdapConfigurationsTestLinkWithHttpInfo(clientId, ldapConfigurationTestLink);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemLdapConfigurationsTestLinkWithHttpInfo(clientId, ldapConfigurationTestLink, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1396,7 +1396,7 @@ namespace Velriren.Api
         {
             // Put replaces the configuration at id with the whole body given. It differs from
             // patch, which sends only a list of changes.
-            Velriren.Client.ApiResponse<LdapConfiguration> localVarResponse = PutSystemLdapConfigurationsByIdWithHttpInfo(id, clientId, ldapConfiguration);
+            Velriren.Client.ApiResponse<LdapConfiguration> localVarResponse = PutSystemLdapConfigurationsByIdWithHttpInfo(id, clientId, ldapConfiguration, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -181,7 +181,7 @@ namespace Velriren.Api
             // This returns only the deserialized body. Status code and headers are dropped, so
             // callers who need them must use the WithHttpInfo form. Errors surface as exceptions
             // from that call rather than as a null result, as long as a factory is set.
-            Velriren.Client.ApiResponse<List<TypeSubTypeCampaignSubType>> localVarResponse = GetMarketingCampaignsTypesByParentIdSubTypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TypeSubTypeCampaignSubType>> localVarResponse = GetMarketingCampaignsTypesByParentIdSubTypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the response had no body or could not be deserialized and no
             // exception factory raised an error for it.
             return localVarResponse.Data;
@@ -283,8 +283,7 @@ namespace Velriren.Api
             // This text names the operation for the client layer, for example in retry or logging
             // hooks. It must stay in step with the method it belongs to.
             localVarRequestOptions.Operation = "LegacyCampaignSubTypesApi.GetMarketingCampaignsTypesByParentIdSubTypes";
-            // The index is passed through unchanged. The blocking wrapper above does not forward
-            // its own operationIndex, so calls through it always use the default value of 0 here.
+            // The index is passed through unchanged.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -419,8 +418,7 @@ namespace Velriren.Api
             // The operation name is shared with the blocking form, so hooks keyed on it treat both
             // the same.
             localVarRequestOptions.Operation = "LegacyCampaignSubTypesApi.GetMarketingCampaignsTypesByParentIdSubTypes";
-            // Here the index passed by the async wrapper is forwarded, unlike in the blocking
-            // wrapper.
+            // Here the index passed by the async wrapper is forwarded.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -461,9 +459,8 @@ namespace Velriren.Api
         /// <returns>TypeSubTypeCampaignSubType</returns>
         public TypeSubTypeCampaignSubType GetMarketingCampaignsTypesByParentIdSubTypesById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // This returns only the body. operationIndex is not forwarded, so the inner call uses
-            // 0.
-            Velriren.Client.ApiResponse<TypeSubTypeCampaignSubType> localVarResponse = GetMarketingCampaignsTypesByParentIdSubTypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // This returns only the body.
+            Velriren.Client.ApiResponse<TypeSubTypeCampaignSubType> localVarResponse = GetMarketingCampaignsTypesByParentIdSubTypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is a single subtype, or null if the body could not be read and no exception was
             // raised.
             return localVarResponse.Data;
@@ -593,7 +590,7 @@ namespace Velriren.Api
         public async System.Threading.Tasks.Task<TypeSubTypeCampaignSubType> GetMarketingCampaignsTypesByParentIdSubTypesByIdAsync(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // ConfigureAwait(false) avoids resuming on the caller's context. The async path
-            // forwards operationIndex, unlike the blocking wrapper.
+            // forwards operationIndex.
             Velriren.Client.ApiResponse<TypeSubTypeCampaignSubType> localVarResponse = await GetMarketingCampaignsTypesByParentIdSubTypesByIdWithHttpInfoAsync(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -720,9 +717,8 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetMarketingCampaignsTypesByParentIdSubTypesCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // This returns the Count body only. operationIndex is not forwarded, so the inner call
-            // uses 0.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsTypesByParentIdSubTypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // This returns the Count body only.
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingCampaignsTypesByParentIdSubTypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the body could not be read and no exception was raised.
             return localVarResponse.Data;
         }

@@ -135,7 +135,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status and headers are available through the
             // WithHttpInfo form.
-            Velriren.Client.ApiResponse<Velriren.Model.LegacySubCategoryInfo> localVarResponse = GetProcurementCategoriesByParentIdSubcategoriesByIdInfoWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.LegacySubCategoryInfo> localVarResponse = GetProcurementCategoriesByParentIdSubcategoriesByIdInfoWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -428,7 +428,7 @@ namespace Velriren.Api
         {
             // The list form returns only the deserialized collection. Status and headers are
             // dropped.
-            Velriren.Client.ApiResponse<List<Velriren.Model.LegacySubCategoryInfo>> localVarResponse = GetProcurementCategoriesByParentIdSubcategoriesInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.LegacySubCategoryInfo>> localVarResponse = GetProcurementCategoriesByParentIdSubcategoriesInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -685,7 +685,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetProcurementCategoriesByParentIdSubcategoriesInfoCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the Count body.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementCategoriesByParentIdSubcategoriesInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementCategoriesByParentIdSubcategoriesInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

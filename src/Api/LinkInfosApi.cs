@@ -174,7 +174,7 @@ namespace Velriren.Api
         {
             // This returns only the deserialized body. Status and headers are dropped, so use the
             // WithHttpInfo variant when they matter.
-            ApiResponse<List<LinkInfo>> localVarResponse = GetSystemInfoLinksWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<LinkInfo>> localVarResponse = GetSystemInfoLinksWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -381,7 +381,7 @@ namespace Velriren.Api
         {
             // This returns only Data. The status code and headers remain available through the
             // WithHttpInfo variant.
-            ApiResponse<LinkInfo> localVarResponse = GetSystemInfoLinksByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<LinkInfo> localVarResponse = GetSystemInfoLinksByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -568,7 +568,7 @@ namespace Velriren.Api
         {
             // The count comes back as a Count model, not a raw number. Only its body is returned
             // here.
-            ApiResponse<Count> localVarResponse = GetSystemInfoLinksCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetSystemInfoLinksCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -738,7 +738,7 @@ namespace Velriren.Api
         public LinkResolveUrlInfo PostSystemInfoLinksByIdResolveurl(int id, string clientId, LinkResolveUrlInfo linkResolveUrlInfo, int operationIndex = 0)
         {
             // This returns only the resolved body from the response.
-            ApiResponse<LinkResolveUrlInfo> localVarResponse = PostSystemInfoLinksByIdResolveurlWithHttpInfo(id, clientId, linkResolveUrlInfo);
+            ApiResponse<LinkResolveUrlInfo> localVarResponse = PostSystemInfoLinksByIdResolveurlWithHttpInfo(id, clientId, linkResolveUrlInfo, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // The blocking form returns only Data. Status and headers, including any paging link
             // header, are available only through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<LocaleInfo>> localVarResponse = GetSystemInfoLocalesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<LocaleInfo>> localVarResponse = GetSystemInfoLocalesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -385,7 +385,7 @@ namespace Velriren.Api
         {
             // The id passes through unchanged. Only clientId is checked for null further in, and
             // id, as an int, can never be null.
-            Velriren.Client.ApiResponse<LocaleInfo> localVarResponse = GetSystemInfoLocalesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<LocaleInfo> localVarResponse = GetSystemInfoLocalesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -584,7 +584,7 @@ namespace Velriren.Api
         {
             // A count is returned as a Count object, not a number. Its Data is whatever the client
             // deserialized from the response body.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInfoLocalesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInfoLocalesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

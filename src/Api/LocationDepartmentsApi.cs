@@ -171,7 +171,7 @@ namespace Velriren.Api
     {
       // This is a thin wrapper that keeps only the deserialized body. Status code and headers are
       // discarded, so use the WithHttpInfo variant when they are needed.
-      Velriren.Client.ApiResponse<List<LocationDepartment>> localVarResponse = GetSystemLocationsByParentIdDepartmentsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+      Velriren.Client.ApiResponse<List<LocationDepartment>> localVarResponse = GetSystemLocationsByParentIdDepartmentsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
       return localVarResponse.Data;
     }
 
@@ -426,7 +426,7 @@ namespace Velriren.Api
     {
       // Only the body is kept; a missing record comes back as whatever the client deserialized,
       // unless the exception factory throws first.
-      Velriren.Client.ApiResponse<LocationDepartment> localVarResponse = GetSystemLocationsByParentIdDepartmentsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+      Velriren.Client.ApiResponse<LocationDepartment> localVarResponse = GetSystemLocationsByParentIdDepartmentsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
       return localVarResponse.Data;
     }
 
@@ -662,7 +662,7 @@ namespace Velriren.Api
     public Count GetSystemLocationsByParentIdDepartmentsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
     {
       // Only the Count body is returned; status and headers are dropped.
-      Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemLocationsByParentIdDepartmentsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+      Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemLocationsByParentIdDepartmentsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
       return localVarResponse.Data;
     }
 

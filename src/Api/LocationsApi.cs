@@ -160,7 +160,7 @@ namespace Velriren.Api
             // The response is discarded, so a successful delete returns nothing. A failure shows
             // up only as the exception ExceptionFactory produces; with a null factory, an error
             // status passes silently here.
-            DeleteSystemLocationsByIdWithHttpInfo(id, clientId);
+            DeleteSystemLocationsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. For status code and headers, use
             // GetSystemLocationsWithHttpInfo.
-            Velriren.Client.ApiResponse<List<Location>> localVarResponse = GetSystemLocationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Location>> localVarResponse = GetSystemLocationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client placed in the response. This method adds no check of its
             // own.
             return localVarResponse.Data;
@@ -568,7 +568,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized Location. GetSystemLocationsByIdWithHttpInfo also
             // exposes status and headers.
-            Velriren.Client.ApiResponse<Location> localVarResponse = GetSystemLocationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Location> localVarResponse = GetSystemLocationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check is made on Data before it is returned.
             return localVarResponse.Data;
         }
@@ -781,7 +781,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized usage list. The WithHttpInfo variant keeps status and
             // headers.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemLocationsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemLocationsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a local null check.
             return localVarResponse.Data;
         }
@@ -992,7 +992,7 @@ namespace Velriren.Api
         {
             // Returns only Data. The status and headers of "/usages/list" are available through
             // the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemLocationsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemLocationsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a local check.
             return localVarResponse.Data;
         }
@@ -1202,7 +1202,7 @@ namespace Velriren.Api
         {
             // Returns only the Count body. The status is available through
             // GetSystemLocationsCountWithHttpInfo.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemLocationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemLocationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a local check.
             return localVarResponse.Data;
         }
@@ -1398,7 +1398,7 @@ namespace Velriren.Api
         {
             // Returns the Location from the response body. Status and headers are available from
             // the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<Location> localVarResponse = PatchSystemLocationsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Location> localVarResponse = PatchSystemLocationsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Data is returned as the client produced it.
             return localVarResponse.Data;
         }
@@ -1577,7 +1577,7 @@ namespace Velriren.Api
         {
             // Returns the created Location as the server sent it back. The WithHttpInfo variant
             // also gives the status.
-            Velriren.Client.ApiResponse<Location> localVarResponse = PostSystemLocationsWithHttpInfo(clientId, location);
+            Velriren.Client.ApiResponse<Location> localVarResponse = PostSystemLocationsWithHttpInfo(clientId, location, operationIndex);
             // Data is returned as the client produced it.
             return localVarResponse.Data;
         }
@@ -1749,7 +1749,7 @@ namespace Velriren.Api
         {
             // Returns the Location after replacement. The WithHttpInfo variant also gives status
             // and headers.
-            Velriren.Client.ApiResponse<Location> localVarResponse = PutSystemLocationsByIdWithHttpInfo(id, clientId, location);
+            Velriren.Client.ApiResponse<Location> localVarResponse = PutSystemLocationsByIdWithHttpInfo(id, clientId, location, operationIndex);
             // Data is returned as the client produced it.
             return localVarResponse.Data;
         }

@@ -172,7 +172,7 @@ namespace Velriren.Api
             // This void wrapper drops the ApiResponse, so success is signalled only by the absence
             // of an exception. Status code and headers are available only from the WithHttpInfo
             // variant.
-            DeleteSystemContactsyncMonitoringTypeByIdWithHttpInfo(id, clientId);
+            DeleteSystemContactsyncMonitoringTypeByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -264,7 +264,7 @@ namespace Velriren.Api
             // Only Data is returned, so the X-Next-Page-ID header that drives pageId paging is not
             // visible to callers of this method. ID-based paging needs the full response from the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<M365ContactSyncMonitoring>> localVarResponse = GetSystemContactsyncMonitoringWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<M365ContactSyncMonitoring>> localVarResponse = GetSystemContactsyncMonitoringWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -366,8 +366,7 @@ namespace Velriren.Api
             // Operation name for the list call. It must stay distinct from the count and
             // single-item names so each request stays identifiable by operation.
             localVarRequestOptions.Operation = "M365ContactSyncMonitoringsApi.GetSystemContactsyncMonitoring";
-            // Stored as passed. The synchronous wrapper above calls this method without an index
-            // argument.
+            // Stored as passed.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -405,7 +404,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Whether an unknown id ends as an exception or as a returned
             // response depends on the exception factory in use.
-            Velriren.Client.ApiResponse<M365ContactSyncMonitoring> localVarResponse = GetSystemContactsyncMonitoringByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<M365ContactSyncMonitoring> localVarResponse = GetSystemContactsyncMonitoringByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -531,7 +530,7 @@ namespace Velriren.Api
         {
             // Only the Count model is returned. conditions is the one parameter documented as
             // affecting the result; the others are forwarded but documented as unsupported.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemContactsyncMonitoringCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemContactsyncMonitoringCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -659,7 +658,7 @@ namespace Velriren.Api
         {
             // Takes no id. The path is fixed, so for a given clientId this always addresses the
             // same resource.
-            Velriren.Client.ApiResponse<M365ContactSyncMonitoring> localVarResponse = GetSystemContactsyncMonitoringNotificationtypeWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<M365ContactSyncMonitoring> localVarResponse = GetSystemContactsyncMonitoringNotificationtypeWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -782,7 +781,7 @@ namespace Velriren.Api
         {
             // Shares its path with DeleteSystemContactsyncMonitoringTypeById and differs only in
             // using GET, so a type id valid for one is meant for the other.
-            Velriren.Client.ApiResponse<M365ContactSyncMonitoring> localVarResponse = GetSystemContactsyncMonitoringTypeByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<M365ContactSyncMonitoring> localVarResponse = GetSystemContactsyncMonitoringTypeByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -899,7 +898,7 @@ namespace Velriren.Api
         {
             // Patch and Post both target "/system/contactsync/monitoring/" and differ only in HTTP
             // method.
-            Velriren.Client.ApiResponse<M365ContactSyncMonitoring> localVarResponse = PatchSystemContactsyncMonitoringWithHttpInfo(clientId);
+            Velriren.Client.ApiResponse<M365ContactSyncMonitoring> localVarResponse = PatchSystemContactsyncMonitoringWithHttpInfo(clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -970,7 +969,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; headers and status of the POST are visible only through the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<M365ContactSyncMonitoring> localVarResponse = PostSystemContactsyncMonitoringWithHttpInfo(clientId);
+            Velriren.Client.ApiResponse<M365ContactSyncMonitoring> localVarResponse = PostSystemContactsyncMonitoringWithHttpInfo(clientId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteCompanyM365contactsyncProperty(string clientId, int operationIndex = 0)
         {
-            DeleteCompanyM365contactsyncPropertyWithHttpInfo(clientId);
+            DeleteCompanyM365contactsyncPropertyWithHttpInfo(clientId, operationIndex);
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace Velriren.Api
         /// <returns>M365ContactSyncProperty</returns>
         public Velriren.Model.M365ContactSyncProperty GetCompanyM365contactsyncByIdProperty(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.M365ContactSyncProperty> localVarResponse = GetCompanyM365contactsyncByIdPropertyWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.M365ContactSyncProperty> localVarResponse = GetCompanyM365contactsyncByIdPropertyWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Use the WithHttpInfo variant to see the
             // status code and headers.
             return localVarResponse.Data;
@@ -509,7 +509,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Velriren.Model.Count GetCompanyM365contactsyncPropertyCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyM365contactsyncPropertyCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyM365contactsyncPropertyCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This returns the count model, not a plain number.
             return localVarResponse.Data;
         }
@@ -695,7 +695,7 @@ namespace Velriren.Api
         /// <returns>List&lt;M365ContactSyncProperty&gt;</returns>
         public List<Velriren.Model.M365ContactSyncProperty> GetCompanyM365contactsyncPropertyExcluded(string clientId, int id, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Velriren.Model.M365ContactSyncProperty>> localVarResponse = GetCompanyM365contactsyncPropertyExcludedWithHttpInfo(clientId, id, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.M365ContactSyncProperty>> localVarResponse = GetCompanyM365contactsyncPropertyExcludedWithHttpInfo(clientId, id, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This returns the list body. It may be empty when nothing matches the filters.
             return localVarResponse.Data;
         }
@@ -887,7 +887,7 @@ namespace Velriren.Api
         /// <returns>List&lt;M365ContactSyncProperty&gt;</returns>
         public List<Velriren.Model.M365ContactSyncProperty> GetCompanyM365contactsyncPropertyIncluded(string clientId, int id, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Velriren.Model.M365ContactSyncProperty>> localVarResponse = GetCompanyM365contactsyncPropertyIncludedWithHttpInfo(clientId, id, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.M365ContactSyncProperty>> localVarResponse = GetCompanyM365contactsyncPropertyIncludedWithHttpInfo(clientId, id, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This uses the same list shape as the excluded listing, only with a different route.
             return localVarResponse.Data;
         }
@@ -1069,7 +1069,7 @@ namespace Velriren.Api
         /// <returns>M365ContactSyncProperty</returns>
         public Velriren.Model.M365ContactSyncProperty PostCompanyM365contactsyncProperty(string clientId, Velriren.Model.M365ContactSyncProperty m365ContactSyncProperty, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.M365ContactSyncProperty> localVarResponse = PostCompanyM365contactsyncPropertyWithHttpInfo(clientId, m365ContactSyncProperty);
+            Velriren.Client.ApiResponse<Velriren.Model.M365ContactSyncProperty> localVarResponse = PostCompanyM365contactsyncPropertyWithHttpInfo(clientId, m365ContactSyncProperty, operationIndex);
             return localVarResponse.Data;
         }
 

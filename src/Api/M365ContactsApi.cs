@@ -168,9 +168,8 @@ namespace Velriren.Api
         public List<M365Contact> GetCompanyM365contact(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Unwraps to Data only. Status code and headers are dropped, so callers needing them
-            // must use the WithHttpInfo variant. The operationIndex argument is not forwarded
-            // here.
-            Velriren.Client.ApiResponse<List<M365Contact>> localVarResponse = GetCompanyM365contactWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // must use the WithHttpInfo variant.
+            Velriren.Client.ApiResponse<List<M365Contact>> localVarResponse = GetCompanyM365contactWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // If the exception factory chose not to throw, Data can be null or empty for a failed
             // call, and that is what the caller receives.
             return localVarResponse.Data;
@@ -282,8 +281,7 @@ namespace Velriren.Api
             // The operation name is fixed per endpoint, and the async variant sets the same
             // string. Both paths therefore identify themselves identically to the client layer.
             localVarRequestOptions.Operation = "M365ContactsApi.GetCompanyM365contact";
-            // Carried through unchanged with the request options. Callers of the unwrapping
-            // overloads always get the default of 0.
+            // Carried through unchanged with the request options.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -326,8 +324,8 @@ namespace Velriren.Api
             // ConfigureAwait(false) keeps the continuation off any captured synchronization
             // context, which avoids deadlocks when a caller blocks on the task.
             Velriren.Client.ApiResponse<List<M365Contact>> localVarResponse = await GetCompanyM365contactWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
-            // Same unwrapping as the blocking overload. Unlike that one, this path does forward
-            // operationIndex and the cancellation token.
+            // Same unwrapping as the blocking overload. This path forwards operationIndex and the
+            // cancellation token.
             return localVarResponse.Data;
         }
 
@@ -457,8 +455,8 @@ namespace Velriren.Api
         public M365Contact GetCompanyM365contactById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The id and clientId are forwarded positionally. Reordering the parameter list would
-            // silently swap the arguments. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<M365Contact> localVarResponse = GetCompanyM365contactByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // silently swap the arguments.
+            Velriren.Client.ApiResponse<M365Contact> localVarResponse = GetCompanyM365contactByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the factory let a failed response through, for example when no
             // contact has that id.
             return localVarResponse.Data;
@@ -712,8 +710,8 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetCompanyM365contactCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Returns only the Count model. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyM365contactCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Returns only the Count model.
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyM365contactCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null if a failed response was not converted into an exception.
             return localVarResponse.Data;
         }
@@ -836,7 +834,7 @@ namespace Velriren.Api
         /// <returns>Task of Count</returns>
         public async System.Threading.Tasks.Task<Count> GetCompanyM365contactCountAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // Forwards operationIndex and the cancellation token, unlike the blocking wrapper.
+            // Forwards operationIndex and the cancellation token.
             Velriren.Client.ApiResponse<Count> localVarResponse = await GetCompanyM365contactCountWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // This may be null when the factory did not throw on a failed response.
             return localVarResponse.Data;

@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are dropped, so a
             // caller who needs them must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = DeleteSystemMembersByParentIdManagedDeviceAccountsBulkWithHttpInfo(parentId, clientId, idCollection);
+            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = DeleteSystemMembersByParentIdManagedDeviceAccountsBulkWithHttpInfo(parentId, clientId, idCollection, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -352,7 +352,7 @@ namespace Velriren.Api
         {
             // Only the body list is returned. Paging information the server sends in headers is
             // discarded here and is available only through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ManagedDeviceAccount>> localVarResponse = GetSystemMembersByParentIdManagedDeviceAccountsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ManagedDeviceAccount>> localVarResponse = GetSystemMembersByParentIdManagedDeviceAccountsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -479,8 +479,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;ManagedDeviceAccount&gt;</returns>
         public async System.Threading.Tasks.Task<System.Collections.Generic.List<Velriren.Model.ManagedDeviceAccount>> GetSystemMembersByParentIdManagedDeviceAccountsAsync(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // Unlike the blocking wrapper, this form forwards operationIndex and the token to the
-            // WithHttpInfo call.
+            // This form forwards operationIndex and the token to the WithHttpInfo call.
             Velriren.Client.ApiResponse<List<Velriren.Model.ManagedDeviceAccount>> localVarResponse = await GetSystemMembersByParentIdManagedDeviceAccountsWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -594,7 +593,7 @@ namespace Velriren.Api
         {
             // This returns only the bulk result body. Per-item outcomes are in that result, not in
             // the HTTP status.
-            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = PutSystemMembersByParentIdManagedDeviceAccountsBulkWithHttpInfo(parentId, clientId, managedDeviceAccount);
+            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = PutSystemMembersByParentIdManagedDeviceAccountsBulkWithHttpInfo(parentId, clientId, managedDeviceAccount, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -184,7 +184,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are available
             // through the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationCrossReference> localVarResponse = DeleteCompanyManagedDevicesIntegrationsByParentIdCrossReferencesByIdWithHttpInfo(id, parentId, clientId);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationCrossReference> localVarResponse = DeleteCompanyManagedDevicesIntegrationsByParentIdCrossReferencesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -355,7 +355,7 @@ namespace Velriren.Api
         {
             // Only the list is returned. Status code and headers are dropped, so use the
             // WithHttpInfo variant when they are needed.
-            Velriren.Client.ApiResponse<List<ManagedDevicesIntegrationCrossReference>> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdCrossReferencesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ManagedDevicesIntegrationCrossReference>> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdCrossReferencesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -580,7 +580,7 @@ namespace Velriren.Api
         public ManagedDevicesIntegrationCrossReference GetCompanyManagedDevicesIntegrationsByParentIdCrossReferencesById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the record is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationCrossReference> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdCrossReferencesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationCrossReference> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdCrossReferencesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -797,7 +797,7 @@ namespace Velriren.Api
         public Count GetCompanyManagedDevicesIntegrationsByParentIdCrossReferencesCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Count object is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdCrossReferencesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdCrossReferencesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1001,7 +1001,7 @@ namespace Velriren.Api
         public ManagedDevicesIntegrationCrossReference PatchCompanyManagedDevicesIntegrationsByParentIdCrossReferencesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated record from the response body is returned.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationCrossReference> localVarResponse = PatchCompanyManagedDevicesIntegrationsByParentIdCrossReferencesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationCrossReference> localVarResponse = PatchCompanyManagedDevicesIntegrationsByParentIdCrossReferencesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1172,7 +1172,7 @@ namespace Velriren.Api
         {
             // This returns the record from the response body, which can differ from the object
             // that was sent.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationCrossReference> localVarResponse = PostCompanyManagedDevicesIntegrationsByParentIdCrossReferencesWithHttpInfo(parentId, clientId, managedDevicesIntegrationCrossReference);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationCrossReference> localVarResponse = PostCompanyManagedDevicesIntegrationsByParentIdCrossReferencesWithHttpInfo(parentId, clientId, managedDevicesIntegrationCrossReference, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1331,7 +1331,7 @@ namespace Velriren.Api
         public ManagedDevicesIntegrationCrossReference PutCompanyManagedDevicesIntegrationsByParentIdCrossReferencesById(int id, int parentId, string clientId, ManagedDevicesIntegrationCrossReference managedDevicesIntegrationCrossReference, int operationIndex = 0)
         {
             // This returns the record from the response body.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationCrossReference> localVarResponse = PutCompanyManagedDevicesIntegrationsByParentIdCrossReferencesByIdWithHttpInfo(id, parentId, clientId, managedDevicesIntegrationCrossReference);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationCrossReference> localVarResponse = PutCompanyManagedDevicesIntegrationsByParentIdCrossReferencesByIdWithHttpInfo(id, parentId, clientId, managedDevicesIntegrationCrossReference, operationIndex);
             return localVarResponse.Data;
         }
 

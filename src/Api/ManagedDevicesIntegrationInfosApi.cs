@@ -196,7 +196,7 @@ namespace Velriren.Api
         {
             // The convenience method throws away the status code and headers and returns only the
             // deserialized body. Use the WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationInfo> localVarResponse = GetCompanyManagedDevicesIntegrationsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationInfo> localVarResponse = GetCompanyManagedDevicesIntegrationsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. If the exception factory did not throw for
             // a response with no usable body, this value can be null.
             return localVarResponse.Data;
@@ -304,9 +304,7 @@ namespace Velriren.Api
             // Operation and OperationIndex label the request for the client layer. The operation
             // string must match this method's name for anything that keys off it.
             localVarRequestOptions.Operation = "ManagedDevicesIntegrationInfosApi.GetCompanyManagedDevicesIntegrationsByIdInfo";
-            // The WithHttpInfo method records the operationIndex it was given. The non-HttpInfo
-            // synchronous wrappers do not forward their own value, so requests made through them
-            // carry the default of 0.
+            // The WithHttpInfo method records the operationIndex it was given.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -450,8 +448,8 @@ namespace Velriren.Api
             // This is the same operation label as the synchronous variant, so anything keyed by
             // operation name treats both paths the same.
             localVarRequestOptions.Operation = "ManagedDevicesIntegrationInfosApi.GetCompanyManagedDevicesIntegrationsByIdInfo";
-            // The async wrapper does forward operationIndex, so the value the caller passed is the
-            // one recorded here.
+            // The async wrapper forwards operationIndex, so the value the caller passed is the one
+            // recorded here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -490,7 +488,7 @@ namespace Velriren.Api
         public List<ManagedDevicesIntegrationInfo> GetCompanyManagedDevicesIntegrationsInfo(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The list body is returned without its status or headers.
-            Velriren.Client.ApiResponse<List<ManagedDevicesIntegrationInfo>> localVarResponse = GetCompanyManagedDevicesIntegrationsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ManagedDevicesIntegrationInfo>> localVarResponse = GetCompanyManagedDevicesIntegrationsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Whether an empty result comes back as an empty list or as null depends on
             // deserialization of the response.
             return localVarResponse.Data;
@@ -580,8 +578,6 @@ namespace Velriren.Api
             // This operation name differs from the single-record and count operations so that each
             // one can be told apart.
             localVarRequestOptions.Operation = "ManagedDevicesIntegrationInfosApi.GetCompanyManagedDevicesIntegrationsInfo";
-            // When called through GetCompanyManagedDevicesIntegrationsInfo, this is always 0
-            // because that wrapper does not pass its operationIndex.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -745,8 +741,8 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetCompanyManagedDevicesIntegrationsInfoCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // Only the Count body is returned, and operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagedDevicesIntegrationsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Only the Count body is returned.
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagedDevicesIntegrationsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data holds the deserialized Count object.
             return localVarResponse.Data;
         }
@@ -834,7 +830,6 @@ namespace Velriren.Api
 
             // This is a distinct operation label for the count.
             localVarRequestOptions.Operation = "ManagedDevicesIntegrationInfosApi.GetCompanyManagedDevicesIntegrationsInfoCount";
-            // When called through the non-HttpInfo wrapper, this is always 0.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request

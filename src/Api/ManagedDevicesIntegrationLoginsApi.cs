@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body; status and headers are discarded. A failure
             // still reaches the caller as the exception the factory builds inside WithHttpInfo.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationLogin> localVarResponse = DeleteCompanyManagedDevicesIntegrationsByParentIdLoginsByIdWithHttpInfo(id, parentId, clientId);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationLogin> localVarResponse = DeleteCompanyManagedDevicesIntegrationsByParentIdLoginsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -353,7 +353,7 @@ namespace Velriren.Api
         public List<ManagedDevicesIntegrationLogin> GetCompanyManagedDevicesIntegrationsByParentIdLogins(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns just the list from the response body; status and headers are discarded.
-            Velriren.Client.ApiResponse<List<ManagedDevicesIntegrationLogin>> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdLoginsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ManagedDevicesIntegrationLogin>> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdLoginsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -606,7 +606,7 @@ namespace Velriren.Api
         public ManagedDevicesIntegrationLogin GetCompanyManagedDevicesIntegrationsByParentIdLoginsById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the single deserialized login; status and headers are discarded.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationLogin> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdLoginsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationLogin> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdLoginsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -853,7 +853,7 @@ namespace Velriren.Api
         public Count GetCompanyManagedDevicesIntegrationsByParentIdLoginsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the Count body; status and headers are discarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdLoginsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdLoginsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1082,7 +1082,7 @@ namespace Velriren.Api
         {
             // Returns the login as the service sends it back after the patch; status and headers
             // are discarded.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationLogin> localVarResponse = PatchCompanyManagedDevicesIntegrationsByParentIdLoginsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationLogin> localVarResponse = PatchCompanyManagedDevicesIntegrationsByParentIdLoginsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1248,7 +1248,7 @@ namespace Velriren.Api
         {
             // Returns the created login as the service reports it; status and headers are
             // discarded.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationLogin> localVarResponse = PostCompanyManagedDevicesIntegrationsByParentIdLoginsWithHttpInfo(parentId, clientId, managedDevicesIntegrationLogin);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationLogin> localVarResponse = PostCompanyManagedDevicesIntegrationsByParentIdLoginsWithHttpInfo(parentId, clientId, managedDevicesIntegrationLogin, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1408,7 +1408,7 @@ namespace Velriren.Api
         {
             // Returns the updated login as the service reports it; status and headers are
             // discarded.
-            Velriren.Client.ApiResponse<ManagedDevicesIntegrationLogin> localVarResponse = PutCompanyManagedDevicesIntegrationsByParentIdLoginsByIdWithHttpInfo(id, parentId, clientId, managedDevicesIntegrationLogin);
+            Velriren.Client.ApiResponse<ManagedDevicesIntegrationLogin> localVarResponse = PutCompanyManagedDevicesIntegrationsByParentIdLoginsByIdWithHttpInfo(id, parentId, clientId, managedDevicesIntegrationLogin, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -162,7 +162,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are dropped, and on
             // a delete the body may be empty, so the result can be null.
-            ApiResponse<Model.ManagedDevicesIntegrationNotification> localVarResponse = DeleteCompanyManagedDevicesIntegrationsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId);
+            ApiResponse<Model.ManagedDevicesIntegrationNotification> localVarResponse = DeleteCompanyManagedDevicesIntegrationsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -331,7 +331,7 @@ namespace Velriren.Api
         {
             // Status and headers are dropped; only the list is returned. If the body is empty the
             // list may be null.
-            ApiResponse<List<Model.ManagedDevicesIntegrationNotification>> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<Model.ManagedDevicesIntegrationNotification>> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -554,7 +554,7 @@ namespace Velriren.Api
             // A single item is requested by id, yet the same filter, order, field and paging
             // options are accepted and sent. Most useful here is fields, which limits the returned
             // properties.
-            ApiResponse<Model.ManagedDevicesIntegrationNotification> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Model.ManagedDevicesIntegrationNotification> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned. A null result can come from an empty body.
             return localVarResponse.Data;
         }
@@ -769,7 +769,7 @@ namespace Velriren.Api
         public Model.Count GetCompanyManagedDevicesIntegrationsByParentIdNotificationsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count model only, with status and headers dropped.
-            ApiResponse<Model.Count> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Model.Count> localVarResponse = GetCompanyManagedDevicesIntegrationsByParentIdNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -972,7 +972,7 @@ namespace Velriren.Api
         public Model.ManagedDevicesIntegrationNotification PatchCompanyManagedDevicesIntegrationsByParentIdNotificationsById(int id, int parentId, string clientId, List<Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns only the updated model from the response body.
-            ApiResponse<Model.ManagedDevicesIntegrationNotification> localVarResponse = PatchCompanyManagedDevicesIntegrationsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            ApiResponse<Model.ManagedDevicesIntegrationNotification> localVarResponse = PatchCompanyManagedDevicesIntegrationsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1135,7 +1135,7 @@ namespace Velriren.Api
         public Model.ManagedDevicesIntegrationNotification PostCompanyManagedDevicesIntegrationsByParentIdNotifications(int parentId, string clientId, Model.ManagedDevicesIntegrationNotification managedDevicesIntegrationNotification, int operationIndex = 0)
         {
             // Returns only the created model as the service sent it back.
-            ApiResponse<Model.ManagedDevicesIntegrationNotification> localVarResponse = PostCompanyManagedDevicesIntegrationsByParentIdNotificationsWithHttpInfo(parentId, clientId, managedDevicesIntegrationNotification);
+            ApiResponse<Model.ManagedDevicesIntegrationNotification> localVarResponse = PostCompanyManagedDevicesIntegrationsByParentIdNotificationsWithHttpInfo(parentId, clientId, managedDevicesIntegrationNotification, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1291,7 +1291,7 @@ namespace Velriren.Api
         public Model.ManagedDevicesIntegrationNotification PutCompanyManagedDevicesIntegrationsByParentIdNotificationsById(int id, int parentId, string clientId, Model.ManagedDevicesIntegrationNotification managedDevicesIntegrationNotification, int operationIndex = 0)
         {
             // Returns only the replaced model from the response body.
-            ApiResponse<Model.ManagedDevicesIntegrationNotification> localVarResponse = PutCompanyManagedDevicesIntegrationsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, managedDevicesIntegrationNotification);
+            ApiResponse<Model.ManagedDevicesIntegrationNotification> localVarResponse = PutCompanyManagedDevicesIntegrationsByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, managedDevicesIntegrationNotification, operationIndex);
             return localVarResponse.Data;
         }
 

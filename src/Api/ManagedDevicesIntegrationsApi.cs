@@ -182,7 +182,7 @@ namespace Velriren.Api
              // The ApiResponse is discarded, so a failed delete can only surface as an exception
              // from the call below. With ExceptionFactory set to null, a rejected delete returns
              // normally and the caller cannot tell it from success.
-             DeleteCompanyManagedDevicesIntegrationsByIdWithHttpInfo(id, clientId);
+             DeleteCompanyManagedDevicesIntegrationsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Anything else in the response, such as the
             // Link headers the pageId description refers to, needs the WithHttpInfo overload.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ManagedDevicesIntegration>> localVarResponse = GetCompanyManagedDevicesIntegrationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ManagedDevicesIntegration>> localVarResponse = GetCompanyManagedDevicesIntegrationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized, and this method adds no check for a
             // missing body.
             return localVarResponse.Data;
@@ -589,7 +589,7 @@ namespace Velriren.Api
             // The single-record read accepts the same filter and paging values as the list call.
             // They are all forwarded, and their meaning on a single-record path is left to the
             // server.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagedDevicesIntegration> localVarResponse = GetCompanyManagedDevicesIntegrationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagedDevicesIntegration> localVarResponse = GetCompanyManagedDevicesIntegrationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -802,7 +802,7 @@ namespace Velriren.Api
         {
             // Only the deserialized list is returned. The usage records belong to the integration
             // whose id is placed in the path.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyManagedDevicesIntegrationsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyManagedDevicesIntegrationsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1010,7 +1010,7 @@ namespace Velriren.Api
             // UsagesList has the same parameters and return type as the usages call, but its path
             // ends in /usages/list. The two are separate operations, each with its own operation
             // name.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyManagedDevicesIntegrationsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyManagedDevicesIntegrationsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1213,7 +1213,7 @@ namespace Velriren.Api
         {
             // This returns the Count model from the body rather than a plain number, so callers
             // read the total from that object.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyManagedDevicesIntegrationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyManagedDevicesIntegrationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1406,7 +1406,7 @@ namespace Velriren.Api
         {
             // The updated record from the response body is returned, not the operation list that
             // was sent.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagedDevicesIntegration> localVarResponse = PatchCompanyManagedDevicesIntegrationsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagedDevicesIntegration> localVarResponse = PatchCompanyManagedDevicesIntegrationsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1565,7 +1565,7 @@ namespace Velriren.Api
         {
             // The integration as returned by the server is returned, not the object that was
             // passed in.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagedDevicesIntegration> localVarResponse = PostCompanyManagedDevicesIntegrationsWithHttpInfo(clientId, managedDevicesIntegration);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagedDevicesIntegration> localVarResponse = PostCompanyManagedDevicesIntegrationsWithHttpInfo(clientId, managedDevicesIntegration, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1714,7 +1714,7 @@ namespace Velriren.Api
         public Velriren.Model.ManagedDevicesIntegration PutCompanyManagedDevicesIntegrationsById(int id, string clientId, Velriren.Model.ManagedDevicesIntegration managedDevicesIntegration, int operationIndex = 0)
         {
             // The object as returned by the server after the replace is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagedDevicesIntegration> localVarResponse = PutCompanyManagedDevicesIntegrationsByIdWithHttpInfo(id, clientId, managedDevicesIntegration);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagedDevicesIntegration> localVarResponse = PutCompanyManagedDevicesIntegrationsByIdWithHttpInfo(id, clientId, managedDevicesIntegration, operationIndex);
             return localVarResponse.Data;
         }
 

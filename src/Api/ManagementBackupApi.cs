@@ -150,7 +150,7 @@ namespace Velriren.Api
         {
             // The response is discarded here. Failures still surface because the WithHttpInfo call
             // throws whatever the exception factory returns.
-            DeleteCompanyManagementBackupsByIdWithHttpInfo(id, clientId);
+            DeleteCompanyManagementBackupsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -302,8 +302,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ManagementBackup&gt;</returns>
         public List<ManagementBackup> GetCompanyManagementBackups(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Only the first nine arguments are forwarded here.
-            Velriren.Client.ApiResponse<List<ManagementBackup>> localVarResponse = GetCompanyManagementBackupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ManagementBackup>> localVarResponse = GetCompanyManagementBackupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data holds the deserialized list. Any error status has already been turned into an
             // exception by the WithHttpInfo call.
             return localVarResponse.Data;
@@ -499,8 +498,7 @@ namespace Velriren.Api
         /// <returns>ManagementBackup</returns>
         public ManagementBackup GetCompanyManagementBackupsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Only the first ten arguments are forwarded here.
-            Velriren.Client.ApiResponse<ManagementBackup> localVarResponse = GetCompanyManagementBackupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ManagementBackup> localVarResponse = GetCompanyManagementBackupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the single deserialized record. Its fields depend on the fields filter if
             // one was given.
             return localVarResponse.Data;
@@ -694,8 +692,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetCompanyManagementBackupsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Only the first nine arguments are forwarded here.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagementBackupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagementBackupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Count wraps the number of matching records rather than the records themselves.
             return localVarResponse.Data;
         }
@@ -877,8 +874,7 @@ namespace Velriren.Api
         /// <returns>ManagementBackup</returns>
         public ManagementBackup PatchCompanyManagementBackupsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // Only the first three arguments are forwarded here.
-            Velriren.Client.ApiResponse<ManagementBackup> localVarResponse = PatchCompanyManagementBackupsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ManagementBackup> localVarResponse = PatchCompanyManagementBackupsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1023,8 +1019,7 @@ namespace Velriren.Api
         /// <returns>ManagementBackup</returns>
         public ManagementBackup PostCompanyManagementBackups(string clientId, ManagementBackup managementBackup, int operationIndex = 0)
         {
-            // Only the first two arguments are forwarded here.
-            Velriren.Client.ApiResponse<ManagementBackup> localVarResponse = PostCompanyManagementBackupsWithHttpInfo(clientId, managementBackup);
+            Velriren.Client.ApiResponse<ManagementBackup> localVarResponse = PostCompanyManagementBackupsWithHttpInfo(clientId, managementBackup, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1165,8 +1160,7 @@ namespace Velriren.Api
         /// <returns>ManagementBackup</returns>
         public ManagementBackup PutCompanyManagementBackupsById(int id, string clientId, ManagementBackup managementBackup, int operationIndex = 0)
         {
-            // Only the first three arguments are forwarded here.
-            Velriren.Client.ApiResponse<ManagementBackup> localVarResponse = PutCompanyManagementBackupsByIdWithHttpInfo(id, clientId, managementBackup);
+            Velriren.Client.ApiResponse<ManagementBackup> localVarResponse = PutCompanyManagementBackupsByIdWithHttpInfo(id, clientId, managementBackup, operationIndex);
             return localVarResponse.Data;
         }
 

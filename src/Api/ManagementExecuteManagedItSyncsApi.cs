@@ -152,7 +152,7 @@ namespace Velriren.Api
         /// <returns>SuccessResponse</returns>
         public SuccessResponse PostCompanyManagementByIdExecuteManagedItSync(int id, string clientId, int operationIndex = 0)
         {
-            ApiResponse<SuccessResponse> localVarResponse = PostCompanyManagementByIdExecuteManagedItSyncWithHttpInfo(id, clientId);
+            ApiResponse<SuccessResponse> localVarResponse = PostCompanyManagementByIdExecuteManagedItSyncWithHttpInfo(id, clientId, operationIndex);
             // Only the deserialized body is returned; status code and headers are available
             // through the WithHttpInfo variant.
             return localVarResponse.Data;

@@ -169,7 +169,7 @@ namespace Velriren.Api
             // Returns only the deserialized body; the status code and headers are dropped. Use the
             // WithHttpInfo variant to see them. Failures still surface as exceptions thrown from
             // that call.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter> localVarResponse = DeleteCompanyManagementItSolutionsByParentIdManagementProductsByIdWithHttpInfo(id, parentId, clientId);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter> localVarResponse = DeleteCompanyManagementItSolutionsByParentIdManagementProductsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -346,7 +346,7 @@ namespace Velriren.Api
         {
             // Returns only the list. Optional filters left null are not sent at all, and the
             // service applies its own defaults.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter>> localVarResponse = GetCompanyManagementItSolutionsByParentIdManagementProductsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter>> localVarResponse = GetCompanyManagementItSolutionsByParentIdManagementProductsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -567,7 +567,7 @@ namespace Velriren.Api
             // The single-record read accepts the same filter and paging options as the list call,
             // and all of them are forwarded. Their effect on a single record is decided by the
             // service.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter> localVarResponse = GetCompanyManagementItSolutionsByParentIdManagementProductsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter> localVarResponse = GetCompanyManagementItSolutionsByParentIdManagementProductsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -783,7 +783,7 @@ namespace Velriren.Api
         {
             // Returns only the Count model. Filters left null are omitted, so the count covers
             // whatever the service matches by default.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyManagementItSolutionsByParentIdManagementProductsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyManagementItSolutionsByParentIdManagementProductsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -987,7 +987,7 @@ namespace Velriren.Api
         {
             // The body is a list of patch operations. A null list is rejected before any request
             // is made, but an empty list passes the check and is sent.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter> localVarResponse = PatchCompanyManagementItSolutionsByParentIdManagementProductsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter> localVarResponse = PatchCompanyManagementItSolutionsByParentIdManagementProductsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1154,7 +1154,7 @@ namespace Velriren.Api
         public Velriren.Model.ManagementItSolutionAgreementInterfaceParameter PostCompanyManagementItSolutionsByParentIdManagementProducts(int parentId, string clientId, Velriren.Model.ManagementItSolutionAgreementInterfaceParameter managementItSolutionAgreementInterfaceParameter, int operationIndex = 0)
         {
             // A create sends the whole record. Returns only the record from the response body.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter> localVarResponse = PostCompanyManagementItSolutionsByParentIdManagementProductsWithHttpInfo(parentId, clientId, managementItSolutionAgreementInterfaceParameter);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter> localVarResponse = PostCompanyManagementItSolutionsByParentIdManagementProductsWithHttpInfo(parentId, clientId, managementItSolutionAgreementInterfaceParameter, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1316,7 +1316,7 @@ namespace Velriren.Api
         {
             // A replace sends the whole record to the path named by id and parentId. Returns only
             // the record from the response body.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter> localVarResponse = PutCompanyManagementItSolutionsByParentIdManagementProductsByIdWithHttpInfo(id, parentId, clientId, managementItSolutionAgreementInterfaceParameter);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolutionAgreementInterfaceParameter> localVarResponse = PutCompanyManagementItSolutionsByParentIdManagementProductsByIdWithHttpInfo(id, parentId, clientId, managementItSolutionAgreementInterfaceParameter, operationIndex);
             return localVarResponse.Data;
         }
 

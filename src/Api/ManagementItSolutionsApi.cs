@@ -177,7 +177,7 @@ namespace Velriren.Api
         {
             // The response is discarded; failures surface only as exceptions raised during the
             // call. When the factory raises nothing, an error status passes unnoticed here.
-            DeleteCompanyManagementItSolutionsByIdWithHttpInfo(id, clientId);
+            DeleteCompanyManagementItSolutionsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -318,8 +318,7 @@ namespace Velriren.Api
 
             // Same label as the synchronous delete; the two forms are not told apart by Operation.
             localVarRequestOptions.Operation = "ManagementItSolutionsApi.DeleteCompanyManagementItSolutionsById";
-            // Unlike the synchronous wrapper's call, the async wrapper passes its operationIndex
-            // through to here.
+            // The async wrapper passes its operationIndex through to here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -359,7 +358,7 @@ namespace Velriren.Api
         {
             // Only Data is handed back. Status code and headers are dropped; the WithHttpInfo
             // overload exposes them.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ManagementItSolution>> localVarResponse = GetCompanyManagementItSolutionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ManagementItSolution>> localVarResponse = GetCompanyManagementItSolutionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client produced for the body. No null or empty check is made
             // here.
             return localVarResponse.Data;
@@ -448,8 +447,6 @@ namespace Velriren.Api
 
             // Names the list operation; the count and by-id reads carry their own labels.
             localVarRequestOptions.Operation = "ManagementItSolutionsApi.GetCompanyManagementItSolutions";
-            // The synchronous wrapper does not forward its own index argument, so calls through it
-            // arrive here with the default of 0.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -605,7 +602,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; a not-found or error status that the factory lets through
             // yields whatever Data holds.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolution> localVarResponse = GetCompanyManagementItSolutionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolution> localVarResponse = GetCompanyManagementItSolutionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check; a record that was not returned comes back as null.
             return localVarResponse.Data;
         }
@@ -689,7 +686,6 @@ namespace Velriren.Api
 
             // Label for the by-id fetch; distinct from the list label.
             localVarRequestOptions.Operation = "ManagementItSolutionsApi.GetCompanyManagementItSolutionsById";
-            // Synchronous callers reach this with 0, because the wrapper passes no index.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -848,7 +844,7 @@ namespace Velriren.Api
         public List<Velriren.Model.Usage> GetCompanyManagementItSolutionsByIdUsages(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Reads /usages for the given record and returns only the list.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyManagementItSolutionsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyManagementItSolutionsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No empty-list default; null is passed back unchanged.
             return localVarResponse.Data;
         }
@@ -929,7 +925,6 @@ namespace Velriren.Api
 
             // Names the usages read; the /usages/list read has its own label.
             localVarRequestOptions.Operation = "ManagementItSolutionsApi.GetCompanyManagementItSolutionsByIdUsages";
-            // Reached with 0 from the synchronous wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1088,7 +1083,7 @@ namespace Velriren.Api
         {
             // Reads /usages/list, a separate path from /usages, though both are typed as lists of
             // Usage.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyManagementItSolutionsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetCompanyManagementItSolutionsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only Data; status is dropped.
             return localVarResponse.Data;
         }
@@ -1168,7 +1163,6 @@ namespace Velriren.Api
 
             // A label distinct from the /usages read, so the two can be told apart.
             localVarRequestOptions.Operation = "ManagementItSolutionsApi.GetCompanyManagementItSolutionsByIdUsagesList";
-            // Reached with 0 from the synchronous wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1325,7 +1319,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetCompanyManagementItSolutionsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the Count model; status and headers are dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyManagementItSolutionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyManagementItSolutionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Null Data passes through unchanged.
             return localVarResponse.Data;
         }
@@ -1403,7 +1397,6 @@ namespace Velriren.Api
 
             // The label for the count read.
             localVarRequestOptions.Operation = "ManagementItSolutionsApi.GetCompanyManagementItSolutionsCount";
-            // Reached with 0 from the synchronous wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1550,7 +1543,7 @@ namespace Velriren.Api
         public Velriren.Model.ManagementItSolution PatchCompanyManagementItSolutionsById(int id, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the record as the server sent it after the patch; status is dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolution> localVarResponse = PatchCompanyManagementItSolutionsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolution> localVarResponse = PatchCompanyManagementItSolutionsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Null Data passes through unchanged.
             return localVarResponse.Data;
         }
@@ -1606,7 +1599,6 @@ namespace Velriren.Api
 
             // The label for the patch operation.
             localVarRequestOptions.Operation = "ManagementItSolutionsApi.PatchCompanyManagementItSolutionsById";
-            // Reached with 0 from the synchronous wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1725,7 +1717,7 @@ namespace Velriren.Api
         public Velriren.Model.ManagementItSolution PostCompanyManagementItSolutions(string clientId, Velriren.Model.ManagementItSolution managementItSolution, int operationIndex = 0)
         {
             // Returns the created record as echoed by the server.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolution> localVarResponse = PostCompanyManagementItSolutionsWithHttpInfo(clientId, managementItSolution);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolution> localVarResponse = PostCompanyManagementItSolutionsWithHttpInfo(clientId, managementItSolution, operationIndex);
             // Null Data passes through unchanged.
             return localVarResponse.Data;
         }
@@ -1778,7 +1770,6 @@ namespace Velriren.Api
 
             // The label for the create operation.
             localVarRequestOptions.Operation = "ManagementItSolutionsApi.PostCompanyManagementItSolutions";
-            // Reached with 0 from the synchronous wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1893,7 +1884,7 @@ namespace Velriren.Api
         public Velriren.Model.ManagementItSolution PutCompanyManagementItSolutionsById(int id, string clientId, Velriren.Model.ManagementItSolution managementItSolution, int operationIndex = 0)
         {
             // Returns the replaced record as the server sent it.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolution> localVarResponse = PutCompanyManagementItSolutionsByIdWithHttpInfo(id, clientId, managementItSolution);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementItSolution> localVarResponse = PutCompanyManagementItSolutionsByIdWithHttpInfo(id, clientId, managementItSolution, operationIndex);
             // Null Data passes through unchanged.
             return localVarResponse.Data;
         }
@@ -1950,7 +1941,6 @@ namespace Velriren.Api
 
             // The label for the replace operation.
             localVarRequestOptions.Operation = "ManagementItSolutionsApi.PutCompanyManagementItSolutionsById";
-            // Reached with 0 from the synchronous wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request

@@ -164,7 +164,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so this call only reports failure through an exception
             // raised by the factory.
-            GetCompanyManagementByIdLogDownloadWithHttpInfo(id, clientId, filePath, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            GetCompanyManagementByIdLogDownloadWithHttpInfo(id, clientId, filePath, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
         }
 
         /// <summary>
@@ -425,7 +425,7 @@ namespace Velriren.Api
         {
             // Only the data part of the response is returned, so status and headers are dropped;
             // use the WithHttpInfo variant to see them.
-            Velriren.Client.ApiResponse<List<ManagementLogDocumentInfo>> localVarResponse = GetCompanyManagementByIdLogsWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ManagementLogDocumentInfo>> localVarResponse = GetCompanyManagementByIdLogsWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null when the response carried no body and the factory did not raise an
             // exception.
             return localVarResponse.Data;

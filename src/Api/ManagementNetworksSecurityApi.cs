@@ -164,7 +164,7 @@ namespace Velriren.Api
         {
             // Returns nothing. Because the response is discarded, failures can surface only as
             // exceptions. Use the WithHttpInfo form to see the status code and headers.
-            DeleteSystemManagementNetworkSecuritiesByIdWithHttpInfo(id, clientId);
+            DeleteSystemManagementNetworkSecuritiesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are dropped. With no pageSize
             // given, the server's default page size applies, per the parameter notes above.
-            Velriren.Client.ApiResponse<List<ManagementNetworkSecurity>> localVarResponse = GetSystemManagementNetworkSecuritiesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ManagementNetworkSecurity>> localVarResponse = GetSystemManagementNetworkSecuritiesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -597,7 +597,7 @@ namespace Velriren.Api
             // A single record is fetched by id, yet all the listing arguments are accepted and
             // forwarded as query parameters. Nothing here drops paging, sorting or filtering for a
             // one-record request; what they mean there is up to the server.
-            Velriren.Client.ApiResponse<ManagementNetworkSecurity> localVarResponse = GetSystemManagementNetworkSecuritiesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ManagementNetworkSecurity> localVarResponse = GetSystemManagementNetworkSecuritiesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -845,7 +845,7 @@ namespace Velriren.Api
             // The credential test is a GET on the record's testCredentials sub-path and returns
             // SuccessResponse rather than the credential model. The same listing arguments as the
             // by-id read are accepted and forwarded.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = GetSystemManagementNetworkSecuritiesByIdTestCredentialsWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = GetSystemManagementNetworkSecuritiesByIdTestCredentialsWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1086,7 +1086,7 @@ namespace Velriren.Api
             // The count takes the same listing arguments as the list call, including page,
             // pageSize, orderBy and fields. It forwards every one that is non-null; nothing here
             // strips the ones that have no bearing on a count.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemManagementNetworkSecuritiesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemManagementNetworkSecuritiesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1304,7 +1304,7 @@ namespace Velriren.Api
             // patchOperation has no default and must not be null; a null list is rejected locally
             // with status 400. An empty list passes that check and is sent as the request body,
             // leaving it to the server to decide what an update with no operations means.
-            Velriren.Client.ApiResponse<ManagementNetworkSecurity> localVarResponse = PatchSystemManagementNetworkSecuritiesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ManagementNetworkSecurity> localVarResponse = PatchSystemManagementNetworkSecuritiesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1460,7 +1460,7 @@ namespace Velriren.Api
         {
             // Returns the record as the server sends it back after creation. This method does not
             // update the argument object, so keep the returned one.
-            Velriren.Client.ApiResponse<ManagementNetworkSecurity> localVarResponse = PostSystemManagementNetworkSecuritiesWithHttpInfo(clientId, managementNetworkSecurity);
+            Velriren.Client.ApiResponse<ManagementNetworkSecurity> localVarResponse = PostSystemManagementNetworkSecuritiesWithHttpInfo(clientId, managementNetworkSecurity, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1607,7 +1607,7 @@ namespace Velriren.Api
         {
             // Put replaces the record by sending the whole object, unlike the patch form, which
             // sends only a list of operations.
-            Velriren.Client.ApiResponse<ManagementNetworkSecurity> localVarResponse = PutSystemManagementNetworkSecuritiesByIdWithHttpInfo(id, clientId, managementNetworkSecurity);
+            Velriren.Client.ApiResponse<ManagementNetworkSecurity> localVarResponse = PutSystemManagementNetworkSecuritiesByIdWithHttpInfo(id, clientId, managementNetworkSecurity, operationIndex);
             return localVarResponse.Data;
         }
 

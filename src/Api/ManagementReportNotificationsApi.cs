@@ -184,7 +184,7 @@ namespace Velriren.Api
         {
             // Blocking delete under a company. The response is discarded, so a failed delete is
             // seen only as an exception from the client or from the exception factory.
-            DeleteCompanyCompaniesByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyCompaniesByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -328,8 +328,7 @@ namespace Velriren.Api
             // Same operation name as the blocking delete, so both forms are reported identically
             // to the client.
             localVarRequestOptions.Operation = "ManagementReportNotificationsApi.DeleteCompanyCompaniesByParentIdManagementReportNotificationsById";
-            // Unlike the blocking wrapper, the async wrapper passes the caller's operationIndex
-            // through to here.
+            // The async wrapper passes the caller's operationIndex through to here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -362,7 +361,7 @@ namespace Velriren.Api
         {
             // Blocking delete under a management record rather than a company. The response is
             // discarded, as with the company variant.
-            DeleteCompanyManagementByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteCompanyManagementByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -534,7 +533,7 @@ namespace Velriren.Api
         {
             // Returns only Data, so status code and headers are dropped; use the WithHttpInfo form
             // to read them. Data is whatever the client deserialized into the list.
-            Velriren.Client.ApiResponse<List<ManagementReportNotification>> localVarResponse = GetCompanyCompaniesByParentIdManagementReportNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ManagementReportNotification>> localVarResponse = GetCompanyCompaniesByParentIdManagementReportNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -623,8 +622,6 @@ namespace Velriren.Api
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
             // Operation name for the company list call.
             localVarRequestOptions.Operation = "ManagementReportNotificationsApi.GetCompanyCompaniesByParentIdManagementReportNotifications";
-            // Because the blocking wrapper does not pass operationIndex through, this is the
-            // default unless this method is called directly.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -788,7 +785,7 @@ namespace Velriren.Api
         {
             // Returns only the single setting in Data. The filter and paging arguments are
             // forwarded to the by-id request too.
-            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = GetCompanyCompaniesByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = GetCompanyCompaniesByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1038,7 +1035,7 @@ namespace Velriren.Api
         {
             // Returns the Count model from Data. The same filters as the list call are accepted,
             // so the count can be matched to a filtered list.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdManagementReportNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyCompaniesByParentIdManagementReportNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1278,7 +1275,7 @@ namespace Velriren.Api
         public List<ManagementReportNotification> GetCompanyManagementByParentIdManagementReportNotifications(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Management-record variant of the list call; returns only Data.
-            Velriren.Client.ApiResponse<List<ManagementReportNotification>> localVarResponse = GetCompanyManagementByParentIdManagementReportNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ManagementReportNotification>> localVarResponse = GetCompanyManagementByParentIdManagementReportNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1519,7 +1516,7 @@ namespace Velriren.Api
         public ManagementReportNotification GetCompanyManagementByParentIdManagementReportNotificationsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Management-record variant of the by-id fetch; returns only Data.
-            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = GetCompanyManagementByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = GetCompanyManagementByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1765,7 +1762,7 @@ namespace Velriren.Api
         public Count GetCompanyManagementByParentIdManagementReportNotificationsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Management-record count; returns the Count model from Data.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagementByParentIdManagementReportNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagementByParentIdManagementReportNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1997,7 +1994,7 @@ namespace Velriren.Api
         public ManagementReportNotification PatchCompanyCompaniesByParentIdManagementReportNotificationsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Partial update of a company's setting; returns the object from Data.
-            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PatchCompanyCompaniesByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PatchCompanyCompaniesByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2185,7 +2182,7 @@ namespace Velriren.Api
         public ManagementReportNotification PatchCompanyManagementByParentIdManagementReportNotificationsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Partial update of a management record's setting; returns the object from Data.
-            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PatchCompanyManagementByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PatchCompanyManagementByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2367,7 +2364,7 @@ namespace Velriren.Api
         {
             // Creates a setting under a company and returns the object the server sends back,
             // taken from Data.
-            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PostCompanyCompaniesByParentIdManagementReportNotificationsWithHttpInfo(parentId, clientId, managementReportNotification);
+            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PostCompanyCompaniesByParentIdManagementReportNotificationsWithHttpInfo(parentId, clientId, managementReportNotification, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2543,7 +2540,7 @@ namespace Velriren.Api
         public ManagementReportNotification PostCompanyManagementByParentIdManagementReportNotifications(int parentId, string clientId, ManagementReportNotification managementReportNotification, int operationIndex = 0)
         {
             // Creates a setting under a management record; returns Data.
-            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PostCompanyManagementByParentIdManagementReportNotificationsWithHttpInfo(parentId, clientId, managementReportNotification);
+            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PostCompanyManagementByParentIdManagementReportNotificationsWithHttpInfo(parentId, clientId, managementReportNotification, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2718,7 +2715,7 @@ namespace Velriren.Api
         public ManagementReportNotification PutCompanyCompaniesByParentIdManagementReportNotificationsById(int id, int parentId, string clientId, ManagementReportNotification managementReportNotification, int operationIndex = 0)
         {
             // Replaces a company's setting with the given object; returns Data.
-            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PutCompanyCompaniesByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, managementReportNotification);
+            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PutCompanyCompaniesByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, managementReportNotification, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2902,7 +2899,7 @@ namespace Velriren.Api
         public ManagementReportNotification PutCompanyManagementByParentIdManagementReportNotificationsById(int id, int parentId, string clientId, ManagementReportNotification managementReportNotification, int operationIndex = 0)
         {
             // Replaces a management record's setting; returns Data.
-            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PutCompanyManagementByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, managementReportNotification);
+            Velriren.Client.ApiResponse<ManagementReportNotification> localVarResponse = PutCompanyManagementByParentIdManagementReportNotificationsByIdWithHttpInfo(id, parentId, clientId, managementReportNotification, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -171,7 +171,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are dropped, so use
             // the WithHttpInfo form when they are needed.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.ManagementReportSetup>> localVarResponse = GetCompanyCompaniesByParentIdManagementReportSetupWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.ManagementReportSetup>> localVarResponse = GetCompanyCompaniesByParentIdManagementReportSetupWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -393,7 +393,7 @@ namespace Velriren.Api
         public Velriren.Model.ManagementReportSetup PatchCompanyCompaniesByParentIdManagementReportSetupById(int id, int parentId, string clientId, System.Collections.Generic.List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated setup from the body is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementReportSetup> localVarResponse = PatchCompanyCompaniesByParentIdManagementReportSetupByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementReportSetup> localVarResponse = PatchCompanyCompaniesByParentIdManagementReportSetupByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -556,7 +556,7 @@ namespace Velriren.Api
         public Velriren.Model.ManagementReportSetup PostCompanyCompaniesByParentIdManagementReportSetup(int parentId, string clientId, Velriren.Model.ManagementReportSetup managementReportSetup, int operationIndex = 0)
         {
             // Only the created setup from the body is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementReportSetup> localVarResponse = PostCompanyCompaniesByParentIdManagementReportSetupWithHttpInfo(parentId, clientId, managementReportSetup);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementReportSetup> localVarResponse = PostCompanyCompaniesByParentIdManagementReportSetupWithHttpInfo(parentId, clientId, managementReportSetup, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -715,7 +715,7 @@ namespace Velriren.Api
         public Velriren.Model.ManagementReportSetup PutCompanyCompaniesByParentIdManagementReportSetupById(int id, int parentId, string clientId, Velriren.Model.ManagementReportSetup managementReportSetup, int operationIndex = 0)
         {
             // Only the replaced setup from the body is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.ManagementReportSetup> localVarResponse = PutCompanyCompaniesByParentIdManagementReportSetupByIdWithHttpInfo(id, parentId, clientId, managementReportSetup);
+            Velriren.Client.ApiResponse<Velriren.Model.ManagementReportSetup> localVarResponse = PutCompanyCompaniesByParentIdManagementReportSetupByIdWithHttpInfo(id, parentId, clientId, managementReportSetup, operationIndex);
             return localVarResponse.Data;
         }
 

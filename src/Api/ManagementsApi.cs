@@ -161,9 +161,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Management&gt;</returns>
         public List<Management> GetCompanyManagement(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Only the first nine arguments are forwarded, so this call uses the callee's default
-            // operationIndex.
-            Velriren.Client.ApiResponse<List<Management>> localVarResponse = GetCompanyManagementWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Management>> localVarResponse = GetCompanyManagementWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Use the WithHttpInfo variant to get the
             // status code and headers.
             return localVarResponse.Data;
@@ -412,9 +410,7 @@ namespace Velriren.Api
         /// <returns>Management</returns>
         public Management GetCompanyManagementById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Only the first ten arguments are forwarded, so this call uses the callee's default
-            // operationIndex.
-            Velriren.Client.ApiResponse<Management> localVarResponse = GetCompanyManagementByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Management> localVarResponse = GetCompanyManagementByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -649,9 +645,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetCompanyManagementCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Only the first nine arguments are forwarded, so this call uses the callee's default
-            // operationIndex.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagementCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyManagementCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -867,9 +861,7 @@ namespace Velriren.Api
         /// <returns>Management</returns>
         public Management PatchCompanyManagementById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // Only the first three arguments are forwarded, so this call uses the callee's default
-            // operationIndex.
-            Velriren.Client.ApiResponse<Management> localVarResponse = PatchCompanyManagementByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Management> localVarResponse = PatchCompanyManagementByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1030,9 +1022,7 @@ namespace Velriren.Api
         /// <returns>Management</returns>
         public Management PutCompanyManagementById(int id, string clientId, Management management, int operationIndex = 0)
         {
-            // Only the first three arguments are forwarded, so this call uses the callee's default
-            // operationIndex.
-            Velriren.Client.ApiResponse<Management> localVarResponse = PutCompanyManagementByIdWithHttpInfo(id, clientId, management);
+            Velriren.Client.ApiResponse<Management> localVarResponse = PutCompanyManagementByIdWithHttpInfo(id, clientId, management, operationIndex);
             return localVarResponse.Data;
         }
 

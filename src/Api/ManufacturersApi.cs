@@ -170,7 +170,7 @@ namespace Velriren.Api
             // The response is discarded, so a failure is reported only through an exception from
             // the factory. With a null factory, or one that returns null, a failed delete returns
             // silently.
-            DeleteProcurementManufacturersByIdWithHttpInfo(id, clientId);
+            DeleteProcurementManufacturersByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -252,8 +252,8 @@ namespace Velriren.Api
         public async System.Threading.Tasks.Task DeleteProcurementManufacturersByIdAsync(int id, string clientId, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // ConfigureAwait(false) avoids resuming on the caller's synchronization context, so a
-            // caller that blocks on this task does not deadlock waiting for that context. Unlike
-            // the blocking wrapper, this one forwards operationIndex and the cancellation token.
+            // caller that blocks on this task does not deadlock waiting for that context. This
+            // one forwards operationIndex and the cancellation token.
             await DeleteProcurementManufacturersByIdWithHttpInfoAsync(id, clientId, operationIndex, cancellationToken).ConfigureAwait(false);
         }
 
@@ -323,9 +323,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Manufacturer&gt;</returns>
         public List<Manufacturer> GetProcurementManufacturers(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // As in the other blocking wrappers, operationIndex is not forwarded here, so the
-            // inner call always runs with its default of zero.
-            Velriren.Client.ApiResponse<List<Manufacturer>> localVarResponse = GetProcurementManufacturersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Manufacturer>> localVarResponse = GetProcurementManufacturersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. The status and headers are dropped, so a
             // caller that needs them must call the WithHttpInfo form instead.
             return localVarResponse.Data;
@@ -514,7 +512,7 @@ namespace Velriren.Api
             // The single-record fetch accepts the same filter and paging parameters as the list
             // call. They are forwarded unchanged, and the service decides what they mean for a
             // single id.
-            Velriren.Client.ApiResponse<Manufacturer> localVarResponse = GetProcurementManufacturersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Manufacturer> localVarResponse = GetProcurementManufacturersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -690,7 +688,7 @@ namespace Velriren.Api
             // The count call accepts orderBy, fields and the paging parameters only to match the
             // list call's signature. They are still sent when not null, even though a count
             // involves no ordering.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementManufacturersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementManufacturersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -852,8 +850,7 @@ namespace Velriren.Api
         /// <returns>Manufacturer</returns>
         public Manufacturer PatchProcurementManufacturersById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // operationIndex is not forwarded here either, so the inner call always uses zero.
-            Velriren.Client.ApiResponse<Manufacturer> localVarResponse = PatchProcurementManufacturersByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Manufacturer> localVarResponse = PatchProcurementManufacturersByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -995,8 +992,7 @@ namespace Velriren.Api
         /// <returns>Manufacturer</returns>
         public Manufacturer PostProcurementManufacturers(string clientId, Manufacturer manufacturer, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so the inner call always uses zero.
-            Velriren.Client.ApiResponse<Manufacturer> localVarResponse = PostProcurementManufacturersWithHttpInfo(clientId, manufacturer);
+            Velriren.Client.ApiResponse<Manufacturer> localVarResponse = PostProcurementManufacturersWithHttpInfo(clientId, manufacturer, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1131,8 +1127,7 @@ namespace Velriren.Api
         /// <returns>Manufacturer</returns>
         public Manufacturer PutProcurementManufacturersById(int id, string clientId, Manufacturer manufacturer, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so the inner call always uses zero.
-            Velriren.Client.ApiResponse<Manufacturer> localVarResponse = PutProcurementManufacturersByIdWithHttpInfo(id, clientId, manufacturer);
+            Velriren.Client.ApiResponse<Manufacturer> localVarResponse = PutProcurementManufacturersByIdWithHttpInfo(id, clientId, manufacturer, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -156,7 +156,7 @@ namespace Velriren.Api
         {
             // The blocking convenience form returns only the body; use the WithHttpInfo form when
             // the status code or headers are needed.
-            Velriren.Client.ApiResponse<ManufacturerInfo> localVarResponse = GetProcurementManufacturersByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ManufacturerInfo> localVarResponse = GetProcurementManufacturersByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null when the factory lets a response through without a body, so callers
             // must allow for a null result.
             return localVarResponse.Data;
@@ -419,7 +419,7 @@ namespace Velriren.Api
         public Count GetProcurementManufacturersCountInfo(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Blocking convenience form for the count; only the body is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementManufacturersCountInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementManufacturersCountInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -644,7 +644,7 @@ namespace Velriren.Api
         public List<ManufacturerInfo> GetProcurementManufacturersInfo(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Blocking convenience form of the list call; only the deserialized list is returned.
-            Velriren.Client.ApiResponse<List<ManufacturerInfo>> localVarResponse = GetProcurementManufacturersInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ManufacturerInfo>> localVarResponse = GetProcurementManufacturersInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The list may be null if the factory lets a bodyless response through; an empty match
             // set depends on what the server sends.
             return localVarResponse.Data;

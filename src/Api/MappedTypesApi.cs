@@ -162,7 +162,7 @@ namespace Velriren.Api
         {
             // The blocking list call delegates to the HttpInfo form and keeps only the
             // deserialized body, dropping the status and headers.
-            Velriren.Client.ApiResponse<List<MappedType>> localVarResponse = GetFinanceGlAccountsMappedTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MappedType>> localVarResponse = GetFinanceGlAccountsMappedTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -422,7 +422,7 @@ namespace Velriren.Api
         {
             // The blocking count call delegates to the HttpInfo form and keeps only the Count
             // body.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceGlAccountsMappedTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceGlAccountsMappedTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -156,7 +156,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned; status code and headers are dropped, so use
             // the WithHttpInfo variant when they matter.
-            ApiResponse<Velriren.Model.MarketDescriptionInfo> localVarResponse = GetCompanyMarketDescriptionsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Velriren.Model.MarketDescriptionInfo> localVarResponse = GetCompanyMarketDescriptionsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -402,7 +402,7 @@ namespace Velriren.Api
         {
             // Returns the deserialized list only; paging details carried in response headers are
             // dropped here.
-            ApiResponse<List<Velriren.Model.MarketDescriptionInfo>> localVarResponse = GetCompanyMarketDescriptionsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<Velriren.Model.MarketDescriptionInfo>> localVarResponse = GetCompanyMarketDescriptionsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -626,7 +626,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetCompanyMarketDescriptionsInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the Count body.
-            ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyMarketDescriptionsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyMarketDescriptionsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

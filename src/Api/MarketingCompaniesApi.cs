@@ -178,7 +178,7 @@ namespace Velriren.Api
             // The ApiResponse is discarded, so failure is only reported through the exception the
             // factory returns. With ExceptionFactory set to null, a failed delete returns
             // normally.
-            DeleteMarketingGroupsByParentIdCompaniesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteMarketingGroupsByParentIdCompaniesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace Velriren.Api
             // Only Data is returned, so status and headers are dropped. The pageId docs say
             // continuation page IDs arrive in response headers, and reading those needs the
             // WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<MarketingCompany>> localVarResponse = GetMarketingGroupsByParentIdCompaniesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MarketingCompany>> localVarResponse = GetMarketingGroupsByParentIdCompaniesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -573,7 +573,7 @@ namespace Velriren.Api
         {
             // Only the deserialized company is returned. The by-id route also accepts the
             // list-style filters and paging arguments, and they are forwarded as given.
-            Velriren.Client.ApiResponse<MarketingCompany> localVarResponse = GetMarketingGroupsByParentIdCompaniesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MarketingCompany> localVarResponse = GetMarketingGroupsByParentIdCompaniesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -785,7 +785,7 @@ namespace Velriren.Api
         {
             // Count holds the service's tally for the group. The paging and field arguments are
             // forwarded as well, although the result is a single value.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingGroupsByParentIdCompaniesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingGroupsByParentIdCompaniesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -981,7 +981,7 @@ namespace Velriren.Api
         public MarketingCompany PatchMarketingGroupsByParentIdCompaniesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated company from the response body is returned.
-            Velriren.Client.ApiResponse<MarketingCompany> localVarResponse = PatchMarketingGroupsByParentIdCompaniesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MarketingCompany> localVarResponse = PatchMarketingGroupsByParentIdCompaniesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1141,7 +1141,7 @@ namespace Velriren.Api
         public MarketingCompany PostMarketingGroupsByParentIdCompanies(int parentId, string clientId, MarketingCompany marketingCompany, int operationIndex = 0)
         {
             // Only the created company from the response is returned.
-            Velriren.Client.ApiResponse<MarketingCompany> localVarResponse = PostMarketingGroupsByParentIdCompaniesWithHttpInfo(parentId, clientId, marketingCompany);
+            Velriren.Client.ApiResponse<MarketingCompany> localVarResponse = PostMarketingGroupsByParentIdCompaniesWithHttpInfo(parentId, clientId, marketingCompany, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1293,7 +1293,7 @@ namespace Velriren.Api
         public MarketingCompany PutMarketingGroupsByParentIdCompaniesById(int id, int parentId, string clientId, MarketingCompany marketingCompany, int operationIndex = 0)
         {
             // Only the replaced company from the response is returned.
-            Velriren.Client.ApiResponse<MarketingCompany> localVarResponse = PutMarketingGroupsByParentIdCompaniesByIdWithHttpInfo(id, parentId, clientId, marketingCompany);
+            Velriren.Client.ApiResponse<MarketingCompany> localVarResponse = PutMarketingGroupsByParentIdCompaniesByIdWithHttpInfo(id, parentId, clientId, marketingCompany, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
             // The response is discarded. A failed delete reaches the caller only as an exception
             // raised by ExceptionFactory.
-            DeleteMarketingGroupsByParentIdContactsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteMarketingGroupsByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace Velriren.Api
         public List<MarketingContact> GetMarketingGroupsByParentIdContacts(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data is returned; the status code and headers are dropped.
-            Velriren.Client.ApiResponse<List<MarketingContact>> localVarResponse = GetMarketingGroupsByParentIdContactsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MarketingContact>> localVarResponse = GetMarketingGroupsByParentIdContactsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -526,7 +526,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. The same optional filter and paging arguments as the list
             // call are accepted here.
-            Velriren.Client.ApiResponse<MarketingContact> localVarResponse = GetMarketingGroupsByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MarketingContact> localVarResponse = GetMarketingGroupsByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -622,8 +622,7 @@ namespace Velriren.Api
         /// <returns>Task of MarketingContact</returns>
         public async System.Threading.Tasks.Task<MarketingContact> GetMarketingGroupsByParentIdContactsByIdAsync(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Both operationIndex and cancellationToken are passed on, unlike a plain wrapper that
-            // forwards fewer arguments.
+            // Both operationIndex and cancellationToken are passed on.
             Velriren.Client.ApiResponse<MarketingContact> localVarResponse = await GetMarketingGroupsByParentIdContactsByIdWithHttpInfoAsync(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
@@ -717,7 +716,7 @@ namespace Velriren.Api
         public Count GetMarketingGroupsByParentIdContactsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data is returned, as the Count model.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingGroupsByParentIdContactsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetMarketingGroupsByParentIdContactsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -894,7 +893,7 @@ namespace Velriren.Api
         public MarketingContact PatchMarketingGroupsByParentIdContactsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only Data is returned, which is the contact as deserialized from the response.
-            Velriren.Client.ApiResponse<MarketingContact> localVarResponse = PatchMarketingGroupsByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MarketingContact> localVarResponse = PatchMarketingGroupsByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1049,7 +1048,7 @@ namespace Velriren.Api
         public MarketingContact PostMarketingGroupsByParentIdContacts(int parentId, string clientId, MarketingContact marketingContact, int operationIndex = 0)
         {
             // Only Data is returned, which is the contact as read back after creation.
-            Velriren.Client.ApiResponse<MarketingContact> localVarResponse = PostMarketingGroupsByParentIdContactsWithHttpInfo(parentId, clientId, marketingContact);
+            Velriren.Client.ApiResponse<MarketingContact> localVarResponse = PostMarketingGroupsByParentIdContactsWithHttpInfo(parentId, clientId, marketingContact, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1199,7 +1198,7 @@ namespace Velriren.Api
         public MarketingContact PutMarketingGroupsByParentIdContactsById(int id, int parentId, string clientId, MarketingContact marketingContact, int operationIndex = 0)
         {
             // Only Data is returned, which is the contact as read back after the replacement.
-            Velriren.Client.ApiResponse<MarketingContact> localVarResponse = PutMarketingGroupsByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, marketingContact);
+            Velriren.Client.ApiResponse<MarketingContact> localVarResponse = PutMarketingGroupsByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, marketingContact, operationIndex);
             return localVarResponse.Data;
         }
 

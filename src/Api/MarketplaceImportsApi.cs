@@ -161,7 +161,7 @@ namespace Velriren.Api
         /// <returns>MarketplaceImport</returns>
         public MarketplaceImport GetSystemMarketplaceimportGetdefinitionById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<MarketplaceImport> localVarResponse = GetSystemMarketplaceimportGetdefinitionByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MarketplaceImport> localVarResponse = GetSystemMarketplaceimportGetdefinitionByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a null check. A response the factory accepted but that
             // carried no body gives null here.
             return localVarResponse.Data;
@@ -383,7 +383,7 @@ namespace Velriren.Api
         {
             // Both clientId and marketplaceImport are required. The called method throws
             // ApiException with status 400 before any request is made if either is null.
-            Velriren.Client.ApiResponse<MarketplaceImport> localVarResponse = PostSystemMarketplaceimportImportWithHttpInfo(clientId, marketplaceImport);
+            Velriren.Client.ApiResponse<MarketplaceImport> localVarResponse = PostSystemMarketplaceimportImportWithHttpInfo(clientId, marketplaceImport, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // The response is dropped. A failure reaches the caller only as an exception thrown
             // during the call below.
-            DeleteSystemMembersByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemMembersByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace Velriren.Api
         {
             // The same delete as the members version, but on the myAccount route. The result is
             // dropped, so a failure shows only as an exception.
-            DeleteSystemMyAccountByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemMyAccountByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -495,7 +495,7 @@ namespace Velriren.Api
         public List<MemberDelegation> GetSystemMembersByParentIdDelegations(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The list is built from the WithHttpInfo result; only its Data is handed back.
-            Velriren.Client.ApiResponse<List<MemberDelegation>> localVarResponse = GetSystemMembersByParentIdDelegationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MemberDelegation>> localVarResponse = GetSystemMembersByParentIdDelegationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized for the list. The status and headers are
             // dropped here, so callers who need them use the WithHttpInfo form.
             return localVarResponse.Data;
@@ -727,7 +727,7 @@ namespace Velriren.Api
         public MemberDelegation GetSystemMembersByParentIdDelegationsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // A single delegation is read by both id and parentId. Only its Data is returned.
-            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = GetSystemMembersByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = GetSystemMembersByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -951,7 +951,7 @@ namespace Velriren.Api
         {
             // The count comes back as a Count object, not a bare number. Only its Data is
             // returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersByParentIdDelegationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersByParentIdDelegationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1170,7 +1170,7 @@ namespace Velriren.Api
         public List<MemberDelegation> GetSystemMyAccountByParentIdDelegations(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This is the members list read, but on the myAccount route. Only Data is returned.
-            Velriren.Client.ApiResponse<List<MemberDelegation>> localVarResponse = GetSystemMyAccountByParentIdDelegationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MemberDelegation>> localVarResponse = GetSystemMyAccountByParentIdDelegationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1388,7 +1388,7 @@ namespace Velriren.Api
         {
             // This reads one delegation through the myAccount route by id and parentId, and
             // returns only Data.
-            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = GetSystemMyAccountByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = GetSystemMyAccountByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1606,7 +1606,7 @@ namespace Velriren.Api
         public Count GetSystemMyAccountByParentIdDelegationsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The count is read through the myAccount route; only the Count in Data is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMyAccountByParentIdDelegationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMyAccountByParentIdDelegationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1813,7 +1813,7 @@ namespace Velriren.Api
         public MemberDelegation PatchSystemMembersByParentIdDelegationsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The service returns the delegation after the patch; only that Data is handed back.
-            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PatchSystemMembersByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PatchSystemMembersByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1980,7 +1980,7 @@ namespace Velriren.Api
         {
             // This is the members patch, but on the myAccount route. Only the returned delegation
             // is handed back.
-            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PatchSystemMyAccountByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PatchSystemMyAccountByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2140,7 +2140,7 @@ namespace Velriren.Api
         public MemberDelegation PostSystemMembersByParentIdDelegations(int parentId, string clientId, MemberDelegation memberDelegation, int operationIndex = 0)
         {
             // The delegation returned by the service is handed back, not the object passed in.
-            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PostSystemMembersByParentIdDelegationsWithHttpInfo(parentId, clientId, memberDelegation);
+            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PostSystemMembersByParentIdDelegationsWithHttpInfo(parentId, clientId, memberDelegation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2302,7 +2302,7 @@ namespace Velriren.Api
         {
             // This is the members create on the myAccount route; the service's copy of the
             // delegation is returned.
-            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PostSystemMyAccountByParentIdDelegationsWithHttpInfo(parentId, clientId, memberDelegation);
+            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PostSystemMyAccountByParentIdDelegationsWithHttpInfo(parentId, clientId, memberDelegation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2456,7 +2456,7 @@ namespace Velriren.Api
         public MemberDelegation PutSystemMembersByParentIdDelegationsById(int id, int parentId, string clientId, MemberDelegation memberDelegation, int operationIndex = 0)
         {
             // The delegation returned after the replace is handed back; only Data is kept.
-            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PutSystemMembersByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, memberDelegation);
+            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PutSystemMembersByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, memberDelegation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2618,7 +2618,7 @@ namespace Velriren.Api
         public MemberDelegation PutSystemMyAccountByParentIdDelegationsById(int id, int parentId, string clientId, MemberDelegation memberDelegation, int operationIndex = 0)
         {
             // This is the members replace on the myAccount route; only the returned Data is kept.
-            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PutSystemMyAccountByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, memberDelegation);
+            Velriren.Client.ApiResponse<MemberDelegation> localVarResponse = PutSystemMyAccountByParentIdDelegationsByIdWithHttpInfo(id, parentId, clientId, memberDelegation, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -157,7 +157,7 @@ this.ExceptionFactory = Velriren.Client.Configuration.DefaultExceptionFactory;
         {
             // The response is thrown away. Errors still surface, because the call below raises
             // through the exception factory before returning.
-            GetSystemMembersByIdImageWithHttpInfo(id, clientId, useDefaultFlag, lastmodified, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            GetSystemMembersByIdImageWithHttpInfo(id, clientId, useDefaultFlag, lastmodified, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
         }
 
         /// <summary>

@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // This wrapper keeps only the deserialized body and drops status and headers. Failures
             // still surface as exceptions from the inner call.
-            Velriren.Client.ApiResponse<List<MemberInfo>> localVarResponse = GetSystemInfoMembersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MemberInfo>> localVarResponse = GetSystemInfoMembersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. No null check is made here.
             return localVarResponse.Data;
         }
@@ -375,7 +375,7 @@ namespace Velriren.Api
         {
             // The sync single-member wrapper returns only the body, so a caller cannot see the
             // status of a lookup that produced no data.
-            Velriren.Client.ApiResponse<MemberInfo> localVarResponse = GetSystemInfoMembersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MemberInfo> localVarResponse = GetSystemInfoMembersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -564,7 +564,7 @@ namespace Velriren.Api
         {
             // The count endpoint accepts the same filter parameters as the list endpoint, so the
             // same conditions give a count that matches the list.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInfoMembersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInfoMembersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -748,7 +748,7 @@ namespace Velriren.Api
         {
             // This wrapper returns only the deserialized MemberInfo from the identifier-based
             // request.
-            Velriren.Client.ApiResponse<MemberInfo> localVarResponse = GetSystemInfoMembersmemberIdentifierregextypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MemberInfo> localVarResponse = GetSystemInfoMembersmemberIdentifierregextypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -175,7 +175,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded, but any exception from the factory or the client still
             // propagates to the caller.
-            DeleteSystemMembersByParentIdNotificationSettingsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemMembersByParentIdNotificationSettingsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
     
         /// <summary>
@@ -354,7 +354,7 @@ namespace Velriren.Api
             // Only Data is handed back, so status and headers are dropped, including the header
             // that carries the pageId the parameter doc describes. Callers paging by pageId need
             // the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<MemberNotificationSetting>> localVarResponse = GetSystemMembersByParentIdNotificationSettingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MemberNotificationSetting>> localVarResponse = GetSystemMembersByParentIdNotificationSettingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client produced for this response type. This method adds no
             // null or empty-list handling of its own.
             return localVarResponse.Data;
@@ -625,7 +625,7 @@ namespace Velriren.Api
         {
             // The filter and paging arguments are forwarded even though this call targets one
             // record by id. The blocking wrapper returns Data only.
-            Velriren.Client.ApiResponse<MemberNotificationSetting> localVarResponse = GetSystemMembersByParentIdNotificationSettingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MemberNotificationSetting> localVarResponse = GetSystemMembersByParentIdNotificationSettingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
     
@@ -886,7 +886,7 @@ namespace Velriren.Api
         {
             // The result is the Count model, not a plain int. Callers read the number from that
             // object, and the wrapper returns Data only.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersByParentIdNotificationSettingsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersByParentIdNotificationSettingsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
     
@@ -1129,7 +1129,7 @@ namespace Velriren.Api
         {
             // The patch list is passed on as given. A null list fails in the WithHttpInfo form
             // with ApiException and status 400.
-            Velriren.Client.ApiResponse<MemberNotificationSetting> localVarResponse = PatchSystemMembersByParentIdNotificationSettingsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MemberNotificationSetting> localVarResponse = PatchSystemMembersByParentIdNotificationSettingsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
     
@@ -1294,7 +1294,7 @@ namespace Velriren.Api
         {
             // The new record is passed on as given. A null record fails in the WithHttpInfo form
             // with status 400.
-            Velriren.Client.ApiResponse<MemberNotificationSetting> localVarResponse = PostSystemMembersByParentIdNotificationSettingsWithHttpInfo(parentId, clientId, memberNotificationSetting);
+            Velriren.Client.ApiResponse<MemberNotificationSetting> localVarResponse = PostSystemMembersByParentIdNotificationSettingsWithHttpInfo(parentId, clientId, memberNotificationSetting, operationIndex);
             return localVarResponse.Data;
         }
     
@@ -1451,7 +1451,7 @@ namespace Velriren.Api
         {
             // The replacement record is passed on as given. A null record fails in the
             // WithHttpInfo form with status 400.
-            Velriren.Client.ApiResponse<MemberNotificationSetting> localVarResponse = PutSystemMembersByParentIdNotificationSettingsByIdWithHttpInfo(id, parentId, clientId, memberNotificationSetting);
+            Velriren.Client.ApiResponse<MemberNotificationSetting> localVarResponse = PutSystemMembersByParentIdNotificationSettingsByIdWithHttpInfo(id, parentId, clientId, memberNotificationSetting, operationIndex);
             return localVarResponse.Data;
         }
     

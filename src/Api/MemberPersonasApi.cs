@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // The synchronous delete throws away the response. Failures show only as exceptions
             // raised by the exception factory.
-            DeleteSystemMembersByParentIdPersonasByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemMembersByParentIdPersonasByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ namespace Velriren.Api
         {
             // This wrapper returns only Data. Status and headers stay available only through the
             // WithHttpInfo variant.
-            ApiResponse<List<MemberPersona>> localVarResponse = GetSystemMembersByParentIdPersonasWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<MemberPersona>> localVarResponse = GetSystemMembersByParentIdPersonasWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -522,7 +522,7 @@ namespace Velriren.Api
         public MemberPersona GetSystemMembersByParentIdPersonasById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This returns the single persona taken from the response Data.
-            ApiResponse<MemberPersona> localVarResponse = GetSystemMembersByParentIdPersonasByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<MemberPersona> localVarResponse = GetSystemMembersByParentIdPersonasByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -721,7 +721,7 @@ namespace Velriren.Api
         {
             // The count endpoint takes the same filter and paging parameters as the list endpoint
             // and returns a Count model rather than records.
-            ApiResponse<Count> localVarResponse = GetSystemMembersByParentIdPersonasCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetSystemMembersByParentIdPersonasCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -907,7 +907,7 @@ namespace Velriren.Api
         public MemberPersona PatchSystemMembersByParentIdPersonasById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // This returns the persona deserialized from the patch response.
-            ApiResponse<MemberPersona> localVarResponse = PatchSystemMembersByParentIdPersonasByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            ApiResponse<MemberPersona> localVarResponse = PatchSystemMembersByParentIdPersonasByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1055,7 +1055,7 @@ namespace Velriren.Api
         public MemberPersona PostSystemMembersByParentIdPersonas(int parentId, string clientId, MemberPersona memberPersona, int operationIndex = 0)
         {
             // This returns the created persona as the server sent it back.
-            ApiResponse<MemberPersona> localVarResponse = PostSystemMembersByParentIdPersonasWithHttpInfo(parentId, clientId, memberPersona);
+            ApiResponse<MemberPersona> localVarResponse = PostSystemMembersByParentIdPersonasWithHttpInfo(parentId, clientId, memberPersona, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1197,7 +1197,7 @@ namespace Velriren.Api
         public MemberPersona PutSystemMembersByParentIdPersonasById(int id, int parentId, string clientId, MemberPersona memberPersona, int operationIndex = 0)
         {
             // This returns the persona as the server sent it back after the replace.
-            ApiResponse<MemberPersona> localVarResponse = PutSystemMembersByParentIdPersonasByIdWithHttpInfo(id, parentId, clientId, memberPersona);
+            ApiResponse<MemberPersona> localVarResponse = PutSystemMembersByParentIdPersonasByIdWithHttpInfo(id, parentId, clientId, memberPersona, operationIndex);
             return localVarResponse.Data;
         }
 

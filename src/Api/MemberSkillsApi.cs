@@ -179,7 +179,7 @@ namespace Velriren.Api
             // The response is discarded, so a failure reaches the caller only as an exception from
             // the factory. If ExceptionFactory is null, a failed delete returns without any sign
             // of failure.
-            DeleteSystemMembersByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemMembersByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace Velriren.Api
             // This is the same shape as the members delete, but on the myAccount route, and it
             // still needs the parentId in the path. Failures show only as exceptions from the
             // factory.
-            DeleteSystemMyAccountByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemMyAccountByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. The status code and headers are dropped, so
             // use the WithHttpInfo form when they matter.
-            Velriren.Client.ApiResponse<List<MemberSkill>> localVarResponse = GetSystemMembersByParentIdSkillsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MemberSkill>> localVarResponse = GetSystemMembersByParentIdSkillsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -748,7 +748,7 @@ namespace Velriren.Api
         {
             // The query options of the list call are also offered and forwarded here, even though
             // a single record is addressed by its id.
-            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = GetSystemMembersByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = GetSystemMembersByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -999,7 +999,7 @@ namespace Velriren.Api
         public Count GetSystemMembersByParentIdSkillsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The number is inside the returned Count object, not returned as a plain integer.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersByParentIdSkillsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersByParentIdSkillsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1241,7 +1241,7 @@ namespace Velriren.Api
         {
             // Only Data is kept from the myAccount list response; the status and headers are
             // dropped.
-            Velriren.Client.ApiResponse<List<MemberSkill>> localVarResponse = GetSystemMyAccountByParentIdSkillsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MemberSkill>> localVarResponse = GetSystemMyAccountByParentIdSkillsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1486,7 +1486,7 @@ namespace Velriren.Api
         {
             // A single myAccount record is returned. The list-style query options are forwarded
             // even though one id is addressed.
-            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = GetSystemMyAccountByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = GetSystemMyAccountByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1725,7 +1725,7 @@ namespace Velriren.Api
         public Count GetSystemMyAccountByParentIdSkillsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The myAccount count also comes back as a Count object, not a plain number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMyAccountByParentIdSkillsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMyAccountByParentIdSkillsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1955,7 +1955,7 @@ namespace Velriren.Api
         {
             // The record returned is the one deserialized from the service's reply after the
             // patch, not any object the caller holds.
-            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PatchSystemMembersByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PatchSystemMembersByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2117,7 +2117,7 @@ namespace Velriren.Api
         {
             // The same as the members patch, but on the myAccount route; the returned record comes
             // from the service's reply.
-            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PatchSystemMyAccountByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PatchSystemMyAccountByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2272,7 +2272,7 @@ namespace Velriren.Api
         {
             // The created record comes from the response. Read any id assigned by the service from
             // the return value, not from the argument.
-            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PostSystemMembersByParentIdSkillsWithHttpInfo(parentId, clientId, memberSkill);
+            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PostSystemMembersByParentIdSkillsWithHttpInfo(parentId, clientId, memberSkill, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2425,7 +2425,7 @@ namespace Velriren.Api
         public MemberSkill PostSystemMyAccountByParentIdSkills(int parentId, string clientId, MemberSkill memberSkill, int operationIndex = 0)
         {
             // The myAccount create returns the record from the service's reply, not the argument.
-            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PostSystemMyAccountByParentIdSkillsWithHttpInfo(parentId, clientId, memberSkill);
+            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PostSystemMyAccountByParentIdSkillsWithHttpInfo(parentId, clientId, memberSkill, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2574,7 +2574,7 @@ namespace Velriren.Api
         {
             // The put replaces the whole record, so the result reflects the full object sent. Per
             // the summary, member and skill are required in it.
-            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PutSystemMembersByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, memberSkill);
+            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PutSystemMembersByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, memberSkill, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2731,7 +2731,7 @@ namespace Velriren.Api
         {
             // The myAccount update also replaces the whole record and returns the service's
             // version of it.
-            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PutSystemMyAccountByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, memberSkill);
+            Velriren.Client.ApiResponse<MemberSkill> localVarResponse = PutSystemMyAccountByParentIdSkillsByIdWithHttpInfo(id, parentId, clientId, memberSkill, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -182,7 +182,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Success shows only as the absence of an exception, and
             // with a null ExceptionFactory no exception is raised for any status.
-            DeleteSystemMembersTypesByIdWithHttpInfo(id, clientId);
+            DeleteSystemMembersTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace Velriren.Api
             // Only Data is returned, so the response headers are dropped. The pageId notes say
             // those headers carry the LastPageId value, so paging by pageId needs the WithHttpInfo
             // form.
-            Velriren.Client.ApiResponse<List<MemberType>> localVarResponse = GetSystemMembersTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MemberType>> localVarResponse = GetSystemMembersTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -594,7 +594,7 @@ namespace Velriren.Api
         public MemberType GetSystemMembersTypesById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data is returned, so the headers of this single-record call are dropped.
-            Velriren.Client.ApiResponse<MemberType> localVarResponse = GetSystemMembersTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MemberType> localVarResponse = GetSystemMembersTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -809,7 +809,7 @@ namespace Velriren.Api
         public MemberTypeInfo GetSystemMembersTypesByIdInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the deserialized MemberTypeInfo is returned; the headers are dropped.
-            Velriren.Client.ApiResponse<MemberTypeInfo> localVarResponse = GetSystemMembersTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MemberTypeInfo> localVarResponse = GetSystemMembersTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1024,7 +1024,7 @@ namespace Velriren.Api
         {
             // Worked example: with the default pageSize of 1000, a count of 2500 means three list
             // pages, holding 1000, 1000 and 500 rows.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1231,7 +1231,7 @@ namespace Velriren.Api
         public List<MemberTypeInfo> GetSystemMembersTypesInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the list of MemberTypeInfo is returned; the paging headers are dropped.
-            Velriren.Client.ApiResponse<List<MemberTypeInfo>> localVarResponse = GetSystemMembersTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MemberTypeInfo>> localVarResponse = GetSystemMembersTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1438,7 +1438,7 @@ namespace Velriren.Api
         public Count GetSystemMembersTypesInfoCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1638,7 +1638,7 @@ namespace Velriren.Api
         public MemberType PatchSystemMembersTypesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the deserialized body of the PATCH response is returned.
-            Velriren.Client.ApiResponse<MemberType> localVarResponse = PatchSystemMembersTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MemberType> localVarResponse = PatchSystemMembersTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1805,7 +1805,7 @@ namespace Velriren.Api
         public MemberType PostSystemMembersTypes(string clientId, MemberType memberType, int operationIndex = 0)
         {
             // Only the deserialized body of the POST response is returned.
-            Velriren.Client.ApiResponse<MemberType> localVarResponse = PostSystemMembersTypesWithHttpInfo(clientId, memberType);
+            Velriren.Client.ApiResponse<MemberType> localVarResponse = PostSystemMembersTypesWithHttpInfo(clientId, memberType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1963,7 +1963,7 @@ namespace Velriren.Api
         public MemberType PutSystemMembersTypesById(int id, string clientId, MemberType memberType, int operationIndex = 0)
         {
             // Only the deserialized body of the PUT response is returned.
-            Velriren.Client.ApiResponse<MemberType> localVarResponse = PutSystemMembersTypesByIdWithHttpInfo(id, clientId, memberType);
+            Velriren.Client.ApiResponse<MemberType> localVarResponse = PutSystemMembersTypesByIdWithHttpInfo(id, clientId, memberType, operationIndex);
             return localVarResponse.Data;
         }
 

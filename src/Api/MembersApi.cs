@@ -173,7 +173,7 @@ namespace Velriren.Api
             // The response is discarded, so a caller of this void form learns of a failure only
             // through an exception. With ExceptionFactory set to null, nothing in this class
             // raises one.
-            DeleteSystemMembersByIdUnusedTimeSheetsWithHttpInfo(id, clientId);
+            DeleteSystemMembersByIdUnusedTimeSheetsWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -333,7 +333,7 @@ namespace Velriren.Api
         {
             // Returns only Data. Use GetSystemMembersWithHttpInfo when the status code or response
             // headers are needed.
-            Velriren.Client.ApiResponse<List<Member>> localVarResponse = GetSystemMembersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Member>> localVarResponse = GetSystemMembersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a null check, so whatever the client deserialized, null
             // included, reaches the caller.
             return localVarResponse.Data;
@@ -595,7 +595,7 @@ namespace Velriren.Api
         {
             // A single-record read that still accepts every collection filter and passes them on
             // unchanged.
-            Velriren.Client.ApiResponse<Member> localVarResponse = GetSystemMembersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Member> localVarResponse = GetSystemMembersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returned without a null check on Data.
             return localVarResponse.Data;
         }
@@ -856,7 +856,7 @@ namespace Velriren.Api
         {
             // id is documented as memberRecId, the same int that the other by-id calls put in the
             // path.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemMembersByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemMembersByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // A null Data is passed through unchanged.
             return localVarResponse.Data;
         }
@@ -1118,7 +1118,7 @@ namespace Velriren.Api
         {
             // Same parameters and return type as GetSystemMembersByIdUsages but a different path.
             // Picking one by signature alone can silently hit the wrong endpoint.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemMembersByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSystemMembersByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -1378,7 +1378,7 @@ namespace Velriren.Api
         {
             // Returns MemberForCalSync, not Member, so results from this call cannot be mixed with
             // Member lists without conversion.
-            Velriren.Client.ApiResponse<List<MemberForCalSync>> localVarResponse = GetSystemMembersCalendarsyncWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MemberForCalSync>> localVarResponse = GetSystemMembersCalendarsyncWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -1630,7 +1630,7 @@ namespace Velriren.Api
         {
             // Returns a Count object rather than an int. The caller reads the number from its
             // property.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // A null Data is passed through.
             return localVarResponse.Data;
         }
@@ -1882,7 +1882,7 @@ namespace Velriren.Api
         {
             // Same signature and return type as GetSystemMembers but a different path. Only the
             // method name tells them apart at the call site.
-            Velriren.Client.ApiResponse<List<Member>> localVarResponse = GetSystemMembersWithSsoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Member>> localVarResponse = GetSystemMembersWithSsoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -2134,7 +2134,7 @@ namespace Velriren.Api
             // clientId comes before memberIdentifier and both are strings, so swapped positional
             // arguments still compile. The identifier would then travel as the clientId header,
             // and the clientId would land in the path.
-            Velriren.Client.ApiResponse<Member> localVarResponse = GetSystemMembersmemberIdentifierregextypesWithHttpInfo(clientId, memberIdentifier, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Member> localVarResponse = GetSystemMembersmemberIdentifierregextypesWithHttpInfo(clientId, memberIdentifier, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -2390,7 +2390,7 @@ namespace Velriren.Api
         public Member PatchSystemMembersById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the Member as the server sends it back after the patch.
-            Velriren.Client.ApiResponse<Member> localVarResponse = PatchSystemMembersByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Member> localVarResponse = PatchSystemMembersByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -2544,7 +2544,7 @@ namespace Velriren.Api
         public Member PostSystemMembers(string clientId, Member member, int operationIndex = 0)
         {
             // Returns the Member the server sends back, which can differ from the one passed in.
-            Velriren.Client.ApiResponse<Member> localVarResponse = PostSystemMembersWithHttpInfo(clientId, member);
+            Velriren.Client.ApiResponse<Member> localVarResponse = PostSystemMembersWithHttpInfo(clientId, member, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -2695,7 +2695,7 @@ namespace Velriren.Api
         {
             // The same type is sent and returned. The returned object is the server's reply, not
             // the argument.
-            Velriren.Client.ApiResponse<MemberDeactivation> localVarResponse = PostSystemMembersByIdDeactivateWithHttpInfo(id, clientId, memberDeactivation);
+            Velriren.Client.ApiResponse<MemberDeactivation> localVarResponse = PostSystemMembersByIdDeactivateWithHttpInfo(id, clientId, memberDeactivation, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -2848,7 +2848,7 @@ namespace Velriren.Api
         public SuccessResponse PostSystemMembersByIdLinkSsoUser(int id, string clientId, MemberLinkSsoUser memberLinkSsoUser, int operationIndex = 0)
         {
             // Returns a SuccessResponse rather than the updated Member.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemMembersByIdLinkSsoUserWithHttpInfo(id, clientId, memberLinkSsoUser);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemMembersByIdLinkSsoUserWithHttpInfo(id, clientId, memberLinkSsoUser, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -2997,7 +2997,7 @@ namespace Velriren.Api
         public SuccessResponse PostSystemMembersByIdSubmit(int id, string clientId, MemberSsoToken memberSsoToken, int operationIndex = 0)
         {
             // The body type is MemberSsoToken, though the path ends in /submit.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemMembersByIdSubmitWithHttpInfo(id, clientId, memberSsoToken);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemMembersByIdSubmitWithHttpInfo(id, clientId, memberSsoToken, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -3145,7 +3145,7 @@ namespace Velriren.Api
         public SuccessResponse PostSystemMembersByIdUnlinkSsoUser(int id, string clientId, int operationIndex = 0)
         {
             // Unlike linking, unlinking takes no body; the path id alone selects the member.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemMembersByIdUnlinkSsoUserWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemMembersByIdUnlinkSsoUserWithHttpInfo(id, clientId, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -3283,7 +3283,7 @@ namespace Velriren.Api
         {
             // Here memberIdentifier comes first and clientId second, the opposite order from
             // GetSystemMembersmemberIdentifierregextypes. Both are strings, so a mix-up compiles.
-            Velriren.Client.ApiResponse<Token> localVarResponse = PostSystemMembersByMemberIdentifierTokensWithHttpInfo(memberIdentifier, clientId);
+            Velriren.Client.ApiResponse<Token> localVarResponse = PostSystemMembersByMemberIdentifierTokensWithHttpInfo(memberIdentifier, clientId, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }
@@ -3425,7 +3425,7 @@ namespace Velriren.Api
         {
             // Void form. The response is dropped, so failures show only as an exception, and there
             // is none if ExceptionFactory is null.
-            PostSystemMembersBySsoidDeactivateIamMemberWithHttpInfo(ssoid, clientId);
+            PostSystemMembersBySsoidDeactivateIamMemberWithHttpInfo(ssoid, clientId, operationIndex);
         }
 
         /// <summary>
@@ -3561,7 +3561,7 @@ namespace Velriren.Api
         public Member PutSystemMembersById(int id, string clientId, Member member, int operationIndex = 0)
         {
             // Returns the Member the server sends back after the update.
-            Velriren.Client.ApiResponse<Member> localVarResponse = PutSystemMembersByIdWithHttpInfo(id, clientId, member);
+            Velriren.Client.ApiResponse<Member> localVarResponse = PutSystemMembersByIdWithHttpInfo(id, clientId, member, operationIndex);
             // Returned without a null check.
             return localVarResponse.Data;
         }

@@ -168,7 +168,7 @@ namespace Velriren.Api
             // The response is discarded, so a failed delete shows up only as an exception built by
             // ExceptionFactory. With a null factory, or one that returns null, a failed delete
             // returns normally.
-            DeleteSystemMenuentriesByIdWithHttpInfo(id, clientId);
+            DeleteSystemMenuentriesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -304,7 +304,7 @@ namespace Velriren.Api
         {
             // Only the deserialized list is handed back. The status code and headers stay in the
             // ApiResponse, which the WithHttpInfo form returns.
-            Velriren.Client.ApiResponse<List<MenuEntry>> localVarResponse = GetSystemMenuentriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MenuEntry>> localVarResponse = GetSystemMenuentriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -528,7 +528,7 @@ namespace Velriren.Api
         {
             // The single-entry fetch accepts the same filter, sort and paging arguments as the
             // list call and forwards them all.
-            Velriren.Client.ApiResponse<MenuEntry> localVarResponse = GetSystemMenuentriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MenuEntry> localVarResponse = GetSystemMenuentriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -740,7 +740,7 @@ namespace Velriren.Api
         {
             // The image response is not returned from this form. Only the WithHttpInfo form
             // returns the ApiResponse, whose Data is typed as Object.
-            GetSystemMenuentriesByIdImageWithHttpInfo(id, clientId, lastmodified, largeFlag, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            GetSystemMenuentriesByIdImageWithHttpInfo(id, clientId, lastmodified, largeFlag, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -963,7 +963,7 @@ namespace Velriren.Api
         {
             // The count call takes the full list parameter set, including sorting and paging. It
             // returns a Count model rather than a plain number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMenuentriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMenuentriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1175,7 +1175,7 @@ namespace Velriren.Api
         {
             // For a patch, the list of operations is the whole request body, and the patched entry
             // comes back as the result.
-            Velriren.Client.ApiResponse<MenuEntry> localVarResponse = PatchSystemMenuentriesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MenuEntry> localVarResponse = PatchSystemMenuentriesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1303,7 +1303,7 @@ namespace Velriren.Api
         {
             // The created entry is read back from the response. Any server-assigned values appear
             // there, not on the object passed in.
-            Velriren.Client.ApiResponse<MenuEntry> localVarResponse = PostSystemMenuentriesWithHttpInfo(clientId, menuEntry);
+            Velriren.Client.ApiResponse<MenuEntry> localVarResponse = PostSystemMenuentriesWithHttpInfo(clientId, menuEntry, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1424,7 +1424,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so the upload reports failure only through
             // ExceptionFactory.
-            PostSystemMenuentriesByIdImageWithHttpInfo(id, clientId);
+            PostSystemMenuentriesByIdImageWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -1534,7 +1534,7 @@ namespace Velriren.Api
         public MenuEntry PutSystemMenuentriesById(int id, string clientId, MenuEntry menuEntry, int operationIndex = 0)
         {
             // The replaced entry as stored by the server is the result.
-            Velriren.Client.ApiResponse<MenuEntry> localVarResponse = PutSystemMenuentriesByIdWithHttpInfo(id, clientId, menuEntry);
+            Velriren.Client.ApiResponse<MenuEntry> localVarResponse = PutSystemMenuentriesByIdWithHttpInfo(id, clientId, menuEntry, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -157,7 +157,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. Callers that need the status code or headers
             // should call the WithHttpInfo variant.
-            DeleteProcurementCatalogByParentIdMinimumStockByWarehouseByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProcurementCatalogByParentIdMinimumStockByWarehouseByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace Velriren.Api
         public List<Velriren.Model.MinimumStockByWarehouse> GetProcurementCatalogByParentIdMinimumStockByWarehouse(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only Data is returned. The status and headers stay in the discarded ApiResponse.
-            Velriren.Client.ApiResponse<List<Velriren.Model.MinimumStockByWarehouse>> localVarResponse = GetProcurementCatalogByParentIdMinimumStockByWarehouseWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.MinimumStockByWarehouse>> localVarResponse = GetProcurementCatalogByParentIdMinimumStockByWarehouseWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -551,7 +551,7 @@ namespace Velriren.Api
         /// <returns>MinimumStockByWarehouse</returns>
         public Velriren.Model.MinimumStockByWarehouse GetProcurementCatalogByParentIdMinimumStockByWarehouseById(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.MinimumStockByWarehouse> localVarResponse = GetProcurementCatalogByParentIdMinimumStockByWarehouseByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.MinimumStockByWarehouse> localVarResponse = GetProcurementCatalogByParentIdMinimumStockByWarehouseByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -783,7 +783,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Velriren.Model.Count GetProcurementCatalogByParentIdMinimumStockByWarehouseCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementCatalogByParentIdMinimumStockByWarehouseCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementCatalogByParentIdMinimumStockByWarehouseCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1003,7 +1003,7 @@ namespace Velriren.Api
         /// <returns>MinimumStockByWarehouse</returns>
         public Velriren.Model.MinimumStockByWarehouse PatchProcurementCatalogByParentIdMinimumStockByWarehouseById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.MinimumStockByWarehouse> localVarResponse = PatchProcurementCatalogByParentIdMinimumStockByWarehouseByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.MinimumStockByWarehouse> localVarResponse = PatchProcurementCatalogByParentIdMinimumStockByWarehouseByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1153,7 +1153,7 @@ namespace Velriren.Api
         /// <returns>MinimumStockByWarehouse</returns>
         public Velriren.Model.MinimumStockByWarehouse PostProcurementCatalogByParentIdMinimumStockByWarehouse(int parentId, string clientId, Velriren.Model.MinimumStockByWarehouse minimumStockByWarehouse, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.MinimumStockByWarehouse> localVarResponse = PostProcurementCatalogByParentIdMinimumStockByWarehouseWithHttpInfo(parentId, clientId, minimumStockByWarehouse);
+            Velriren.Client.ApiResponse<Velriren.Model.MinimumStockByWarehouse> localVarResponse = PostProcurementCatalogByParentIdMinimumStockByWarehouseWithHttpInfo(parentId, clientId, minimumStockByWarehouse, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1299,7 +1299,7 @@ namespace Velriren.Api
         /// <returns>MinimumStockByWarehouse</returns>
         public Velriren.Model.MinimumStockByWarehouse PutProcurementCatalogByParentIdMinimumStockByWarehouseById(int id, int parentId, string clientId, Velriren.Model.MinimumStockByWarehouse minimumStockByWarehouse, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.MinimumStockByWarehouse> localVarResponse = PutProcurementCatalogByParentIdMinimumStockByWarehouseByIdWithHttpInfo(id, parentId, clientId, minimumStockByWarehouse);
+            Velriren.Client.ApiResponse<Velriren.Model.MinimumStockByWarehouse> localVarResponse = PutProcurementCatalogByParentIdMinimumStockByWarehouseByIdWithHttpInfo(id, parentId, clientId, minimumStockByWarehouse, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -184,7 +184,7 @@ namespace Velriren.Api
         {
             // This returns only the deserialized body. Status code and headers are dropped;
             // callers who need them should use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<DocumentSetup>> localVarResponse = GetSystemMycompanyDocumentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<DocumentSetup>> localVarResponse = GetSystemMycompanyDocumentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null if the response carried no body and the exception factory produced
             // no exception.
             return localVarResponse.Data;
@@ -469,7 +469,7 @@ namespace Velriren.Api
         {
             // This is a thin wrapper. Validation and request building happen in the WithHttpInfo
             // method.
-            Velriren.Client.ApiResponse<DocumentSetup> localVarResponse = GetSystemMycompanyDocumentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<DocumentSetup> localVarResponse = GetSystemMycompanyDocumentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the DocumentSetup body is returned, and it can be null when the response has
             // none.
             return localVarResponse.Data;
@@ -733,7 +733,7 @@ namespace Velriren.Api
         {
             // This is a thin wrapper around the WithHttpInfo form and returns only the updated
             // record from the body.
-            Velriren.Client.ApiResponse<DocumentSetup> localVarResponse = PatchSystemMycompanyDocumentsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<DocumentSetup> localVarResponse = PatchSystemMycompanyDocumentsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // The body can be null if the server returns none and the factory raises nothing.
             return localVarResponse.Data;
         }
@@ -915,7 +915,7 @@ namespace Velriren.Api
         {
             // A PUT sends the whole record, so any field left unset on documentSetup goes to the
             // server in that state as part of the full replacement.
-            Velriren.Client.ApiResponse<DocumentSetup> localVarResponse = PutSystemMycompanyDocumentsByIdWithHttpInfo(id, clientId, documentSetup);
+            Velriren.Client.ApiResponse<DocumentSetup> localVarResponse = PutSystemMycompanyDocumentsByIdWithHttpInfo(id, clientId, documentSetup, operationIndex);
             // Only the body is returned.
             return localVarResponse.Data;
         }

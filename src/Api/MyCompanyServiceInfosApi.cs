@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
             // Only the body is returned; the status code and headers are discarded. Use the
             // WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<List<ServiceInfo>> localVarResponse = GetSystemMycompanyInfoServicesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ServiceInfo>> localVarResponse = GetSystemMycompanyInfoServicesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -438,7 +438,7 @@ namespace Velriren.Api
         {
             // Only the body is returned; the status code and headers are discarded. Use the
             // WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<ServiceInfo> localVarResponse = GetSystemMycompanyInfoServicesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ServiceInfo> localVarResponse = GetSystemMycompanyInfoServicesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -172,7 +172,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are discarded, so
             // callers that need paging data from the Link header must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Service>> localVarResponse = GetSystemMycompanyServicesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Service>> localVarResponse = GetSystemMycompanyServicesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -414,7 +414,7 @@ namespace Velriren.Api
         public Velriren.Model.Service GetSystemMycompanyServicesById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the deserialized service is returned, and response metadata is discarded.
-            Velriren.Client.ApiResponse<Velriren.Model.Service> localVarResponse = GetSystemMycompanyServicesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Service> localVarResponse = GetSystemMycompanyServicesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -632,7 +632,7 @@ namespace Velriren.Api
         public Velriren.Model.Service PatchSystemMycompanyServicesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the patched service is returned, and the response metadata is discarded.
-            Velriren.Client.ApiResponse<Velriren.Model.Service> localVarResponse = PatchSystemMycompanyServicesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.Service> localVarResponse = PatchSystemMycompanyServicesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -778,7 +778,7 @@ namespace Velriren.Api
         public Velriren.Model.Service PutSystemMycompanyServicesById(int id, string clientId, Service service, int operationIndex = 0)
         {
             // Only the updated service is returned, and the response metadata is discarded.
-            Velriren.Client.ApiResponse<Velriren.Model.Service> localVarResponse = PutSystemMycompanyServicesByIdWithHttpInfo(id, clientId, service);
+            Velriren.Client.ApiResponse<Velriren.Model.Service> localVarResponse = PutSystemMycompanyServicesByIdWithHttpInfo(id, clientId, service, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -171,7 +171,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Errors surface only as exceptions from the exception
             // factory; with a null factory or a null result, a failed delete returns normally.
-            DeleteSystemMembersByParentIdMycertificationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemMembersByParentIdMycertificationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -357,7 +357,7 @@ namespace Velriren.Api
         {
             // Only Data is kept. Status and headers are dropped, so use the WithHttpInfo variant
             // to inspect them.
-            Velriren.Client.ApiResponse<List<MemberCertification>> localVarResponse = GetSystemMembersByParentIdMycertificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<MemberCertification>> localVarResponse = GetSystemMembersByParentIdMycertificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialised from the body, which may be null if nothing
             // was read.
             return localVarResponse.Data;
@@ -606,7 +606,7 @@ namespace Velriren.Api
         public MemberCertification GetSystemMembersByParentIdMycertificationsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Query options are accepted on a single-item fetch and passed through unchanged.
-            Velriren.Client.ApiResponse<MemberCertification> localVarResponse = GetSystemMembersByParentIdMycertificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<MemberCertification> localVarResponse = GetSystemMembersByParentIdMycertificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialised certification is returned.
             return localVarResponse.Data;
         }
@@ -852,7 +852,7 @@ namespace Velriren.Api
         public Count GetSystemMembersByParentIdMycertificationsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count model rather than a bare number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersByParentIdMycertificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMembersByParentIdMycertificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is kept.
             return localVarResponse.Data;
         }
@@ -1087,7 +1087,7 @@ namespace Velriren.Api
         public MemberCertification PatchSystemMembersByParentIdMycertificationsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the certification as the server sends it back after patching.
-            Velriren.Client.ApiResponse<MemberCertification> localVarResponse = PatchSystemMembersByParentIdMycertificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<MemberCertification> localVarResponse = PatchSystemMembersByParentIdMycertificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // Only Data is kept.
             return localVarResponse.Data;
         }
@@ -1272,7 +1272,7 @@ namespace Velriren.Api
         {
             // Per the summary, adding an existing certification type is a no-op on the server, so
             // a returned value does not prove a new record was made.
-            Velriren.Client.ApiResponse<MemberCertification> localVarResponse = PostSystemMembersByParentIdMycertificationsWithHttpInfo(parentId, clientId, memberCertification);
+            Velriren.Client.ApiResponse<MemberCertification> localVarResponse = PostSystemMembersByParentIdMycertificationsWithHttpInfo(parentId, clientId, memberCertification, operationIndex);
             // Only Data is kept.
             return localVarResponse.Data;
         }
@@ -1452,7 +1452,7 @@ namespace Velriren.Api
         {
             // A full replacement: the whole certification is sent, unlike the patch, which sends
             // only operations.
-            Velriren.Client.ApiResponse<MemberCertification> localVarResponse = PutSystemMembersByParentIdMycertificationsByIdWithHttpInfo(id, parentId, clientId, memberCertification);
+            Velriren.Client.ApiResponse<MemberCertification> localVarResponse = PutSystemMembersByParentIdMycertificationsByIdWithHttpInfo(id, parentId, clientId, memberCertification, operationIndex);
             // Only Data is kept.
             return localVarResponse.Data;
         }

@@ -176,9 +176,8 @@ namespace Velriren.Api
         public List<NotificationRecipient> GetSystemNotificationRecipients(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the deserialized body; status code and headers from the ApiResponse are
-            // dropped. operationIndex is not forwarded here, so the callee receives its default of
-            // 0.
-            ApiResponse<List<NotificationRecipient>> localVarResponse = GetSystemNotificationRecipientsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // dropped.
+            ApiResponse<List<NotificationRecipient>> localVarResponse = GetSystemNotificationRecipientsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
 
         }
@@ -258,8 +257,7 @@ namespace Velriren.Api
             // The operation name is the same for the sync and async variants, so any configuration
             // keyed by operation name applies to both.
             localVarRequestOptions.Operation = "NotificationRecipientsApi.GetSystemNotificationRecipients";
-            // Recorded with the operation name. The sync convenience wrapper always reaches this
-            // with 0.
+            // Recorded with the operation name.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -299,8 +297,8 @@ namespace Velriren.Api
         public async System.Threading.Tasks.Task<List<NotificationRecipient>> GetSystemNotificationRecipientsAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
             // ConfigureAwait(false) avoids resuming on the caller's synchronization context, which
-            // prevents deadlocks when a UI or ASP.NET caller blocks on this task. Unlike the sync
-            // wrapper, this one forwards operationIndex.
+            // prevents deadlocks when a UI or ASP.NET caller blocks on this task. This one
+            // forwards operationIndex.
             Velriren.Client.ApiResponse<List<NotificationRecipient>> localVarResponse = await GetSystemNotificationRecipientsWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -404,8 +402,8 @@ namespace Velriren.Api
         /// <returns>NotificationRecipient</returns>
         public NotificationRecipient GetSystemNotificationRecipientsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Body-only wrapper; operationIndex is not forwarded, so 0 is used downstream.
-            ApiResponse<NotificationRecipient> localVarResponse = GetSystemNotificationRecipientsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Body-only wrapper.
+            ApiResponse<NotificationRecipient> localVarResponse = GetSystemNotificationRecipientsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
 
         }
@@ -616,9 +614,8 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetSystemNotificationRecipientsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Returns the Count model from the body; operationIndex is not forwarded, so 0 is
-            // used.
-            ApiResponse<Count> localVarResponse = GetSystemNotificationRecipientsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Returns the Count model from the body.
+            ApiResponse<Count> localVarResponse = GetSystemNotificationRecipientsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
 
         }

@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // Returns just the deserialized body. The status code and headers, such as the paging
             // Link header, are only available from the WithHttpInfo form.
-            Velriren.Client.ApiResponse<Velriren.Model.Office365EmailApplicationInfo> localVarResponse = GetSystemOffice365ApplicationByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Office365EmailApplicationInfo> localVarResponse = GetSystemOffice365ApplicationByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -388,7 +388,7 @@ namespace Velriren.Api
         {
             // Data is whatever the client deserialized. This wrapper neither checks it for null
             // nor substitutes an empty list.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Office365EmailApplicationInfo>> localVarResponse = GetSystemOffice365ApplicationInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Office365EmailApplicationInfo>> localVarResponse = GetSystemOffice365ApplicationInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -597,7 +597,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetSystemOffice365ApplicationInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns only the Count model from the response body.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemOffice365ApplicationInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemOffice365ApplicationInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // Nothing is returned to the caller. Use the WithHttpInfo variant to see the status
             // code and headers of the delete.
-            DeleteSystemOffice365EmailSetupsByIdWithHttpInfo(id, clientId);
+            DeleteSystemOffice365EmailSetupsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace Velriren.Api
             // Only Data is returned, so the status, headers and any Link header are dropped.
             // Paging by pageId needs the pageId from that header, so use the WithHttpInfo variant
             // when paging.
-            Velriren.Client.ApiResponse<List<Office365EmailSetup>> localVarResponse = GetSystemOffice365EmailSetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Office365EmailSetup>> localVarResponse = GetSystemOffice365EmailSetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -585,7 +585,7 @@ namespace Velriren.Api
         {
             // The by-id call also accepts list-style filters and paging. Any that are set are
             // forwarded as query parameters even though the result is a single setup.
-            Velriren.Client.ApiResponse<Office365EmailSetup> localVarResponse = GetSystemOffice365EmailSetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Office365EmailSetup> localVarResponse = GetSystemOffice365EmailSetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -830,7 +830,7 @@ namespace Velriren.Api
         public List<UserEmail> GetSystemOffice365EmailSetupsByIdGetEmails(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // This returns just the list of mailboxes. Paging headers are dropped here too.
-            Velriren.Client.ApiResponse<List<UserEmail>> localVarResponse = GetSystemOffice365EmailSetupsByIdGetEmailsWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<UserEmail>> localVarResponse = GetSystemOffice365EmailSetupsByIdGetEmailsWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1070,7 +1070,7 @@ namespace Velriren.Api
         {
             // The count call also forwards orderBy, fields, page, pageSize and pageId when they
             // are set. Only the conditions affect which records are counted in a meaningful way.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemOffice365EmailSetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemOffice365EmailSetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1291,7 +1291,7 @@ namespace Velriren.Api
         public Office365EmailSetup PatchSystemOffice365EmailSetupsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // This returns the setup the server sends back after applying the patch.
-            Velriren.Client.ApiResponse<Office365EmailSetup> localVarResponse = PatchSystemOffice365EmailSetupsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Office365EmailSetup> localVarResponse = PatchSystemOffice365EmailSetupsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1449,7 +1449,7 @@ namespace Velriren.Api
         {
             // This returns the created setup as the server reports it, not the object that was
             // passed in.
-            Velriren.Client.ApiResponse<Office365EmailSetup> localVarResponse = PostSystemOffice365EmailSetupsWithHttpInfo(clientId, office365EmailSetup);
+            Velriren.Client.ApiResponse<Office365EmailSetup> localVarResponse = PostSystemOffice365EmailSetupsWithHttpInfo(clientId, office365EmailSetup, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1592,7 +1592,7 @@ namespace Velriren.Api
         public SuccessResponse PostSystemOffice365EmailSetupsByIdAuthorize(int id, string clientId, int operationIndex = 0)
         {
             // This returns the server's SuccessResponse for the authorize request.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemOffice365EmailSetupsByIdAuthorizeWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemOffice365EmailSetupsByIdAuthorizeWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1731,7 +1731,7 @@ namespace Velriren.Api
         public SuccessResponse PostSystemOffice365EmailSetupsByIdTestConnection(int id, string clientId, int operationIndex = 0)
         {
             // This returns the server's SuccessResponse for the connection test.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemOffice365EmailSetupsByIdTestConnectionWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSystemOffice365EmailSetupsByIdTestConnectionWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1870,7 +1870,7 @@ namespace Velriren.Api
         {
             // Put sends the whole setup object as the body, where patch sends only a list of
             // operations.
-            Velriren.Client.ApiResponse<Office365EmailSetup> localVarResponse = PutSystemOffice365EmailSetupsByIdWithHttpInfo(id, clientId, office365EmailSetup);
+            Velriren.Client.ApiResponse<Office365EmailSetup> localVarResponse = PutSystemOffice365EmailSetupsByIdWithHttpInfo(id, clientId, office365EmailSetup, operationIndex);
             return localVarResponse.Data;
         }
 

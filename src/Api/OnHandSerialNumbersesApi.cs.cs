@@ -139,7 +139,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so status code and headers are lost; use the WithHttpInfo
             // form when those are needed.
-            Velriren.Client.ApiResponse<List<OnHandSerialNumber> > localVarResponse = GetProcurementOnhandserialnumbersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OnHandSerialNumber> > localVarResponse = GetProcurementOnhandserialnumbersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -405,7 +405,7 @@ namespace Velriren.Api
         {
             // The id is an int and is not nullable, so it is always sent; 0 and negative values
             // reach the server unchanged.
-            Velriren.Client.ApiResponse<OnHandSerialNumber> localVarResponse = GetProcurementOnhandserialnumbersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OnHandSerialNumber> localVarResponse = GetProcurementOnhandserialnumbersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -651,7 +651,7 @@ namespace Velriren.Api
         {
             // Only the Count payload is returned, so status and headers are not available from
             // this form.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementOnhandserialnumbersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementOnhandserialnumbersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -179,7 +179,7 @@ namespace Velriren.Api
         {
             // The sync wrapper returns only Data. Status code and headers are dropped, so callers
             // that need paging or status details should call the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<OnPremiseSearchSetting>> localVarResponse = GetSystemOnPremiseSearchSettingWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OnPremiseSearchSetting>> localVarResponse = GetSystemOnPremiseSearchSettingWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This is reached only if the exception factory did not throw for the response. Data
             // is whatever the client deserialized.
             return localVarResponse.Data;
@@ -367,7 +367,7 @@ namespace Velriren.Api
         /// <returns>OnPremiseSearchSetting</returns>
         public OnPremiseSearchSetting GetSystemOnPremiseSearchSettingById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<OnPremiseSearchSetting> localVarResponse = GetSystemOnPremiseSearchSettingByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OnPremiseSearchSetting> localVarResponse = GetSystemOnPremiseSearchSettingByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -535,7 +535,7 @@ namespace Velriren.Api
             // The count call takes the full set of filter, sort and paging parameters and forwards
             // them. Only the conditions are likely to affect a total, but all non-null values are
             // sent.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemOnPremiseSearchSettingCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemOnPremiseSearchSettingCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -684,7 +684,7 @@ namespace Velriren.Api
         public OnPremiseSearchSetting PatchSystemOnPremiseSearchSettingById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The blocking patch wrapper returns only the updated object from the response.
-            Velriren.Client.ApiResponse<OnPremiseSearchSetting> localVarResponse = PatchSystemOnPremiseSearchSettingByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<OnPremiseSearchSetting> localVarResponse = PatchSystemOnPremiseSearchSettingByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -822,7 +822,7 @@ namespace Velriren.Api
         {
             // The blocking put wrapper returns the object as the server returns it after
             // replacement.
-            Velriren.Client.ApiResponse<OnPremiseSearchSetting> localVarResponse = PutSystemOnPremiseSearchSettingByIdWithHttpInfo(id, clientId, onPremiseSearchSetting);
+            Velriren.Client.ApiResponse<OnPremiseSearchSetting> localVarResponse = PutSystemOnPremiseSearchSettingByIdWithHttpInfo(id, clientId, onPremiseSearchSetting, operationIndex);
             return localVarResponse.Data;
         }
 

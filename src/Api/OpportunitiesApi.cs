@@ -173,7 +173,7 @@ namespace Velriren.Api
             // The returned response object is discarded. A failure still surfaces as the exception
             // raised by the WithHttpInfo form, or not at all if the factory lets the response
             // through.
-            DeleteSalesOpportunitiesByIdWithHttpInfo(id, clientId);
+            DeleteSalesOpportunitiesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -347,7 +347,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers stay available
             // through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<Opportunity>> localVarResponse = GetSalesOpportunitiesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Opportunity>> localVarResponse = GetSalesOpportunitiesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // A list response. An empty result set arrives as whatever the client deserializes
             // from the body.
             return localVarResponse.Data;
@@ -439,8 +439,7 @@ namespace Velriren.Api
             // Operation text and the name passed to the factory below must name the same method so
             // that labels stay consistent.
             localVarRequestOptions.Operation = "OpportunitiesApi.GetSalesOpportunities";
-            // The index is stored as received. The blocking wrapper above calls this with its
-            // default.
+            // The index is stored as received.
             localVarRequestOptions.OperationIndex = operationIndex;
 
 
@@ -597,7 +596,7 @@ namespace Velriren.Api
         {
             // Only the single Opportunity is returned. Use the WithHttpInfo form when status or
             // headers matter.
-            Velriren.Client.ApiResponse<Opportunity> localVarResponse = GetSalesOpportunitiesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Opportunity> localVarResponse = GetSalesOpportunitiesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // For a record the server does not return, the outcome depends on the factory. With no
             // exception, Data holds whatever the client deserialized.
             return localVarResponse.Data;
@@ -822,7 +821,7 @@ namespace Velriren.Api
         {
             // Returns a list even though an id is supplied. An id can match several conversion
             // entries.
-            Velriren.Client.ApiResponse<List<SalesConversion>> localVarResponse = GetSalesOpportunitiesConversionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SalesConversion>> localVarResponse = GetSalesOpportunitiesConversionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Status and headers are dropped here.
             return localVarResponse.Data;
         }
@@ -1044,7 +1043,7 @@ namespace Velriren.Api
         public Count GetSalesOpportunitiesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The result is a Count object rather than a bare number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Status and headers are discarded.
             return localVarResponse.Data;
         }
@@ -1258,7 +1257,7 @@ namespace Velriren.Api
         public Opportunity GetSalesOpportunitiesDefault(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Takes no id. The path is fixed and the result is a single Opportunity.
-            Velriren.Client.ApiResponse<Opportunity> localVarResponse = GetSalesOpportunitiesDefaultWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Opportunity> localVarResponse = GetSalesOpportunitiesDefaultWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned.
             return localVarResponse.Data;
         }
@@ -1463,7 +1462,7 @@ namespace Velriren.Api
         public Opportunity PatchSalesOpportunitiesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the record as the server sends it back after the patch.
-            Velriren.Client.ApiResponse<Opportunity> localVarResponse = PatchSalesOpportunitiesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Opportunity> localVarResponse = PatchSalesOpportunitiesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Status and headers are dropped.
             return localVarResponse.Data;
         }
@@ -1635,7 +1634,7 @@ namespace Velriren.Api
         public Opportunity PostSalesOpportunities(string clientId, Opportunity opportunity, int operationIndex = 0)
         {
             // Returns the Opportunity from the response body, not the instance passed in.
-            Velriren.Client.ApiResponse<Opportunity> localVarResponse = PostSalesOpportunitiesWithHttpInfo(clientId, opportunity);
+            Velriren.Client.ApiResponse<Opportunity> localVarResponse = PostSalesOpportunitiesWithHttpInfo(clientId, opportunity, operationIndex);
             // Status and headers are discarded.
             return localVarResponse.Data;
         }
@@ -1799,7 +1798,7 @@ namespace Velriren.Api
         public Agreement PostSalesOpportunitiesByIdConvertToAgreement(int id, string clientId, OpportunityToAgreementConversion opportunityToAgreementConversion, int operationIndex = 0)
         {
             // Returns the Agreement produced by the conversion, not the opportunity.
-            Velriren.Client.ApiResponse<Agreement> localVarResponse = PostSalesOpportunitiesByIdConvertToAgreementWithHttpInfo(id, clientId, opportunityToAgreementConversion);
+            Velriren.Client.ApiResponse<Agreement> localVarResponse = PostSalesOpportunitiesByIdConvertToAgreementWithHttpInfo(id, clientId, opportunityToAgreementConversion, operationIndex);
             // Status and headers are discarded.
             return localVarResponse.Data;
         }
@@ -1969,7 +1968,7 @@ namespace Velriren.Api
         public Project PostSalesOpportunitiesByIdConvertToProject(int id, string clientId, OpportunityToProjectConversion opportunityToProjectConversion, int operationIndex = 0)
         {
             // Returns the Project produced by the conversion.
-            Velriren.Client.ApiResponse<Project> localVarResponse = PostSalesOpportunitiesByIdConvertToProjectWithHttpInfo(id, clientId, opportunityToProjectConversion);
+            Velriren.Client.ApiResponse<Project> localVarResponse = PostSalesOpportunitiesByIdConvertToProjectWithHttpInfo(id, clientId, opportunityToProjectConversion, operationIndex);
             // Status and headers are discarded.
             return localVarResponse.Data;
         }
@@ -2137,7 +2136,7 @@ namespace Velriren.Api
         public Order PostSalesOpportunitiesByIdConvertToSalesOrder(int id, string clientId, OpportunityToSalesOrderConversion opportunityToSalesOrderConversion, int operationIndex = 0)
         {
             // Returns the Order produced by the conversion.
-            Velriren.Client.ApiResponse<Order> localVarResponse = PostSalesOpportunitiesByIdConvertToSalesOrderWithHttpInfo(id, clientId, opportunityToSalesOrderConversion);
+            Velriren.Client.ApiResponse<Order> localVarResponse = PostSalesOpportunitiesByIdConvertToSalesOrderWithHttpInfo(id, clientId, opportunityToSalesOrderConversion, operationIndex);
             // Status and headers are discarded.
             return localVarResponse.Data;
         }
@@ -2305,7 +2304,7 @@ namespace Velriren.Api
         public Ticket PostSalesOpportunitiesByIdConvertToServiceTicket(int id, string clientId, OpportunityToServiceTicketConversion opportunityToServiceTicketConversion, int operationIndex = 0)
         {
             // Returns the Ticket produced by the conversion.
-            Velriren.Client.ApiResponse<Ticket> localVarResponse = PostSalesOpportunitiesByIdConvertToServiceTicketWithHttpInfo(id, clientId, opportunityToServiceTicketConversion);
+            Velriren.Client.ApiResponse<Ticket> localVarResponse = PostSalesOpportunitiesByIdConvertToServiceTicketWithHttpInfo(id, clientId, opportunityToServiceTicketConversion, operationIndex);
             // Status and headers are discarded.
             return localVarResponse.Data;
         }
@@ -2473,7 +2472,7 @@ namespace Velriren.Api
         public Opportunity PutSalesOpportunitiesById(int id, string clientId, Opportunity opportunity, int operationIndex = 0)
         {
             // Returns the record from the response body, not the instance that was sent.
-            Velriren.Client.ApiResponse<Opportunity> localVarResponse = PutSalesOpportunitiesByIdWithHttpInfo(id, clientId, opportunity);
+            Velriren.Client.ApiResponse<Opportunity> localVarResponse = PutSalesOpportunitiesByIdWithHttpInfo(id, clientId, opportunity, operationIndex);
             // Status and headers are discarded.
             return localVarResponse.Data;
         }

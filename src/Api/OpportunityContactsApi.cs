@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // Only the response is discarded. Errors still surface as exceptions from the factory
             // call inside the WithHttpInfo method.
-            DeleteSalesOpportunitiesByParentIdContactsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSalesOpportunitiesByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned, so status code and headers are lost. Callers
             // that need paging headers or the status should call the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<OpportunityContact>> localVarResponse = GetSalesOpportunitiesByParentIdContactsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OpportunityContact>> localVarResponse = GetSalesOpportunitiesByParentIdContactsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null if the body was empty or could not be turned into a list. This
             // method returns it without checking.
             return localVarResponse.Data;
@@ -613,7 +613,7 @@ namespace Velriren.Api
         {
             // Only the single record is returned. Use the WithHttpInfo form to see the status when
             // a lookup may fail.
-            Velriren.Client.ApiResponse<OpportunityContact> localVarResponse = GetSalesOpportunitiesByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OpportunityContact> localVarResponse = GetSalesOpportunitiesByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -876,7 +876,7 @@ namespace Velriren.Api
         {
             // The body is deserialized as a Count, not a list, because the route below ends in
             // /count. Only Data is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesByParentIdContactsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesByParentIdContactsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // A null Data is passed through unchecked.
             return localVarResponse.Data;
         }
@@ -1124,7 +1124,7 @@ namespace Velriren.Api
         public OpportunityContact PatchSalesOpportunitiesByParentIdContactsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns only the updated record, as deserialized from the response body.
-            Velriren.Client.ApiResponse<OpportunityContact> localVarResponse = PatchSalesOpportunitiesByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<OpportunityContact> localVarResponse = PatchSalesOpportunitiesByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // Data can be null if the response had no body. This method does not check.
             return localVarResponse.Data;
         }
@@ -1304,7 +1304,7 @@ namespace Velriren.Api
         {
             // Returns the created record as the server sent it back, which can differ from the
             // object passed in.
-            Velriren.Client.ApiResponse<OpportunityContact> localVarResponse = PostSalesOpportunitiesByParentIdContactsWithHttpInfo(parentId, clientId, opportunityContact);
+            Velriren.Client.ApiResponse<OpportunityContact> localVarResponse = PostSalesOpportunitiesByParentIdContactsWithHttpInfo(parentId, clientId, opportunityContact, operationIndex);
             // A null Data is passed through unchecked.
             return localVarResponse.Data;
         }
@@ -1476,7 +1476,7 @@ namespace Velriren.Api
         public OpportunityContact PutSalesOpportunitiesByParentIdContactsById(int id, int parentId, string clientId, OpportunityContact opportunityContact, int operationIndex = 0)
         {
             // Returns the replaced record as the server sent it back.
-            Velriren.Client.ApiResponse<OpportunityContact> localVarResponse = PutSalesOpportunitiesByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, opportunityContact);
+            Velriren.Client.ApiResponse<OpportunityContact> localVarResponse = PutSalesOpportunitiesByParentIdContactsByIdWithHttpInfo(id, parentId, clientId, opportunityContact, operationIndex);
             // A null Data is passed through unchecked.
             return localVarResponse.Data;
         }

@@ -158,7 +158,7 @@ namespace Velriren.Api
 #pragma warning disable CS0612, CS0618
             // Any failure is raised as an exception from the call below; the response itself is
             // discarded because DELETE returns no data.
-            DeleteSalesOpportunitiesByParentIdForecastByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSalesOpportunitiesByParentIdForecastByIdWithHttpInfo(id, parentId, clientId, operationIndex);
 #pragma warning restore CS0612, CS0618
         }
 
@@ -316,7 +316,7 @@ namespace Velriren.Api
             // Only the deserialized body is returned; status code and headers are available
             // through the WithHttpInfo form. Data may be null if the body is empty or the factory
             // lets a failed response through.
-            Velriren.Client.ApiResponse<Velriren.Model.ForecastItem> localVarResponse = GetSalesOpportunitiesByParentIdForecastByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ForecastItem> localVarResponse = GetSalesOpportunitiesByParentIdForecastByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -516,7 +516,7 @@ namespace Velriren.Api
         {
             // Returns only the updated item as the server sends it back after applying the
             // operations.
-            Velriren.Client.ApiResponse<Velriren.Model.ForecastItem> localVarResponse = PatchSalesOpportunitiesByParentIdForecastByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ForecastItem> localVarResponse = PatchSalesOpportunitiesByParentIdForecastByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -665,7 +665,7 @@ namespace Velriren.Api
         {
             // Returns the item as created by the server, which may include server-assigned values
             // absent from the object sent.
-            Velriren.Client.ApiResponse<Velriren.Model.ForecastItem> localVarResponse = PostSalesOpportunitiesByParentIdForecastByIdWithHttpInfo(id, parentId, clientId, forecastItem);
+            Velriren.Client.ApiResponse<Velriren.Model.ForecastItem> localVarResponse = PostSalesOpportunitiesByParentIdForecastByIdWithHttpInfo(id, parentId, clientId, forecastItem, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -812,7 +812,7 @@ namespace Velriren.Api
         public Velriren.Model.ForecastItem PutSalesOpportunitiesByParentIdForecastById(int id, int parentId, string clientId, Velriren.Model.ForecastItem forecastItem, int operationIndex = 0)
         {
             // Returns the item as stored by the server after replacement.
-            Velriren.Client.ApiResponse<Velriren.Model.ForecastItem> localVarResponse = PutSalesOpportunitiesByParentIdForecastByIdWithHttpInfo(id, parentId, clientId, forecastItem);
+            Velriren.Client.ApiResponse<Velriren.Model.ForecastItem> localVarResponse = PutSalesOpportunitiesByParentIdForecastByIdWithHttpInfo(id, parentId, clientId, forecastItem, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -162,7 +162,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded, so a caller of this method only learns of failure
             // through an exception raised by the exception factory.
-            DeleteSalesOpportunitiesByParentIdForecastWithHttpInfo(parentId, clientId);
+            DeleteSalesOpportunitiesByParentIdForecastWithHttpInfo(parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace Velriren.Api
         {
             // The response's Data is returned directly, so when the factory does not throw on a
             // failed call, the caller may receive null instead of a list.
-            Velriren.Client.ApiResponse<List<Forecast>> localVarResponse = GetSalesOpportunitiesByParentIdForecastWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Forecast>> localVarResponse = GetSalesOpportunitiesByParentIdForecastWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -422,8 +422,8 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;Forecast&gt;</returns>
         public async System.Threading.Tasks.Task<List<Forecast>> GetSalesOpportunitiesByParentIdForecastAsync(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // Unlike the blocking wrapper, this passes operationIndex and the cancellation token
-            // through to the HttpInfo method.
+            // This passes operationIndex and the cancellation token through to the HttpInfo
+            // method.
             Velriren.Client.ApiResponse<List<Forecast>> localVarResponse = await GetSalesOpportunitiesByParentIdForecastWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Data is returned without a null check, so a failed response not turned into an
             // exception by the factory yields null.
@@ -527,7 +527,7 @@ namespace Velriren.Api
         {
             // The count call accepts the same filter, sort and paging parameters as the list call,
             // and forwards all of them as query parameters.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesByParentIdForecastCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesByParentIdForecastCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -721,7 +721,7 @@ namespace Velriren.Api
         {
             // The list of patch operations is forwarded unchanged; an empty list passes the null
             // check and is sent as the body.
-            Velriren.Client.ApiResponse<Forecast> localVarResponse = PatchSalesOpportunitiesByParentIdForecastWithHttpInfo(parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Forecast> localVarResponse = PatchSalesOpportunitiesByParentIdForecastWithHttpInfo(parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -876,7 +876,7 @@ namespace Velriren.Api
         {
             // The forecast object is sent as the body of a POST to the parent opportunity's
             // forecast path; the created forecast comes back as Data.
-            Velriren.Client.ApiResponse<Forecast> localVarResponse = PostSalesOpportunitiesByParentIdForecastWithHttpInfo(parentId, clientId, forecast);
+            Velriren.Client.ApiResponse<Forecast> localVarResponse = PostSalesOpportunitiesByParentIdForecastWithHttpInfo(parentId, clientId, forecast, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1027,7 +1027,7 @@ namespace Velriren.Api
         {
             // Both ids go into the path: id fills {id} and parentId fills {parentId}, so swapping
             // them targets a different forecast and opportunity.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSalesOpportunitiesByParentIdForecastCopyByIdWithHttpInfo(id, parentId, clientId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostSalesOpportunitiesByParentIdForecastCopyByIdWithHttpInfo(id, parentId, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1172,7 +1172,7 @@ namespace Velriren.Api
         {
             // Put replaces the forecast with the supplied object, unlike patch, which changes only
             // the listed values.
-            Velriren.Client.ApiResponse<Forecast> localVarResponse = PutSalesOpportunitiesByParentIdForecastWithHttpInfo(parentId, clientId, forecast);
+            Velriren.Client.ApiResponse<Forecast> localVarResponse = PutSalesOpportunitiesByParentIdForecastWithHttpInfo(parentId, clientId, forecast, operationIndex);
             return localVarResponse.Data;
         }
 

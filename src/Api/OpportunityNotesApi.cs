@@ -171,7 +171,7 @@ namespace Velriren.Api
         {
              // Only the side effect matters here, and the ApiResponse with its status and headers
              // is discarded. Failures reach the caller only as exceptions raised through the hook.
-             DeleteSalesOpportunitiesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId);
+             DeleteSalesOpportunitiesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
 
         }
 
@@ -346,7 +346,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned, and the status code and headers are dropped.
             // Use the WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<List<OpportunityNote>> localVarResponse = GetSalesOpportunitiesByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OpportunityNote>> localVarResponse = GetSalesOpportunitiesByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
 
         }
@@ -604,7 +604,7 @@ namespace Velriren.Api
         {
             // A single-note read accepts the same filter set as the list query and forwards it
             // unchanged.
-            Velriren.Client.ApiResponse<OpportunityNote> localVarResponse = GetSalesOpportunitiesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OpportunityNote> localVarResponse = GetSalesOpportunitiesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
 
         }
@@ -854,7 +854,7 @@ namespace Velriren.Api
         {
             // The count call accepts the same filter set as the list query and forwards it
             // unchanged.
-            Velriren.Client.ApiResponse<List<OpportunityNote>> localVarResponse = GetSalesOpportunitiesByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OpportunityNote>> localVarResponse = GetSalesOpportunitiesByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
 
         }
@@ -1088,7 +1088,7 @@ namespace Velriren.Api
         {
             // Returns the note as deserialized from the response, which is a new object built from
             // the server's reply.
-            Velriren.Client.ApiResponse<OpportunityNote> localVarResponse = PatchSalesOpportunitiesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<OpportunityNote> localVarResponse = PatchSalesOpportunitiesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
 
         }
@@ -1258,7 +1258,7 @@ namespace Velriren.Api
         {
             // Read server-assigned values, such as the id, from this returned note, not from the
             // object passed in.
-            Velriren.Client.ApiResponse<OpportunityNote> localVarResponse = PostSalesOpportunitiesByParentIdNotesWithHttpInfo(parentId, clientId, opportunityNote);
+            Velriren.Client.ApiResponse<OpportunityNote> localVarResponse = PostSalesOpportunitiesByParentIdNotesWithHttpInfo(parentId, clientId, opportunityNote, operationIndex);
             return localVarResponse.Data;
 
         }
@@ -1419,7 +1419,7 @@ namespace Velriren.Api
         public OpportunityNote PutSalesOpportunitiesByParentIdNotesById(int id, int parentId, string clientId, OpportunityNote opportunityNote, int operationIndex = 0)
         {
             // Returns the note as deserialized from the server's reply to the replacement.
-            Velriren.Client.ApiResponse<OpportunityNote> localVarResponse = PutSalesOpportunitiesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, opportunityNote);
+            Velriren.Client.ApiResponse<OpportunityNote> localVarResponse = PutSalesOpportunitiesByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, opportunityNote, operationIndex);
             return localVarResponse.Data;
 
         }

@@ -176,7 +176,7 @@ namespace Velriren.Api
         {
             // Blocks until the server answers, then discards the response. A failure reaches the
             // caller only as an exception from ExceptionFactory or from the client.
-            DeleteSalesOpportunitiesRatingsByIdWithHttpInfo(id, clientId);
+            DeleteSalesOpportunitiesRatingsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -357,7 +357,7 @@ namespace Velriren.Api
         {
             // Returns only Data. Status and headers, including any pagination link the server
             // sends, are lost, so use the WithHttpInfo variant to read them.
-            Velriren.Client.ApiResponse<List<OpportunityRating>> localVarResponse = GetSalesOpportunitiesRatingsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OpportunityRating>> localVarResponse = GetSalesOpportunitiesRatingsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. If an error response was let through by
             // the factory, it may not be a usable list.
             return localVarResponse.Data;
@@ -471,8 +471,7 @@ namespace Velriren.Api
             // Operation names this list call. The count and info calls each carry their own name,
             // so per-operation settings do not leak between them.
             localVarRequestOptions.Operation = "OpportunityRatingsApi.GetSalesOpportunitiesRatings";
-            // Recorded as given. The blocking wrapper above does not forward its own
-            // operationIndex, so via that path this is 0.
+            // Recorded as given.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -612,7 +611,7 @@ namespace Velriren.Api
 
             // Same operation name as the blocking variant.
             localVarRequestOptions.Operation = "OpportunityRatingsApi.GetSalesOpportunitiesRatings";
-            // The caller's index is used here, unlike in the blocking wrapper.
+            // The caller's index is used here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -651,7 +650,7 @@ namespace Velriren.Api
         {
             // Filtering and paging arguments are accepted for a single-item fetch as well and are
             // forwarded unchanged. Only Data is returned.
-            Velriren.Client.ApiResponse<OpportunityRating> localVarResponse = GetSalesOpportunitiesRatingsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OpportunityRating> localVarResponse = GetSalesOpportunitiesRatingsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // For a missing id, this is whatever the client produced from the error response,
             // unless the factory threw first.
             return localVarResponse.Data;
@@ -755,7 +754,6 @@ namespace Velriren.Api
 
             // The name differs from the list call, so per-operation settings can tell them apart.
             localVarRequestOptions.Operation = "OpportunityRatingsApi.GetSalesOpportunitiesRatingsById";
-            // The blocking wrapper does not pass its index, so through it this stays 0.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -933,7 +931,7 @@ namespace Velriren.Api
         public OpportunityRatingInfo GetSalesOpportunitiesRatingsByIdInfo(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Fetches the info form of one rating from the /info sub-route. Returns only Data.
-            Velriren.Client.ApiResponse<OpportunityRatingInfo> localVarResponse = GetSalesOpportunitiesRatingsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OpportunityRatingInfo> localVarResponse = GetSalesOpportunitiesRatingsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Typed as OpportunityRatingInfo, not OpportunityRating. The two models are not
             // interchangeable.
             return localVarResponse.Data;
@@ -1033,7 +1031,6 @@ namespace Velriren.Api
 
             // A distinct name from the full fetch, so the two can be configured apart.
             localVarRequestOptions.Operation = "OpportunityRatingsApi.GetSalesOpportunitiesRatingsByIdInfo";
-            // 0 via the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1210,7 +1207,7 @@ namespace Velriren.Api
         {
             // Takes the same parameters as the list call, so the same filter strings can be passed
             // to both. The result is a Count object, not a number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesRatingsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesRatingsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Read the count from the returned object. Paging arguments forwarded here go to the
             // server as they are.
             return localVarResponse.Data;
@@ -1307,7 +1304,6 @@ namespace Velriren.Api
 
             // Its own operation name, distinct from the list call.
             localVarRequestOptions.Operation = "OpportunityRatingsApi.GetSalesOpportunitiesRatingsCount";
-            // 0 via the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1480,7 +1476,7 @@ namespace Velriren.Api
         {
             // Lists the info form of ratings from "/info". Only Data is returned, so headers are
             // lost.
-            Velriren.Client.ApiResponse<List<OpportunityRatingInfo>> localVarResponse = GetSalesOpportunitiesRatingsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OpportunityRatingInfo>> localVarResponse = GetSalesOpportunitiesRatingsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // A list of OpportunityRatingInfo, not OpportunityRating.
             return localVarResponse.Data;
         }
@@ -1575,7 +1571,6 @@ namespace Velriren.Api
 
             // Distinct from the full list call.
             localVarRequestOptions.Operation = "OpportunityRatingsApi.GetSalesOpportunitiesRatingsInfo";
-            // 0 via the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1747,7 +1742,7 @@ namespace Velriren.Api
         public Count GetSalesOpportunitiesRatingsInfoCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Counts the info form from "/info/count". Accepts the same filters as the info list.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesRatingsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesRatingsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the Count object.
             return localVarResponse.Data;
         }
@@ -1842,7 +1837,6 @@ namespace Velriren.Api
 
             // Its own name, distinct from the plain count.
             localVarRequestOptions.Operation = "OpportunityRatingsApi.GetSalesOpportunitiesRatingsInfoCount";
-            // 0 via the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -2009,7 +2003,7 @@ namespace Velriren.Api
         {
             // Applies a list of patch operations to one rating and returns the updated rating from
             // the response Data.
-            Velriren.Client.ApiResponse<OpportunityRating> localVarResponse = PatchSalesOpportunitiesRatingsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<OpportunityRating> localVarResponse = PatchSalesOpportunitiesRatingsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // This is the rating as the server returns it after the patch.
             return localVarResponse.Data;
         }
@@ -2070,7 +2064,6 @@ namespace Velriren.Api
 
             // Shares the route with put and delete but has its own operation name.
             localVarRequestOptions.Operation = "OpportunityRatingsApi.PatchSalesOpportunitiesRatingsById";
-            // 0 via the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -2192,7 +2185,7 @@ namespace Velriren.Api
         {
             // Creates a rating and returns the server's copy, which may differ from the object
             // sent. The passed object is not updated.
-            Velriren.Client.ApiResponse<OpportunityRating> localVarResponse = PostSalesOpportunitiesRatingsWithHttpInfo(clientId, opportunityRating);
+            Velriren.Client.ApiResponse<OpportunityRating> localVarResponse = PostSalesOpportunitiesRatingsWithHttpInfo(clientId, opportunityRating, operationIndex);
             // Read server-assigned values such as the id from this result.
             return localVarResponse.Data;
         }
@@ -2247,7 +2240,6 @@ namespace Velriren.Api
 
             // Its own operation name.
             localVarRequestOptions.Operation = "OpportunityRatingsApi.PostSalesOpportunitiesRatings";
-            // 0 via the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -2366,7 +2358,7 @@ namespace Velriren.Api
         {
             // Replaces the rating at the id with the object sent. Unlike patch, the whole object
             // is the body.
-            Velriren.Client.ApiResponse<OpportunityRating> localVarResponse = PutSalesOpportunitiesRatingsByIdWithHttpInfo(id, clientId, opportunityRating);
+            Velriren.Client.ApiResponse<OpportunityRating> localVarResponse = PutSalesOpportunitiesRatingsByIdWithHttpInfo(id, clientId, opportunityRating, operationIndex);
             // The rating as stored after the replace.
             return localVarResponse.Data;
         }
@@ -2425,7 +2417,6 @@ namespace Velriren.Api
 
             // Its own operation name, distinct from patch on the same route.
             localVarRequestOptions.Operation = "OpportunityRatingsApi.PutSalesOpportunitiesRatingsById";
-            // 0 via the blocking wrapper.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request

@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
             // The void form discards the response. A failed call still surfaces as an exception,
             // because the factory check in the WithHttpInfo method runs before anything returns.
-            DeleteSalesStagesByIdWithHttpInfo(id, clientId);
+            DeleteSalesStagesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace Velriren.Api
         /// <returns>List&lt;OpportunityStage&gt;</returns>
         public List<OpportunityStage> GetSalesStages(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<OpportunityStage>> localVarResponse = GetSalesStagesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OpportunityStage>> localVarResponse = GetSalesStagesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as the client produced it. No emptiness or null check is made here,
             // so an empty result list and a missing body both pass through to the caller.
             return localVarResponse.Data;
@@ -547,7 +547,7 @@ namespace Velriren.Api
         public OpportunityStage GetSalesStagesById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The stage is returned as the client deserialized it, with no null check.
-            Velriren.Client.ApiResponse<OpportunityStage> localVarResponse = GetSalesStagesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OpportunityStage> localVarResponse = GetSalesStagesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -753,7 +753,7 @@ namespace Velriren.Api
         public List<Usage> GetSalesStagesByIdUsages(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the usage list without checking for null or emptiness.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSalesStagesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSalesStagesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -953,7 +953,7 @@ namespace Velriren.Api
         public List<Usage> GetSalesStagesByIdUsagesList(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the same element type as the plain usages call; only the route differs.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSalesStagesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSalesStagesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1149,7 +1149,7 @@ namespace Velriren.Api
         public Count GetSalesStagesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // A Count object is returned, not an integer; read the value from its members.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesStagesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesStagesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1337,7 +1337,7 @@ namespace Velriren.Api
         public OpportunityStage PatchSalesStagesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the patched stage that the server sends back.
-            Velriren.Client.ApiResponse<OpportunityStage> localVarResponse = PatchSalesStagesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<OpportunityStage> localVarResponse = PatchSalesStagesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1490,7 +1490,7 @@ namespace Velriren.Api
         public OpportunityStage PostSalesStages(string clientId, OpportunityStage opportunityStage, int operationIndex = 0)
         {
             // Returns the stage as the server stored it, which may differ from the object sent.
-            Velriren.Client.ApiResponse<OpportunityStage> localVarResponse = PostSalesStagesWithHttpInfo(clientId, opportunityStage);
+            Velriren.Client.ApiResponse<OpportunityStage> localVarResponse = PostSalesStagesWithHttpInfo(clientId, opportunityStage, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1636,7 +1636,7 @@ namespace Velriren.Api
         public OpportunityStage PutSalesStagesById(int id, string clientId, OpportunityStage opportunityStage, int operationIndex = 0)
         {
             // Returns the replaced stage as the server sends it back.
-            Velriren.Client.ApiResponse<OpportunityStage> localVarResponse = PutSalesStagesByIdWithHttpInfo(id, clientId, opportunityStage);
+            Velriren.Client.ApiResponse<OpportunityStage> localVarResponse = PutSalesStagesByIdWithHttpInfo(id, clientId, opportunityStage, operationIndex);
             return localVarResponse.Data;
         }
 

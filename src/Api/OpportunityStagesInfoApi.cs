@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // This is a thin wrapper over the WithHttpInfo variant. Only the deserialized body is
             // returned, and status code and headers are dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.OpportunityStageInfo> localVarResponse = GetSalesStagesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.OpportunityStageInfo> localVarResponse = GetSalesStagesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the response carried no body that could be deserialized, and the
             // caller receives that null unchanged.
             return localVarResponse.Data;
@@ -442,7 +442,7 @@ namespace Velriren.Api
         public List<Velriren.Model.OpportunityStageInfo> GetSalesStagesInfo(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The list wrapper returns only the deserialized list. Status and headers are dropped.
-            Velriren.Client.ApiResponse<List<Velriren.Model.OpportunityStageInfo>> localVarResponse = GetSalesStagesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.OpportunityStageInfo>> localVarResponse = GetSalesStagesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // An empty result set is returned as whatever the deserializer produces. That can be
             // an empty list or null.
             return localVarResponse.Data;
@@ -683,7 +683,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetSalesStagesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The count wrapper returns only the Count model from the response body.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesStagesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesStagesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

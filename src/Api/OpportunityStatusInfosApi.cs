@@ -176,7 +176,7 @@ namespace Velriren.Api
             // The blocking call delegates to the WithHttpInfo variant and unwraps Data, so every
             // check and header rule lives there. Data may be null when the factory lets a response
             // through.
-            Velriren.Client.ApiResponse<Velriren.Model.OpportunityStatusInfo> localVarResponse = GetSalesOpportunitiesStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.OpportunityStatusInfo> localVarResponse = GetSalesOpportunitiesStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -458,7 +458,7 @@ namespace Velriren.Api
         {
             // This unwraps Data from the full response. When the factory accepts a response
             // without a body, the caller can receive null rather than an empty list.
-            Velriren.Client.ApiResponse<List<Velriren.Model.OpportunityStatusInfo>> localVarResponse = GetSalesOpportunitiesStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.OpportunityStatusInfo>> localVarResponse = GetSalesOpportunitiesStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -709,7 +709,7 @@ namespace Velriren.Api
         {
             // This unwraps only the Count model. Status and headers are available from the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesOpportunitiesStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesOpportunitiesStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

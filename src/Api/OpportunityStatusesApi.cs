@@ -94,7 +94,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteSalesOpportunitiesStatusesById(int id, string clientId, int operationIndex = 0)
         {
-            DeleteSalesOpportunitiesStatusesByIdWithHttpInfo(id, clientId);
+            DeleteSalesOpportunitiesStatusesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -201,7 +201,7 @@ namespace Velriren.Api
         /// <returns>List&lt;OpportunityStatus&gt;</returns>
         public List<OpportunityStatus> GetSalesOpportunitiesStatuses(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<OpportunityStatus>> localVarResponse = GetSalesOpportunitiesStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OpportunityStatus>> localVarResponse = GetSalesOpportunitiesStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -398,7 +398,7 @@ namespace Velriren.Api
         /// <returns>OpportunityStatus</returns>
         public OpportunityStatus GetSalesOpportunitiesStatusesById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<OpportunityStatus> localVarResponse = GetSalesOpportunitiesStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OpportunityStatus> localVarResponse = GetSalesOpportunitiesStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -597,7 +597,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Usage&gt;</returns>
         public List<Usage> GetSalesOpportunitiesStatusesByIdUsages(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSalesOpportunitiesStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSalesOpportunitiesStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -796,7 +796,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Usage&gt;</returns>
         public List<Usage> GetSalesOpportunitiesStatusesByIdUsagesList(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSalesOpportunitiesStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetSalesOpportunitiesStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -995,7 +995,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetSalesOpportunitiesStatusesCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOpportunitiesStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1184,7 +1184,7 @@ namespace Velriren.Api
         /// <returns>OpportunityStatus</returns>
         public OpportunityStatus PatchSalesOpportunitiesStatusesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<OpportunityStatus> localVarResponse = PatchSalesOpportunitiesStatusesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<OpportunityStatus> localVarResponse = PatchSalesOpportunitiesStatusesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1297,7 +1297,7 @@ namespace Velriren.Api
         /// <returns>OpportunityStatus</returns>
         public OpportunityStatus PostSalesOpportunitiesStatuses(string clientId, OpportunityStatus opportunityStatus, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<OpportunityStatus> localVarResponse = PostSalesOpportunitiesStatusesWithHttpInfo(clientId, opportunityStatus);
+            Velriren.Client.ApiResponse<OpportunityStatus> localVarResponse = PostSalesOpportunitiesStatusesWithHttpInfo(clientId, opportunityStatus, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1408,7 +1408,7 @@ namespace Velriren.Api
         /// <returns>OpportunityStatus</returns>
         public OpportunityStatus PutSalesOpportunitiesStatusesById(int id, string clientId, OpportunityStatus opportunityStatus, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<OpportunityStatus> localVarResponse = PutSalesOpportunitiesStatusesByIdWithHttpInfo(id, clientId, opportunityStatus);
+            Velriren.Client.ApiResponse<OpportunityStatus> localVarResponse = PutSalesOpportunitiesStatusesByIdWithHttpInfo(id, clientId, opportunityStatus, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -180,7 +180,7 @@ namespace Velriren.Api
             // Only the deserialized body is returned. The status code and headers in the full
             // response are dropped, and the WithHttpInfo form should be used where they are
             // needed. A failed call throws through the factory before Data is ever read.
-            Velriren.Client.ApiResponse<Velriren.Model.OpportunityTypeInfo> localVarResponse = GetSalesOpportunitiesTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.OpportunityTypeInfo> localVarResponse = GetSalesOpportunitiesTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -415,7 +415,7 @@ namespace Velriren.Api
         {
             // Returns the list body only. When the factory accepts a response that has no body,
             // Data is whatever the client produced for it.
-            Velriren.Client.ApiResponse<List<Velriren.Model.OpportunityTypeInfo>> localVarResponse = GetSalesOpportunitiesTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.OpportunityTypeInfo>> localVarResponse = GetSalesOpportunitiesTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -615,7 +615,7 @@ namespace Velriren.Api
         {
             // Returns the count body only. The status and headers remain available through the
             // WithHttpInfo form.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesOpportunitiesTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesOpportunitiesTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -172,7 +172,7 @@ namespace Velriren.Api
         {
             // This wrapper returns only the body and drops the status code and headers. Use the
             // WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<OrderStatusInfo> localVarResponse = GetSalesOrdersStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OrderStatusInfo> localVarResponse = GetSalesOrdersStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the response has no usable body and the exception factory
             // returned no exception for it.
             return localVarResponse.Data;
@@ -424,7 +424,7 @@ namespace Velriren.Api
         public List<OrderStatusInfo> GetSalesOrdersStatusesInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This wrapper returns only the body list and drops the status code and headers.
-            Velriren.Client.ApiResponse<List<OrderStatusInfo>> localVarResponse = GetSalesOrdersStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OrderStatusInfo>> localVarResponse = GetSalesOrdersStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the deserialized list; it can be null when the response has no usable body
             // and no exception was raised for it.
             return localVarResponse.Data;
@@ -653,7 +653,7 @@ namespace Velriren.Api
         public Count GetSalesOrdersStatusesInfoCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This wrapper returns only the Count body and drops the status code and headers.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOrdersStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOrdersStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -871,7 +871,7 @@ namespace Velriren.Api
         public Count GetSalesServicePriorityInfoCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This wrapper returns only the Count body and drops the status code and headers.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesServicePriorityInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesServicePriorityInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -156,7 +156,7 @@ namespace Velriren.Api
             // The response is discarded. Any failure the exception factory does not turn into an
             // exception is lost here, status included, so a caller who needs the outcome should
             // call the WithHttpInfo form.
-            DeleteSalesOrdersStatusesByIdWithHttpInfo(id, clientId);
+            DeleteSalesOrdersStatusesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace Velriren.Api
         {
             // Only Data is kept, so the status code and headers of the response are not available
             // to callers of this form.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<OrderStatus>> localVarResponse = GetSalesOrdersStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<OrderStatus>> localVarResponse = GetSalesOrdersStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Callers of this form see only the deserialized list and cannot tell an empty result
             // from any other outcome the factory let through.
             return localVarResponse.Data;
@@ -605,7 +605,7 @@ namespace Velriren.Api
             // Filtering, ordering, field and paging values are forwarded to the single-record
             // endpoint exactly as for the list call. This method gives them no special meaning for
             // a lookup by id.
-            Velriren.Client.ApiResponse<OrderStatus> localVarResponse = GetSalesOrdersStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OrderStatus> localVarResponse = GetSalesOrdersStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized OrderStatus is returned, and the response status is not
             // exposed to callers of this form.
             return localVarResponse.Data;
@@ -863,7 +863,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so callers cannot see the status of the usages request
             // through this form.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetSalesOrdersStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetSalesOrdersStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The list of Usage records is returned as deserialized from the response.
             return localVarResponse.Data;
         }
@@ -1114,7 +1114,7 @@ namespace Velriren.Api
         {
             // This targets the separate "/usages/list" path. Apart from that path and the
             // operation names, the request is built the same way as the plain usages call.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetSalesOrdersStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Usage>> localVarResponse = GetSalesOrdersStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized list of Usage records is returned.
             return localVarResponse.Data;
         }
@@ -1358,7 +1358,7 @@ namespace Velriren.Api
         {
             // The count call accepts the same parameters as the list call. orderBy, fields and the
             // paging values are forwarded here too, even though a single Count comes back.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOrdersStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOrdersStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized Count is returned.
             return localVarResponse.Data;
         }
@@ -1592,7 +1592,7 @@ namespace Velriren.Api
         {
             // Only the updated OrderStatus from the response body is returned; the status is not
             // exposed.
-            Velriren.Client.ApiResponse<OrderStatus> localVarResponse = PatchSalesOrdersStatusesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<OrderStatus> localVarResponse = PatchSalesOrdersStatusesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // The returned status is whatever the response deserializes to after the patch.
             return localVarResponse.Data;
         }
@@ -1761,7 +1761,7 @@ namespace Velriren.Api
         public System.Collections.Generic.List<OrderStatus> PostSalesOrdersStatuses(string clientId, OrderStatus orderStatus, int operationIndex = 0)
         {
             // The plain form returns the list described below, not a single OrderStatus.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<OrderStatus>> localVarResponse = PostSalesOrdersStatusesWithHttpInfo(clientId, orderStatus);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<OrderStatus>> localVarResponse = PostSalesOrdersStatusesWithHttpInfo(clientId, orderStatus, operationIndex);
             // Only the deserialized list is returned, and the response status is dropped.
             return localVarResponse.Data;
         }
@@ -1920,7 +1920,7 @@ namespace Velriren.Api
         {
             // Unlike the patch call, this sends the whole OrderStatus, not a list of changes. Only
             // the returned status is passed back.
-            Velriren.Client.ApiResponse<OrderStatus> localVarResponse = PutSalesOrdersStatusesByIdWithHttpInfo(id, clientId, orderStatus);
+            Velriren.Client.ApiResponse<OrderStatus> localVarResponse = PutSalesOrdersStatusesByIdWithHttpInfo(id, clientId, orderStatus, operationIndex);
             // Only the deserialized OrderStatus is returned.
             return localVarResponse.Data;
         }

@@ -154,7 +154,7 @@ namespace Velriren.Api
         {
              // The response is discarded. Failures show up only as exceptions raised by the
              // exception factory inside the WithHttpInfo call.
-             DeleteSalesOrdersStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId);
+             DeleteSalesOrdersStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace Velriren.Api
         {
             // The wrapper returns only Data and drops the status code and headers. Use the
             // WithHttpInfo form when those are needed.
-            Velriren.Client.ApiResponse<List<OrderStatusEmailTemplate>> localVarResponse = GetSalesOrdersStatusesByParentIdEmailtemplatesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<OrderStatusEmailTemplate>> localVarResponse = GetSalesOrdersStatusesByParentIdEmailtemplatesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -556,7 +556,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Any filter or paging arguments are passed on to the
             // single-item route unchanged.
-            Velriren.Client.ApiResponse<OrderStatusEmailTemplate> localVarResponse = GetSalesOrdersStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<OrderStatusEmailTemplate> localVarResponse = GetSalesOrdersStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -792,7 +792,7 @@ namespace Velriren.Api
         {
             // The count route takes the same filters as the list route, so the same conditions
             // give the number of items the list call would match across pages.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOrdersStatusesByParentIdEmailtemplatesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOrdersStatusesByParentIdEmailtemplatesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1014,7 +1014,7 @@ namespace Velriren.Api
         public OrderStatusEmailTemplate PatchSalesOrdersStatusesByParentIdEmailtemplatesById (int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The patch wrapper returns the updated template from Data.
-            Velriren.Client.ApiResponse<OrderStatusEmailTemplate> localVarResponse = PatchSalesOrdersStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<OrderStatusEmailTemplate> localVarResponse = PatchSalesOrdersStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1175,7 +1175,7 @@ namespace Velriren.Api
         {
             // POST creates a template under parentId. The returned Data is the created template as
             // the server sent it back.
-            Velriren.Client.ApiResponse<OrderStatusEmailTemplate> localVarResponse = PostSalesOrdersStatusesByParentIdEmailtemplatesWithHttpInfo(parentId, clientId, orderStatusEmailTemplate);
+            Velriren.Client.ApiResponse<OrderStatusEmailTemplate> localVarResponse = PostSalesOrdersStatusesByParentIdEmailtemplatesWithHttpInfo(parentId, clientId, orderStatusEmailTemplate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1329,7 +1329,7 @@ namespace Velriren.Api
         {
             // PUT replaces the template addressed by id under parentId. The returned Data is the
             // server's copy after the update.
-            Velriren.Client.ApiResponse<OrderStatusEmailTemplate> localVarResponse = PutSalesOrdersStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, orderStatusEmailTemplate);
+            Velriren.Client.ApiResponse<OrderStatusEmailTemplate> localVarResponse = PutSalesOrdersStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, orderStatusEmailTemplate, operationIndex);
             return localVarResponse.Data;
         }
 

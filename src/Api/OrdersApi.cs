@@ -174,7 +174,7 @@ namespace Velriren.Api
             // The ApiResponse is discarded, so the caller learns of a failed delete only through
             // an exception from the factory. With ExceptionFactory set to null, a rejected delete
             // returns normally.
-            DeleteSalesOrdersByIdWithHttpInfo(id, clientId);
+            DeleteSalesOrdersByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace Velriren.Api
         {
             // Only the deserialised body is returned. Callers who need anything else from the
             // response should call GetSalesOrdersWithHttpInfo directly.
-            Velriren.Client.ApiResponse<List<Order>> localVarResponse = GetSalesOrdersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Order>> localVarResponse = GetSalesOrdersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -593,7 +593,7 @@ namespace Velriren.Api
         {
             // Only the body is returned, so a caller cannot see from this method which status
             // produced it.
-            Velriren.Client.ApiResponse<Order> localVarResponse = GetSalesOrdersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Order> localVarResponse = GetSalesOrdersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -824,7 +824,7 @@ namespace Velriren.Api
         public List<SalesConversion> GetSalesOrdersConversionsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the list of conversions is returned, without the response that carried it.
-            Velriren.Client.ApiResponse<List<SalesConversion>> localVarResponse = GetSalesOrdersConversionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SalesConversion>> localVarResponse = GetSalesOrdersConversionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1052,7 +1052,7 @@ namespace Velriren.Api
         public Count GetSalesOrdersCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count body is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOrdersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOrdersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1266,7 +1266,7 @@ namespace Velriren.Api
         {
             // The order is returned as the server sends it back after the patch. Only Data is
             // handed to the caller.
-            Velriren.Client.ApiResponse<Order> localVarResponse = PatchSalesOrdersByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Order> localVarResponse = PatchSalesOrdersByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1424,7 +1424,7 @@ namespace Velriren.Api
         public Order PostSalesOrders(string clientId, Order order, int operationIndex = 0)
         {
             // The created order is returned as the response body delivers it.
-            Velriren.Client.ApiResponse<Order> localVarResponse = PostSalesOrdersWithHttpInfo(clientId, order);
+            Velriren.Client.ApiResponse<Order> localVarResponse = PostSalesOrdersWithHttpInfo(clientId, order, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1575,7 +1575,7 @@ namespace Velriren.Api
         public Ticket PostSalesOrdersByIdConvertToServiceTicket(int id, string clientId, int operationIndex = 0)
         {
             // The conversion returns a Ticket, not an Order. Only its body is handed back.
-            Velriren.Client.ApiResponse<Ticket> localVarResponse = PostSalesOrdersByIdConvertToServiceTicketWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<Ticket> localVarResponse = PostSalesOrdersByIdConvertToServiceTicketWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1718,7 +1718,7 @@ namespace Velriren.Api
         public Order PutSalesOrdersById(int id, string clientId, Order order, int operationIndex = 0)
         {
             // The order is returned as the server sends it back after replacement.
-            Velriren.Client.ApiResponse<Order> localVarResponse = PutSalesOrdersByIdWithHttpInfo(id, clientId, order);
+            Velriren.Client.ApiResponse<Order> localVarResponse = PutSalesOrdersByIdWithHttpInfo(id, clientId, order, operationIndex);
             return localVarResponse.Data;
         }
 

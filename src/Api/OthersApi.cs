@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // This returns only the deserialized body. Status code and headers stay available
             // through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<Other>> localVarResponse = GetSystemMyCompanyOtherWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Other>> localVarResponse = GetSystemMyCompanyOtherWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -431,7 +431,7 @@ namespace Velriren.Api
         {
             // The single-record lookup returns only Data. It may be null if no body came back and
             // the factory raised nothing.
-            Velriren.Client.ApiResponse<Other> localVarResponse = GetSystemMyCompanyOtherByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Other> localVarResponse = GetSystemMyCompanyOtherByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -679,7 +679,7 @@ namespace Velriren.Api
         public Count GetSystemMyCompanyOtherCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The count endpoint returns a Count object rather than a list.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMyCompanyOtherCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMyCompanyOtherCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if nothing could be deserialized.
             return localVarResponse.Data;
         }
@@ -911,7 +911,7 @@ namespace Velriren.Api
         public Other PatchSystemMyCompanyOtherById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated record from Data is returned.
-            Velriren.Client.ApiResponse<Other> localVarResponse = PatchSystemMyCompanyOtherByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Other> localVarResponse = PatchSystemMyCompanyOtherByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1074,7 +1074,7 @@ namespace Velriren.Api
         public Other PutSystemMyCompanyOtherById(int id, string clientId, Other other, int operationIndex = 0)
         {
             // The whole replacement record is sent. Only Data is returned.
-            Velriren.Client.ApiResponse<Other> localVarResponse = PutSystemMyCompanyOtherByIdWithHttpInfo(id, clientId, other);
+            Velriren.Client.ApiResponse<Other> localVarResponse = PutSystemMyCompanyOtherByIdWithHttpInfo(id, clientId, other, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -177,7 +177,7 @@ namespace Velriren.Api
         {
             // The synchronous wrapper forwards the filters and paging values and returns only the
             // body; status code and headers stay on the response it discards.
-            Velriren.Client.ApiResponse<Velriren.Model.OwnershipTypeInfo> localVarResponse = GetCompanyOwnershipTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.OwnershipTypeInfo> localVarResponse = GetCompanyOwnershipTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the response carries no body that deserializes, so callers
             // must allow for a null result.
             return localVarResponse.Data;
@@ -430,7 +430,7 @@ namespace Velriren.Api
         {
             // The list wrapper returns only the deserialized list; it can be null when the body
             // does not deserialize, and it holds at most one page of results.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.OwnershipTypeInfo>> localVarResponse = GetCompanyOwnershipTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.OwnershipTypeInfo>> localVarResponse = GetCompanyOwnershipTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // With no paging given, the service's default page size limits how many ownership
             // types come back, so listing all of them means walking through the pages.
             return localVarResponse.Data;
@@ -656,7 +656,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetCompanyOwnershipTypesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The count wrapper returns only the Count body, which may be null.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyOwnershipTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyOwnershipTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Paging and ordering values are passed through even though the result is a single
             // count; the service decides whether they matter.
             return localVarResponse.Data;

@@ -170,7 +170,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are discarded. Use the
             // WithHttpInfo form when those are needed.
-            Velriren.Client.ApiResponse<List<ParsingType>> localVarResponse = GetSystemParsingTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ParsingType>> localVarResponse = GetSystemParsingTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -417,7 +417,7 @@ namespace Velriren.Api
         public ParsingType GetSystemParsingTypesById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only Data is returned, so the status code and headers are discarded.
-            Velriren.Client.ApiResponse<ParsingType> localVarResponse = GetSystemParsingTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ParsingType> localVarResponse = GetSystemParsingTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -657,7 +657,7 @@ namespace Velriren.Api
         public Count GetSystemParsingTypesCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only Data, the Count body, is returned. The status code and headers are discarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemParsingTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemParsingTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

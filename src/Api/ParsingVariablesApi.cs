@@ -159,7 +159,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ParsingVariable&gt;</returns>
         public List<Velriren.Model.ParsingVariable> GetSystemParsingVariables (string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Velriren.Model.ParsingVariable>> localVarResponse = GetSystemParsingVariablesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ParsingVariable>> localVarResponse = GetSystemParsingVariablesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. The status and headers stay on the response
             // object.
             return localVarResponse.Data;
@@ -362,7 +362,7 @@ namespace Velriren.Api
         {
             // The detailed call throws on a rejected reply before Data is read, so this line runs
             // only for accepted responses.
-            Velriren.Client.ApiResponse<Velriren.Model.ParsingVariable> localVarResponse = GetSystemParsingVariablesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ParsingVariable> localVarResponse = GetSystemParsingVariablesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -548,7 +548,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetSystemParsingVariablesCount (string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Data of the count response reaches the caller.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemParsingVariablesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemParsingVariablesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

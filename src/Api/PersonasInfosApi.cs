@@ -176,7 +176,7 @@ namespace Velriren.Api
         {
             // Only the body is returned; status code and headers are dropped, and errors surface
             // as exceptions from the call below.
-            Velriren.Client.ApiResponse<List<PersonasInfo>> localVarResponse = GetSystemInfoPersonasWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PersonasInfo>> localVarResponse = GetSystemInfoPersonasWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -291,7 +291,7 @@ namespace Velriren.Api
         {
             // Only the body is returned; a failed lookup surfaces as the exception thrown by the
             // call below.
-            Velriren.Client.ApiResponse<PersonasInfo> localVarResponse = GetSystemInfoPersonasByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PersonasInfo> localVarResponse = GetSystemInfoPersonasByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -392,7 +392,7 @@ namespace Velriren.Api
         public Count GetSystemInfoPersonasCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Count body is returned; status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInfoPersonasCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemInfoPersonasCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // The convenience wrapper returns only Data. Callers who need the status code or
             // headers must call the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<PhaseStatusInfo> localVarResponse = GetProjectPhaseStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PhaseStatusInfo> localVarResponse = GetProjectPhaseStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Any failure the factory turns into an exception has already been thrown by this
             // point. What remains is the deserialized payload, which the client may leave unset
             // when the body is empty.
@@ -447,7 +447,7 @@ namespace Velriren.Api
         {
             // The list wrapper returns only Data. Use the WithHttpInfo variant to read the status
             // or headers.
-            Velriren.Client.ApiResponse<List<PhaseStatusInfo>> localVarResponse = GetProjectPhaseStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PhaseStatusInfo>> localVarResponse = GetProjectPhaseStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

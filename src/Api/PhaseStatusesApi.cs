@@ -184,7 +184,7 @@ namespace Velriren.Api
             // The delete response is discarded. Success or failure is visible only through an
             // exception from the factory check inside the called method; with a null factory an
             // error status goes unnoticed here.
-            DeleteProjectPhaseStatusesByIdWithHttpInfo(id, clientId);
+            DeleteProjectPhaseStatusesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace Velriren.Api
             // Only Data is returned; status code and headers are dropped. Callers needing them
             // must use GetProjectPhaseStatusesWithHttpInfo. Error statuses still surface as
             // exceptions from the factory check inside.
-            Velriren.Client.ApiResponse<List<PhaseStatus>> localVarResponse = GetProjectPhaseStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PhaseStatus>> localVarResponse = GetProjectPhaseStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -631,7 +631,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized PhaseStatus; status and headers are lost. The same
             // filter and paging arguments as the list call are accepted and forwarded.
-            Velriren.Client.ApiResponse<PhaseStatus> localVarResponse = GetProjectPhaseStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PhaseStatus> localVarResponse = GetProjectPhaseStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -858,7 +858,7 @@ namespace Velriren.Api
         {
             // Returns the list of Usage records for one phase status; only Data is kept, so status
             // and headers require the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectPhaseStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectPhaseStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1081,7 +1081,7 @@ namespace Velriren.Api
         {
             // Same arguments as the usages call, but aimed at the separate "/usages/list"
             // endpoint; only Data is returned.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectPhaseStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectPhaseStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1298,7 +1298,7 @@ namespace Velriren.Api
         {
             // Returns only the Count object; the same filter, ordering and paging arguments as the
             // list call are accepted and forwarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectPhaseStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectPhaseStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1506,7 +1506,7 @@ namespace Velriren.Api
         {
             // Returns the PhaseStatus as sent back after the patch; status and headers are
             // dropped.
-            Velriren.Client.ApiResponse<PhaseStatus> localVarResponse = PatchProjectPhaseStatusesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PhaseStatus> localVarResponse = PatchProjectPhaseStatusesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1675,7 +1675,7 @@ namespace Velriren.Api
         public PhaseStatus PostProjectPhaseStatuses(string clientId, PhaseStatus phaseStatus, int operationIndex = 0)
         {
             // Returns the PhaseStatus as sent back after creation; status and headers are dropped.
-            Velriren.Client.ApiResponse<PhaseStatus> localVarResponse = PostProjectPhaseStatusesWithHttpInfo(clientId, phaseStatus);
+            Velriren.Client.ApiResponse<PhaseStatus> localVarResponse = PostProjectPhaseStatusesWithHttpInfo(clientId, phaseStatus, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1839,7 +1839,7 @@ namespace Velriren.Api
         {
             // Returns the PhaseStatus as sent back after replacement; status and headers are
             // dropped.
-            Velriren.Client.ApiResponse<PhaseStatus> localVarResponse = PutProjectPhaseStatusesByIdWithHttpInfo(id, clientId, phaseStatus);
+            Velriren.Client.ApiResponse<PhaseStatus> localVarResponse = PutProjectPhaseStatusesByIdWithHttpInfo(id, clientId, phaseStatus, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -175,7 +175,7 @@ namespace Velriren.Api
         {
             // Only the response body is returned to the caller. The status code and headers stay
             // on the ApiResponse, which the WithHttpInfo variant exposes.
-            Velriren.Client.ApiResponse<List<Velriren.Model.PortalConfigurationOpportunitySetup>> localVarResponse = GetCompanyPortalConfigurationsByParentIdOpportunitySetupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.PortalConfigurationOpportunitySetup>> localVarResponse = GetCompanyPortalConfigurationsByParentIdOpportunitySetupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -419,7 +419,7 @@ namespace Velriren.Api
         {
             // The single-record call accepts the same filter and paging arguments as the list call
             // and forwards them as query values.
-            Velriren.Client.ApiResponse<Velriren.Model.PortalConfigurationOpportunitySetup> localVarResponse = GetCompanyPortalConfigurationsByParentIdOpportunitySetupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.PortalConfigurationOpportunitySetup> localVarResponse = GetCompanyPortalConfigurationsByParentIdOpportunitySetupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -637,7 +637,7 @@ namespace Velriren.Api
         {
             // The patch list is forwarded without change; only the WithHttpInfo method validates
             // it.
-            Velriren.Client.ApiResponse<Velriren.Model.PortalConfigurationOpportunitySetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdOpportunitySetupsWithHttpInfo(parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.PortalConfigurationOpportunitySetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdOpportunitySetupsWithHttpInfo(parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -799,7 +799,7 @@ namespace Velriren.Api
         public Velriren.Model.PortalConfigurationOpportunitySetup PatchCompanyPortalConfigurationsByParentIdOpportunitySetupsById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Patching a single record takes id together with parentId and clientId.
-            Velriren.Client.ApiResponse<Velriren.Model.PortalConfigurationOpportunitySetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdOpportunitySetupsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.PortalConfigurationOpportunitySetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdOpportunitySetupsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -959,7 +959,7 @@ namespace Velriren.Api
         public Velriren.Model.PortalConfigurationOpportunitySetup PutCompanyPortalConfigurationsByParentIdOpportunitySetups(int parentId, string clientId, Velriren.Model.PortalConfigurationOpportunitySetup portalConfigurationOpportunitySetup, int operationIndex = 0)
         {
             // The full replacement record is forwarded and validated in the WithHttpInfo method.
-            Velriren.Client.ApiResponse<Velriren.Model.PortalConfigurationOpportunitySetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdOpportunitySetupsWithHttpInfo(parentId, clientId, portalConfigurationOpportunitySetup);
+            Velriren.Client.ApiResponse<Velriren.Model.PortalConfigurationOpportunitySetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdOpportunitySetupsWithHttpInfo(parentId, clientId, portalConfigurationOpportunitySetup, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1115,7 +1115,7 @@ namespace Velriren.Api
         public Velriren.Model.PortalConfigurationOpportunitySetup PutCompanyPortalConfigurationsByParentIdOpportunitySetupsById(int id, int parentId, string clientId, Velriren.Model.PortalConfigurationOpportunitySetup portalConfigurationOpportunitySetup, int operationIndex = 0)
         {
             // The single-record replace needs id, parentId, clientId and the full record.
-            Velriren.Client.ApiResponse<Velriren.Model.PortalConfigurationOpportunitySetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdOpportunitySetupsByIdWithHttpInfo(id, parentId, clientId, portalConfigurationOpportunitySetup);
+            Velriren.Client.ApiResponse<Velriren.Model.PortalConfigurationOpportunitySetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdOpportunitySetupsByIdWithHttpInfo(id, parentId, clientId, portalConfigurationOpportunitySetup, operationIndex);
             return localVarResponse.Data;
         }
 

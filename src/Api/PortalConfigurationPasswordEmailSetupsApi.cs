@@ -175,7 +175,7 @@ namespace Velriren.Api
         {
             // Returns only the payload. Status code and headers are discarded; use the
             // WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<List<PortalConfigurationPasswordEmailSetup>> localVarResponse = GetCompanyPortalConfigurationsByParentIdPasswordEmailSetupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PortalConfigurationPasswordEmailSetup>> localVarResponse = GetCompanyPortalConfigurationsByParentIdPasswordEmailSetupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the response body is empty or could not be mapped, and that
             // null is returned as is.
             return localVarResponse.Data;
@@ -428,7 +428,7 @@ namespace Velriren.Api
         public PortalConfigurationPasswordEmailSetup GetCompanyPortalConfigurationsByParentIdPasswordEmailSetupsById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the payload of the single-item GET is returned, and it may be null.
-            Velriren.Client.ApiResponse<PortalConfigurationPasswordEmailSetup> localVarResponse = GetCompanyPortalConfigurationsByParentIdPasswordEmailSetupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PortalConfigurationPasswordEmailSetup> localVarResponse = GetCompanyPortalConfigurationsByParentIdPasswordEmailSetupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns null if the response carried no mapped body.
             return localVarResponse.Data;
         }
@@ -662,7 +662,7 @@ namespace Velriren.Api
         public PortalConfigurationPasswordEmailSetup PatchCompanyPortalConfigurationsByParentIdPasswordEmailSetupsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the patched entity from the response body.
-            Velriren.Client.ApiResponse<PortalConfigurationPasswordEmailSetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdPasswordEmailSetupsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PortalConfigurationPasswordEmailSetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdPasswordEmailSetupsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // Null if the server returned no mapped body.
             return localVarResponse.Data;
         }
@@ -849,7 +849,7 @@ namespace Velriren.Api
         public PortalConfigurationPasswordEmailSetup PutCompanyPortalConfigurationsByParentIdPasswordEmailSetupsById(int id, int parentId, string clientId, PortalConfigurationPasswordEmailSetup portalConfigurationPasswordEmailSetup, int operationIndex = 0)
         {
             // Returns the entity from the PUT response.
-            Velriren.Client.ApiResponse<PortalConfigurationPasswordEmailSetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdPasswordEmailSetupsByIdWithHttpInfo(id, parentId, clientId, portalConfigurationPasswordEmailSetup);
+            Velriren.Client.ApiResponse<PortalConfigurationPasswordEmailSetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdPasswordEmailSetupsByIdWithHttpInfo(id, parentId, clientId, portalConfigurationPasswordEmailSetup, operationIndex);
             // The payload may be null.
             return localVarResponse.Data;
         }

@@ -170,7 +170,7 @@ namespace Velriren.Api
         {
             // A thin wrapper over the WithHttpInfo variant that drops status and headers. Whatever
             // that call throws propagates unchanged.
-            Velriren.Client.ApiResponse<List<PortalConfigurationPaymentProcessor>> localVarResponse = GetCompanyPortalConfigurationsInvoiceSetupPaymentProcessorsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PortalConfigurationPaymentProcessor>> localVarResponse = GetCompanyPortalConfigurationsInvoiceSetupPaymentProcessorsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // When no exception was produced, Data is returned even if the response carried no
             // usable body.
             return localVarResponse.Data;
@@ -287,8 +287,8 @@ namespace Velriren.Api
         public async System.Threading.Tasks.Task<List<PortalConfigurationPaymentProcessor>> GetCompanyPortalConfigurationsInvoiceSetupPaymentProcessorsAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // ConfigureAwait(false) avoids resuming on a captured synchronization context. On .NET
-            // Framework this keeps callers that block on the task from deadlocking. Unlike the
-            // synchronous wrapper, this one forwards operationIndex and the cancellation token.
+            // Framework this keeps callers that block on the task from deadlocking. This one
+            // forwards operationIndex and the cancellation token.
             Velriren.Client.ApiResponse<List<PortalConfigurationPaymentProcessor>> localVarResponse = await GetCompanyPortalConfigurationsInvoiceSetupPaymentProcessorsWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Only Data is returned. Status and headers are available through the WithHttpInfo
             // variant.
@@ -408,7 +408,7 @@ namespace Velriren.Api
         {
             // The id and clientId are passed straight through. Validation of clientId happens in
             // the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<PortalConfigurationPaymentProcessor> localVarResponse = GetCompanyPortalConfigurationsInvoiceSetupPaymentProcessorsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PortalConfigurationPaymentProcessor> localVarResponse = GetCompanyPortalConfigurationsInvoiceSetupPaymentProcessorsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as is. When no exception was produced for a failed call, it may
             // hold no processor.
             return localVarResponse.Data;
@@ -634,7 +634,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filters as the list call. Passing identical conditions
             // gives a count matching the listed set, assuming the service applies them alike.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyPortalConfigurationsInvoiceSetupPaymentProcessorsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyPortalConfigurationsInvoiceSetupPaymentProcessorsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns the Count model rather than a raw number. Callers read the value from it.
             return localVarResponse.Data;
         }

@@ -155,7 +155,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Error responses reach the caller only as exceptions thrown by
             // the WithHttpInfo call, never as a value.
-            ApiResponse<List<PortalConfigurationProjectSetup>> localVarResponse = GetCompanyPortalConfigurationsByParentIdProjectSetupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<PortalConfigurationProjectSetup>> localVarResponse = GetCompanyPortalConfigurationsByParentIdProjectSetupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -389,7 +389,7 @@ namespace Velriren.Api
         {
             // Same shape as the list wrapper: the response is reduced to its Data, and errors
             // arrive only as exceptions.
-            ApiResponse<PortalConfigurationProjectSetup> localVarResponse = GetCompanyPortalConfigurationsByParentIdProjectSetupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<PortalConfigurationProjectSetup> localVarResponse = GetCompanyPortalConfigurationsByParentIdProjectSetupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -592,7 +592,7 @@ namespace Velriren.Api
         public Count GetCompanyPortalConfigurationsByParentIdProjectSetupsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The Count model is returned as deserialized. No number is extracted from it here.
-            ApiResponse<Count> localVarResponse = GetCompanyPortalConfigurationsByParentIdProjectSetupsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetCompanyPortalConfigurationsByParentIdProjectSetupsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -786,7 +786,7 @@ namespace Velriren.Api
         {
             // Returns the deserialized response body only. Error statuses surface as exceptions
             // from the WithHttpInfo call.
-            ApiResponse<PortalConfigurationProjectSetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdProjectSetupsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            ApiResponse<PortalConfigurationProjectSetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdProjectSetupsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -948,7 +948,7 @@ namespace Velriren.Api
         public PortalConfigurationProjectSetup PutCompanyPortalConfigurationsByParentIdProjectSetupsById(int id, int parentId, string clientId, PortalConfigurationProjectSetup portalConfigurationProjectSetup, int operationIndex = 0)
         {
             // Returns only the deserialized body of the PUT response.
-            ApiResponse<PortalConfigurationProjectSetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdProjectSetupsByIdWithHttpInfo(id, parentId, clientId, portalConfigurationProjectSetup);
+            ApiResponse<PortalConfigurationProjectSetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdProjectSetupsByIdWithHttpInfo(id, parentId, clientId, portalConfigurationProjectSetup, operationIndex);
             return localVarResponse.Data;
         }
 

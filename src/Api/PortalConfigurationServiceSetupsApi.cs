@@ -159,7 +159,7 @@ namespace Velriren.Api
         /// <returns>List&lt;PortalConfigurationServiceSetup&gt;</returns>
         public List<PortalConfigurationServiceSetup> GetCompanyPortalConfigurationsByParentIdServiceSetups(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<PortalConfigurationServiceSetup>> localVarResponse = GetCompanyPortalConfigurationsByParentIdServiceSetupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PortalConfigurationServiceSetup>> localVarResponse = GetCompanyPortalConfigurationsByParentIdServiceSetupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the payload is returned, and the status and headers are dropped. If the
             // exception factory lets a failed response through, this may be null or a default
             // value instead of throwing.
@@ -373,7 +373,7 @@ namespace Velriren.Api
         {
             // Only the payload of the single setup is returned. A response that the factory does
             // not turn into an exception may leave it null.
-            Velriren.Client.ApiResponse<PortalConfigurationServiceSetup> localVarResponse = GetCompanyPortalConfigurationsByParentIdServiceSetupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PortalConfigurationServiceSetup> localVarResponse = GetCompanyPortalConfigurationsByParentIdServiceSetupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -565,7 +565,7 @@ namespace Velriren.Api
         public Count GetCompanyPortalConfigurationsByParentIdServiceSetupsCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The count comes back as a Count model, not a plain int.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyPortalConfigurationsByParentIdServiceSetupsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyPortalConfigurationsByParentIdServiceSetupsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -743,7 +743,7 @@ namespace Velriren.Api
         public PortalConfigurationServiceSetup PatchCompanyPortalConfigurationsByParentIdServiceSetupsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The returned object is the setup as deserialized from the PATCH response body.
-            Velriren.Client.ApiResponse<PortalConfigurationServiceSetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdServiceSetupsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PortalConfigurationServiceSetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdServiceSetupsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -903,7 +903,7 @@ namespace Velriren.Api
         public PortalConfigurationServiceSetup PutCompanyPortalConfigurationsByParentIdServiceSetupsById(int id, int parentId, string clientId, PortalConfigurationServiceSetup portalConfigurationServiceSetup, int operationIndex = 0)
         {
             // The returned object is the setup as deserialized from the PUT response body.
-            Velriren.Client.ApiResponse<PortalConfigurationServiceSetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdServiceSetupsByIdWithHttpInfo(id, parentId, clientId, portalConfigurationServiceSetup);
+            Velriren.Client.ApiResponse<PortalConfigurationServiceSetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdServiceSetupsByIdWithHttpInfo(id, parentId, clientId, portalConfigurationServiceSetup, operationIndex);
             return localVarResponse.Data;
         }
 

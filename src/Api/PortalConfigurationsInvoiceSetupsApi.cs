@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned, so status code and headers are lost. Use the
             // WithHttpInfo variant when they are needed.
-            ApiResponse<List<PortalConfigurationInvoiceSetup>> localVarResponse = GetCompanyPortalConfigurationsByParentIdInvoiceSetupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<PortalConfigurationInvoiceSetup>> localVarResponse = GetCompanyPortalConfigurationsByParentIdInvoiceSetupsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -369,7 +369,7 @@ namespace Velriren.Api
         {
             // The by-id read takes the same filter and paging arguments as the list call, and
             // sends them as query values whenever they are given.
-            ApiResponse<PortalConfigurationInvoiceSetup> localVarResponse = GetCompanyPortalConfigurationsByParentIdInvoiceSetupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<PortalConfigurationInvoiceSetup> localVarResponse = GetCompanyPortalConfigurationsByParentIdInvoiceSetupsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -553,7 +553,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetCompanyPortalConfigurationsByParentIdInvoiceSetupsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            ApiResponse<Count> localVarResponse = GetCompanyPortalConfigurationsByParentIdInvoiceSetupsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetCompanyPortalConfigurationsByParentIdInvoiceSetupsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -718,7 +718,7 @@ namespace Velriren.Api
         {
             // As with the other plain wrappers, only Data is returned and the response metadata is
             // lost.
-            ApiResponse<PortalConfigurationInvoiceSetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdInvoiceSetupsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            ApiResponse<PortalConfigurationInvoiceSetup> localVarResponse = PatchCompanyPortalConfigurationsByParentIdInvoiceSetupsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -842,7 +842,7 @@ namespace Velriren.Api
         {
             // The test transaction returns a SuccessResponse rather than the setup, so nothing
             // about the stored setup comes back here.
-            ApiResponse<SuccessResponse> localVarResponse = PostCompanyPortalConfigurationsByParentIdInvoiceSetupsByIdTestTransactionWithHttpInfo(id, parentId, clientId, portalConfigurationInvoiceSetup);
+            ApiResponse<SuccessResponse> localVarResponse = PostCompanyPortalConfigurationsByParentIdInvoiceSetupsByIdTestTransactionWithHttpInfo(id, parentId, clientId, portalConfigurationInvoiceSetup, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -965,7 +965,7 @@ namespace Velriren.Api
         {
             // Only the updated setup from the response body is returned. Use the WithHttpInfo
             // variant to see the status.
-            ApiResponse<PortalConfigurationInvoiceSetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdInvoiceSetupsByIdWithHttpInfo(id, parentId, clientId, portalConfigurationInvoiceSetup);
+            ApiResponse<PortalConfigurationInvoiceSetup> localVarResponse = PutCompanyPortalConfigurationsByParentIdInvoiceSetupsByIdWithHttpInfo(id, parentId, clientId, portalConfigurationInvoiceSetup, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -174,7 +174,7 @@ namespace Velriren.Api
         {
             // The blocking form discards the ApiResponse, so status code and headers are not
             // visible to the caller. Exceptions from the inner call propagate unchanged.
-            DeleteSystemPortalReportsByIdWithHttpInfo(id, clientId);
+            DeleteSystemPortalReportsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -340,7 +340,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Status and headers are dropped, so callers needing paging
             // headers must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<PortalReport>> localVarResponse = GetSystemPortalReportsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PortalReport>> localVarResponse = GetSystemPortalReportsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -607,7 +607,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. With the blocking form of this method, callers cannot see the
             // status code.
-            Velriren.Client.ApiResponse<PortalReport> localVarResponse = GetSystemPortalReportsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PortalReport> localVarResponse = GetSystemPortalReportsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -854,7 +854,7 @@ namespace Velriren.Api
         public Count GetSystemPortalReportsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Count body is returned. Status and headers are dropped in this form.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemPortalReportsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemPortalReportsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1086,7 +1086,7 @@ namespace Velriren.Api
         public PortalReport PatchSystemPortalReportsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated PortalReport is returned from the patch response.
-            Velriren.Client.ApiResponse<PortalReport> localVarResponse = PatchSystemPortalReportsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PortalReport> localVarResponse = PatchSystemPortalReportsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1247,7 +1247,7 @@ namespace Velriren.Api
         public PortalReport PostSystemPortalReports(string clientId, PortalReport portalReport, int operationIndex = 0)
         {
             // Only the created PortalReport from the response body is returned.
-            Velriren.Client.ApiResponse<PortalReport> localVarResponse = PostSystemPortalReportsWithHttpInfo(clientId, portalReport);
+            Velriren.Client.ApiResponse<PortalReport> localVarResponse = PostSystemPortalReportsWithHttpInfo(clientId, portalReport, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1400,7 +1400,7 @@ namespace Velriren.Api
         public PortalReport PutSystemPortalReportsById(int id, string clientId, PortalReport portalReport, int operationIndex = 0)
         {
             // Only the replaced PortalReport is returned from the put response.
-            Velriren.Client.ApiResponse<PortalReport> localVarResponse = PutSystemPortalReportsByIdWithHttpInfo(id, clientId, portalReport);
+            Velriren.Client.ApiResponse<PortalReport> localVarResponse = PutSystemPortalReportsByIdWithHttpInfo(id, clientId, portalReport, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // Returns only Data. If the exception factory returns null for a failed response, this
             // yields whatever Data the client left, possibly null, instead of throwing.
-            Velriren.Client.ApiResponse<List<PortalSecurityLevel>> localVarResponse = GetCompanyPortalSecurityLevelsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PortalSecurityLevel>> localVarResponse = GetCompanyPortalSecurityLevelsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -364,7 +364,7 @@ namespace Velriren.Api
         {
             // The id is forwarded first, ahead of clientId, matching the order of the WithHttpInfo
             // signature. The two have different types, so a swap would not compile silently.
-            Velriren.Client.ApiResponse<PortalSecurityLevel> localVarResponse = GetCompanyPortalSecurityLevelsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PortalSecurityLevel> localVarResponse = GetCompanyPortalSecurityLevelsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -548,7 +548,7 @@ namespace Velriren.Api
         {
             // The count endpoint receives the same filters as the list call, so a count and a list
             // built with the same conditions describe the same set.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyPortalSecurityLevelsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyPortalSecurityLevelsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -717,7 +717,7 @@ namespace Velriren.Api
         {
             // Returns only Data. A failed patch that the exception factory lets through returns
             // whatever Data holds.
-            Velriren.Client.ApiResponse<PortalSecurityLevel> localVarResponse = PatchCompanyPortalSecurityLevelsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PortalSecurityLevel> localVarResponse = PatchCompanyPortalSecurityLevelsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -870,7 +870,7 @@ namespace Velriren.Api
         {
             // PUT sends the whole model. Fields left at their defaults in portalSecurityLevel are
             // sent as part of the replacement.
-            Velriren.Client.ApiResponse<PortalSecurityLevel> localVarResponse = PutCompanyPortalSecurityLevelsByIdWithHttpInfo(id, clientId, portalSecurityLevel);
+            Velriren.Client.ApiResponse<PortalSecurityLevel> localVarResponse = PutCompanyPortalSecurityLevelsByIdWithHttpInfo(id, clientId, portalSecurityLevel, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned; status code and headers are discarded. Use
             // the WithHttpInfo form when those matter.
-            Velriren.Client.ApiResponse<List<PortalSecuritySetting>> localVarResponse = GetCompanyPortalSecuritySettingsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PortalSecuritySetting>> localVarResponse = GetCompanyPortalSecuritySettingsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -446,7 +446,7 @@ namespace Velriren.Api
         public PortalSecuritySetting GetCompanyPortalSecuritySettingsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Body only; status and headers are dropped.
-            Velriren.Client.ApiResponse<PortalSecuritySetting> localVarResponse = GetCompanyPortalSecuritySettingsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PortalSecuritySetting> localVarResponse = GetCompanyPortalSecuritySettingsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -709,7 +709,7 @@ namespace Velriren.Api
         public Count GetCompanyPortalSecuritySettingsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns the Count model, not a raw integer.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyPortalSecuritySettingsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyPortalSecuritySettingsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -960,7 +960,7 @@ namespace Velriren.Api
         public PortalSecuritySetting PatchCompanyPortalSecuritySettingsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The body only is returned.
-            Velriren.Client.ApiResponse<PortalSecuritySetting> localVarResponse = PatchCompanyPortalSecuritySettingsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PortalSecuritySetting> localVarResponse = PatchCompanyPortalSecuritySettingsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1140,7 +1140,7 @@ namespace Velriren.Api
         public PortalSecuritySetting PutCompanyPortalSecuritySettingsById(int id, string clientId, PortalSecuritySetting portalSecuritySetting, int operationIndex = 0)
         {
             // The body only is returned.
-            Velriren.Client.ApiResponse<PortalSecuritySetting> localVarResponse = PutCompanyPortalSecuritySettingsByIdWithHttpInfo(id, clientId, portalSecuritySetting);
+            Velriren.Client.ApiResponse<PortalSecuritySetting> localVarResponse = PutCompanyPortalSecuritySettingsByIdWithHttpInfo(id, clientId, portalSecuritySetting, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded. Errors still surface because the WithHttpInfo call
             // throws through the exception factory.
-            DeleteProcurementPricingschedulesByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProcurementPricingschedulesByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -321,9 +321,7 @@ namespace Velriren.Api
         /// <returns>List&lt;PricingDetail&gt;</returns>
         public List<PricingDetail> GetProcurementPricingschedulesByParentIdDetails(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Only the ten filter and paging arguments are forwarded here, so the WithHttpInfo
-            // call runs with its own default operationIndex.
-            Velriren.Client.ApiResponse<List<PricingDetail>> localVarResponse = GetProcurementPricingschedulesByParentIdDetailsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PricingDetail>> localVarResponse = GetProcurementPricingschedulesByParentIdDetailsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. A response that the exception factory lets
             // through without content can yield null here.
             return localVarResponse.Data;
@@ -565,7 +563,7 @@ namespace Velriren.Api
         {
             // The single-record read accepts the same filter and paging arguments as the list and
             // forwards them as query parameters.
-            Velriren.Client.ApiResponse<PricingDetail> localVarResponse = GetProcurementPricingschedulesByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PricingDetail> localVarResponse = GetProcurementPricingschedulesByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -796,7 +794,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filters as the list, so the count matches what the
             // list would return for the same conditions.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementPricingschedulesByParentIdDetailsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementPricingschedulesByParentIdDetailsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1017,7 +1015,7 @@ namespace Velriren.Api
         {
             // The patch list is passed through unchanged. Its null check runs in the WithHttpInfo
             // method.
-            Velriren.Client.ApiResponse<PricingDetail> localVarResponse = PatchProcurementPricingschedulesByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PricingDetail> localVarResponse = PatchProcurementPricingschedulesByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1169,7 +1167,7 @@ namespace Velriren.Api
         {
             // Create returns the stored record as the server sends it back, including any values
             // the server assigns.
-            Velriren.Client.ApiResponse<PricingDetail> localVarResponse = PostProcurementPricingschedulesByParentIdDetailsWithHttpInfo(parentId, clientId, pricingDetail);
+            Velriren.Client.ApiResponse<PricingDetail> localVarResponse = PostProcurementPricingschedulesByParentIdDetailsWithHttpInfo(parentId, clientId, pricingDetail, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1314,7 +1312,7 @@ namespace Velriren.Api
         {
             // PUT replaces the record with the body given. Fields left unset in pricingDetail are
             // sent as whatever the serializer writes for them.
-            Velriren.Client.ApiResponse<PricingDetail> localVarResponse = PutProcurementPricingschedulesByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, pricingDetail);
+            Velriren.Client.ApiResponse<PricingDetail> localVarResponse = PutProcurementPricingschedulesByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, pricingDetail, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // Returns nothing. Success or failure is known only through an exception thrown from
             // the WithHttpInfo call.
-            DeleteProcurementPricingschedulesByIdWithHttpInfo(id, clientId);
+            DeleteProcurementPricingschedulesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -340,9 +340,7 @@ namespace Velriren.Api
         /// <returns>List&lt;PricingSchedule&gt;</returns>
         public List<PricingSchedule> GetProcurementPricingschedules(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Only the parameters up to pageId are forwarded, so the called method runs with its
-            // own default operation index.
-            Velriren.Client.ApiResponse<List<PricingSchedule>> localVarResponse = GetProcurementPricingschedulesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PricingSchedule>> localVarResponse = GetProcurementPricingschedulesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Hands back only the deserialised body. Status and headers are dropped, so use the
             // WithHttpInfo form when those matter.
             return localVarResponse.Data;
@@ -593,7 +591,7 @@ namespace Velriren.Api
         {
             // The id goes only into the path. The listing filters are still forwarded as query
             // values, even though a single record is requested.
-            Velriren.Client.ApiResponse<PricingSchedule> localVarResponse = GetProcurementPricingschedulesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PricingSchedule> localVarResponse = GetProcurementPricingschedulesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Body only; status and headers are dropped.
             return localVarResponse.Data;
         }
@@ -839,7 +837,7 @@ namespace Velriren.Api
         {
             // Returns a Count model, not a plain integer. Paging and sort values are still
             // forwarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementPricingschedulesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementPricingschedulesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Body only.
             return localVarResponse.Data;
         }
@@ -1071,7 +1069,7 @@ namespace Velriren.Api
         {
             // Returns the schedule as the service sends it back after applying the patch
             // operations.
-            Velriren.Client.ApiResponse<PricingSchedule> localVarResponse = PatchProcurementPricingschedulesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PricingSchedule> localVarResponse = PatchProcurementPricingschedulesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Body only.
             return localVarResponse.Data;
         }
@@ -1250,7 +1248,7 @@ namespace Velriren.Api
         {
             // Returns the created schedule as echoed by the service. Any id assigned there appears
             // only in this result, not on the object passed in.
-            Velriren.Client.ApiResponse<PricingSchedule> localVarResponse = PostProcurementPricingschedulesWithHttpInfo(clientId, pricingSchedule);
+            Velriren.Client.ApiResponse<PricingSchedule> localVarResponse = PostProcurementPricingschedulesWithHttpInfo(clientId, pricingSchedule, operationIndex);
             // Body only.
             return localVarResponse.Data;
         }
@@ -1421,7 +1419,7 @@ namespace Velriren.Api
         {
             // A full replacement: attributes left at their defaults on the object are sent as
             // such, unlike a patch.
-            Velriren.Client.ApiResponse<PricingSchedule> localVarResponse = PutProcurementPricingschedulesByIdWithHttpInfo(id, clientId, pricingSchedule);
+            Velriren.Client.ApiResponse<PricingSchedule> localVarResponse = PutProcurementPricingschedulesByIdWithHttpInfo(id, clientId, pricingSchedule, operationIndex);
             // Body only.
             return localVarResponse.Data;
         }

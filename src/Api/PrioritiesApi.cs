@@ -169,7 +169,7 @@ namespace Velriren.Api
             // Sends the delete through DeleteServicePrioritiesByIdWithHttpInfo and discards the
             // response. Failures reach the caller only as an ApiException from the clientId check
             // or as whatever the exception factory throws.
-            DeleteServicePrioritiesByIdWithHttpInfo(id, clientId);
+            DeleteServicePrioritiesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace Velriren.Api
         {
             // Only Data is handed back, and the status code and headers are dropped. Callers who
             // need paging details from headers should use GetServicePrioritiesWithHttpInfo.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Priority>> localVarResponse = GetServicePrioritiesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Priority>> localVarResponse = GetServicePrioritiesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized into List<Priority>. This method adds no
             // check on it.
             return localVarResponse.Data;
@@ -590,7 +590,7 @@ namespace Velriren.Api
         public Velriren.Model.Priority GetServicePrioritiesById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns only Data. The status code and headers of the by-id read are discarded.
-            Velriren.Client.ApiResponse<Velriren.Model.Priority> localVarResponse = GetServicePrioritiesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Priority> localVarResponse = GetServicePrioritiesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -830,7 +830,7 @@ namespace Velriren.Api
         {
             // Returns nothing. Callers who need the response must use
             // GetServicePrioritiesByIdImageWithHttpInfo, which returns it typed as Object.
-            GetServicePrioritiesByIdImageWithHttpInfo(id, clientId, lastModified, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            GetServicePrioritiesByIdImageWithHttpInfo(id, clientId, lastModified, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
         }
 
         /// <summary>
@@ -1076,7 +1076,7 @@ namespace Velriren.Api
         {
             // Returns only Data from /service/priorities/{id}/usages. The status code and headers
             // are dropped.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetServicePrioritiesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetServicePrioritiesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1309,7 +1309,7 @@ namespace Velriren.Api
         public List<Velriren.Model.Usage> GetServicePrioritiesByIdUsagesList(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns only Data from /service/priorities/{id}/usages/list.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetServicePrioritiesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetServicePrioritiesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1542,7 +1542,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetServicePrioritiesCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Returns the Count model from Data. The status code and headers are dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetServicePrioritiesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetServicePrioritiesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1764,7 +1764,7 @@ namespace Velriren.Api
         {
             // Returns the Priority from Data, which is whatever the client deserialized from the
             // patch response.
-            Velriren.Client.ApiResponse<Velriren.Model.Priority> localVarResponse = PatchServicePrioritiesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.Priority> localVarResponse = PatchServicePrioritiesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1919,7 +1919,7 @@ namespace Velriren.Api
         {
             // Returns the Priority from Data, which is whatever the client deserialized from the
             // create response.
-            Velriren.Client.ApiResponse<Velriren.Model.Priority> localVarResponse = PostServicePrioritiesWithHttpInfo(clientId, priority);
+            Velriren.Client.ApiResponse<Velriren.Model.Priority> localVarResponse = PostServicePrioritiesWithHttpInfo(clientId, priority, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2069,7 +2069,7 @@ namespace Velriren.Api
         {
             // Returns the Priority from Data, which is whatever the client deserialized from the
             // replace response.
-            Velriren.Client.ApiResponse<Velriren.Model.Priority> localVarResponse = PutServicePrioritiesByIdWithHttpInfo(id, clientId, priority);
+            Velriren.Client.ApiResponse<Velriren.Model.Priority> localVarResponse = PutServicePrioritiesByIdWithHttpInfo(id, clientId, priority, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -179,7 +179,7 @@ namespace Velriren.Api
             // Only Data is returned; the status code and headers in the ApiResponse are dropped.
             // Use GetServicePriorityByIdInfoWithHttpInfo when they are needed. A missing clientId
             // and any exception from the factory propagate from the inner call unchanged.
-            Velriren.Client.ApiResponse<Velriren.Model.PriorityInfo> localVarResponse = GetServicePriorityByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.PriorityInfo> localVarResponse = GetServicePriorityByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -423,8 +423,8 @@ namespace Velriren.Api
             // This is the same Operation text as the blocking variant, so anything keyed on
             // Operation cannot tell the two apart.
             localVarRequestOptions.Operation = "PriorityInfosApi.GetServicePriorityByIdInfo";
-            // Unlike the blocking wrapper, the Task-based wrapper forwards the caller's
-            // operationIndex down to this point.
+            // The Task-based wrapper forwards the caller's operationIndex down to this
+            // point.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -462,7 +462,7 @@ namespace Velriren.Api
         {
             // Only the list in Data is returned; the status code and headers are dropped. Use
             // GetServicePriorityInfoWithHttpInfo when they are needed.
-            Velriren.Client.ApiResponse<List<Velriren.Model.PriorityInfo>> localVarResponse = GetServicePriorityInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.PriorityInfo>> localVarResponse = GetServicePriorityInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -150,7 +150,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. Failures surface only as exceptions from the
             // exception factory.
-            DeleteProcurementAdjustmentsByIdWithHttpInfo(id, clientId);
+            DeleteProcurementAdjustmentsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Status code and headers are available through the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<ProcurementAdjustment>> localVarResponse = GetProcurementAdjustmentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProcurementAdjustment>> localVarResponse = GetProcurementAdjustmentsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the exception factory lets a failed or empty response through.
             return localVarResponse.Data;
         }
@@ -479,7 +479,7 @@ namespace Velriren.Api
         public ProcurementAdjustment GetProcurementAdjustmentsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the record.
-            Velriren.Client.ApiResponse<ProcurementAdjustment> localVarResponse = GetProcurementAdjustmentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProcurementAdjustment> localVarResponse = GetProcurementAdjustmentsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -660,7 +660,7 @@ namespace Velriren.Api
         public Count GetProcurementAdjustmentsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The result is a Count object, not a bare integer.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementAdjustmentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementAdjustmentsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -825,7 +825,7 @@ namespace Velriren.Api
         public ProcurementAdjustment PatchProcurementAdjustmentsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the record as the server sends it back after the patch.
-            Velriren.Client.ApiResponse<ProcurementAdjustment> localVarResponse = PatchProcurementAdjustmentsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProcurementAdjustment> localVarResponse = PatchProcurementAdjustmentsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -966,7 +966,7 @@ namespace Velriren.Api
         public ProcurementAdjustment PostProcurementAdjustments(string clientId, ProcurementAdjustment procurementAdjustment, int operationIndex = 0)
         {
             // Returns the record as created by the server.
-            Velriren.Client.ApiResponse<ProcurementAdjustment> localVarResponse = PostProcurementAdjustmentsWithHttpInfo(clientId, procurementAdjustment);
+            Velriren.Client.ApiResponse<ProcurementAdjustment> localVarResponse = PostProcurementAdjustmentsWithHttpInfo(clientId, procurementAdjustment, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1101,7 +1101,7 @@ namespace Velriren.Api
         public ProcurementAdjustment PutProcurementAdjustmentsById(int id, string clientId, ProcurementAdjustment procurementAdjustment, int operationIndex = 0)
         {
             // Returns the record as stored after replacement.
-            Velriren.Client.ApiResponse<ProcurementAdjustment> localVarResponse = PutProcurementAdjustmentsByIdWithHttpInfo(id, clientId, procurementAdjustment);
+            Velriren.Client.ApiResponse<ProcurementAdjustment> localVarResponse = PutProcurementAdjustmentsByIdWithHttpInfo(id, clientId, procurementAdjustment, operationIndex);
             return localVarResponse.Data;
         }
 

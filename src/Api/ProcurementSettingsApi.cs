@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body. Status code and headers from the ApiResponse are
             // dropped; callers who need them use the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ProcurementSetting>> localVarResponse = GetProcurementSettingsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ProcurementSetting>> localVarResponse = GetProcurementSettingsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -418,7 +418,7 @@ namespace Velriren.Api
         /// <returns>ProcurementSetting</returns>
         public Velriren.Model.ProcurementSetting GetProcurementSettingsById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.ProcurementSetting> localVarResponse = GetProcurementSettingsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ProcurementSetting> localVarResponse = GetProcurementSettingsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -649,7 +649,7 @@ namespace Velriren.Api
         {
             // Count accepts the same filters as the list call, so the count and the list agree
             // only when both get identical conditions.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementSettingsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementSettingsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -863,7 +863,7 @@ namespace Velriren.Api
         public Velriren.Model.ProcurementSetting PatchProcurementSettingsById(int id, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated entity is returned; the response metadata is discarded.
-            Velriren.Client.ApiResponse<Velriren.Model.ProcurementSetting> localVarResponse = PatchProcurementSettingsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ProcurementSetting> localVarResponse = PatchProcurementSettingsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1012,7 +1012,7 @@ namespace Velriren.Api
         /// <returns>ProcurementSetting</returns>
         public Velriren.Model.ProcurementSetting PutProcurementSettingsById(int id, string clientId, Velriren.Model.ProcurementSetting procurementSetting, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.ProcurementSetting> localVarResponse = PutProcurementSettingsByIdWithHttpInfo(id, clientId, procurementSetting);
+            Velriren.Client.ApiResponse<Velriren.Model.ProcurementSetting> localVarResponse = PutProcurementSettingsByIdWithHttpInfo(id, clientId, procurementSetting, operationIndex);
             return localVarResponse.Data;
         }
 

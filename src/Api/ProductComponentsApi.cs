@@ -166,7 +166,7 @@ namespace Velriren.Api
         {
             // The void wrapper discards the response. A caller learns of failure only through an
             // exception from the call or from ExceptionFactory.
-            DeleteProcurementProductsByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProcurementProductsByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace Velriren.Api
         {
             // The wrapper returns only Data and drops the status and headers. Use the WithHttpInfo
             // form when those are needed.
-            Velriren.Client.ApiResponse<List<ProductComponent>> localVarResponse = GetProcurementProductsByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProductComponent>> localVarResponse = GetProcurementProductsByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized into a list of ProductComponent. This
             // method does not check for an empty or missing body.
             return localVarResponse.Data;
@@ -585,7 +585,7 @@ namespace Velriren.Api
         {
             // This wrapper returns only the list of components under the given parentId and drops
             // the HTTP details.
-            Velriren.Client.ApiResponse<List<ProductComponent>> localVarResponse = GetProcurementProductsByParentIdComponentsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProductComponent>> localVarResponse = GetProcurementProductsByParentIdComponentsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -801,7 +801,7 @@ namespace Velriren.Api
         public Count GetProcurementProductsByParentIdComponentsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This wrapper returns only the Count model from the response.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementProductsByParentIdComponentsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementProductsByParentIdComponentsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1006,7 +1006,7 @@ namespace Velriren.Api
         public List<ProductComponent> PatchProcurementProductsByParentIdComponentsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // This wrapper returns only the list in Data.
-            Velriren.Client.ApiResponse<List<ProductComponent>> localVarResponse = PatchProcurementProductsByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<List<ProductComponent>> localVarResponse = PatchProcurementProductsByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1169,7 +1169,7 @@ namespace Velriren.Api
         public List<ProductComponent> PostProcurementProductsByParentIdComponents(int parentId, string clientId, ProductComponent productComponent, int operationIndex = 0)
         {
             // This wrapper returns the list from Data and drops the HTTP details.
-            Velriren.Client.ApiResponse<List<ProductComponent>> localVarResponse = PostProcurementProductsByParentIdComponentsWithHttpInfo(parentId, clientId, productComponent);
+            Velriren.Client.ApiResponse<List<ProductComponent>> localVarResponse = PostProcurementProductsByParentIdComponentsWithHttpInfo(parentId, clientId, productComponent, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1325,7 +1325,7 @@ namespace Velriren.Api
         public List<ProductComponent> PutProcurementProductsByParentIdComponentsById(int id, int parentId, string clientId, ProductComponent productComponent, int operationIndex = 0)
         {
             // This wrapper returns the list from Data.
-            Velriren.Client.ApiResponse<List<ProductComponent>> localVarResponse = PutProcurementProductsByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, productComponent);
+            Velriren.Client.ApiResponse<List<ProductComponent>> localVarResponse = PutProcurementProductsByParentIdComponentsByIdWithHttpInfo(id, parentId, clientId, productComponent, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -174,7 +174,7 @@ namespace Velriren.Api
         {
             // The response object is discarded. Failure is visible to the caller only as an
             // exception from the factory step, and success returns nothing.
-            DeleteProcurementTypesByIdWithHttpInfo(id, clientId);
+            DeleteProcurementTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace Velriren.Api
             // Only Data is returned; the status and headers are dropped. Use the WithHttpInfo
             // variant when they are needed, for example to read the pagination link a pageId
             // request depends on.
-            Velriren.Client.ApiResponse<List<ProductType>> localVarResponse = GetProcurementTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProductType>> localVarResponse = GetProcurementTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -618,7 +618,7 @@ namespace Velriren.Api
         {
             // This wrapper returns only Data. A single record and its status are available
             // together only from the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<ProductType> localVarResponse = GetProcurementTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProductType> localVarResponse = GetProcurementTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -848,7 +848,7 @@ namespace Velriren.Api
         {
             // Returns the ProductTypeInfo body only. The Info endpoint and the full record
             // endpoint are separate calls with separate result types.
-            Velriren.Client.ApiResponse<ProductTypeInfo> localVarResponse = GetProcurementTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProductTypeInfo> localVarResponse = GetProcurementTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1072,7 +1072,7 @@ namespace Velriren.Api
         {
             // Returns only the list. For an id with no usages this is whatever the server's
             // response deserializes to, which this wrapper passes on unchanged.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1293,7 +1293,7 @@ namespace Velriren.Api
         {
             // Returns the usage list from the list endpoint, which deserializes into the same
             // List<Usage> type as the plain usages endpoint.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1515,7 +1515,7 @@ namespace Velriren.Api
         {
             // Returns a Count object, not a number. How the total is read from it is determined by
             // that model.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1731,7 +1731,7 @@ namespace Velriren.Api
         {
             // Returns the list of ProductTypeInfo, one entry for each Product Type on the
             // requested page.
-            Velriren.Client.ApiResponse<List<ProductTypeInfo>> localVarResponse = GetProcurementTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProductTypeInfo>> localVarResponse = GetProcurementTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1945,7 +1945,7 @@ namespace Velriren.Api
         {
             // Returns a Count for the Info collection. It comes from a different endpoint than the
             // plain count, so the two totals are not guaranteed to match.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2147,7 +2147,7 @@ namespace Velriren.Api
         {
             // Returns the updated ProductType sent back by the server, not the list of operations
             // passed in.
-            Velriren.Client.ApiResponse<ProductType> localVarResponse = PatchProcurementTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProductType> localVarResponse = PatchProcurementTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2321,7 +2321,7 @@ namespace Velriren.Api
         {
             // Returns the ProductType the server sends back after creation. It is a separate
             // object from the productType argument.
-            Velriren.Client.ApiResponse<ProductType> localVarResponse = PostProcurementTypesWithHttpInfo(clientId, productType);
+            Velriren.Client.ApiResponse<ProductType> localVarResponse = PostProcurementTypesWithHttpInfo(clientId, productType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2486,7 +2486,7 @@ namespace Velriren.Api
         {
             // Returns the ProductType the server sends back after the update, not the object that
             // was sent.
-            Velriren.Client.ApiResponse<ProductType> localVarResponse = PutProcurementTypesByIdWithHttpInfo(id, clientId, productType);
+            Velriren.Client.ApiResponse<ProductType> localVarResponse = PutProcurementTypesByIdWithHttpInfo(id, clientId, productType, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so a caller who needs the status code or headers should
             // call the WithHttpInfo form instead.
-            DeleteProcurementProductsByIdWithHttpInfo(id, clientId);
+            DeleteProcurementProductsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace Velriren.Api
         {
             // Only the data is returned, so status and headers are dropped. On a failed response
             // that the exception factory lets through, the data may be null.
-            Velriren.Client.ApiResponse<List<ProductItem>> localVarResponse = GetProcurementProductsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProductItem>> localVarResponse = GetProcurementProductsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -525,7 +525,7 @@ namespace Velriren.Api
         {
             // The lookup by number still accepts every list filter and paging value and sends
             // whichever of them are set, while the response is read as a single ProductItem.
-            Velriren.Client.ApiResponse<ProductItem> localVarResponse = GetProcurementProductsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProductItem> localVarResponse = GetProcurementProductsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -721,7 +721,7 @@ namespace Velriren.Api
             // The count endpoint takes the same filters as the listing, so a count taken with the
             // same conditions describes the same set of records. The result is a Count object, not
             // a plain number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementProductsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementProductsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -903,7 +903,7 @@ namespace Velriren.Api
         {
             // The patch operations are sent as given, in list order. An empty list is not null and
             // passes the check, and is still sent.
-            Velriren.Client.ApiResponse<ProductItem> localVarResponse = PatchProcurementProductsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProductItem> localVarResponse = PatchProcurementProductsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1050,7 +1050,7 @@ namespace Velriren.Api
         {
             // The whole ProductItem is sent as the body. The created item that the server returns
             // is handed back, not the object that was passed in.
-            Velriren.Client.ApiResponse<ProductItem> localVarResponse = PostProcurementProductsWithHttpInfo(clientId, productItem);
+            Velriren.Client.ApiResponse<ProductItem> localVarResponse = PostProcurementProductsWithHttpInfo(clientId, productItem, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1192,7 +1192,7 @@ namespace Velriren.Api
             // The detach body is a ProductDetach, and the response is read back as the same type.
             // The summary above says both ID and name must be set in it; the code here checks only
             // that the object is not null.
-            Velriren.Client.ApiResponse<ProductDetach> localVarResponse = PostProcurementProductsByIdDetachWithHttpInfo(id, clientId, productDetach);
+            Velriren.Client.ApiResponse<ProductDetach> localVarResponse = PostProcurementProductsByIdDetachWithHttpInfo(id, clientId, productDetach, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1336,7 +1336,7 @@ namespace Velriren.Api
         {
             // PUT sends a full ProductItem to the item's path, whereas the patch call sends a list
             // of patch operations to the same path.
-            Velriren.Client.ApiResponse<ProductItem> localVarResponse = PutProcurementProductsByIdWithHttpInfo(id, clientId, productItem);
+            Velriren.Client.ApiResponse<ProductItem> localVarResponse = PutProcurementProductsByIdWithHttpInfo(id, clientId, productItem, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -152,7 +152,7 @@ namespace Velriren.Api
         {
             // The call returns the response wrapper, and only its exceptions matter here. On
             // return, the status has already passed the exception factory check.
-            DeleteProjectBoardsByParentIdKanbanSettingsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProjectBoardsByParentIdKanbanSettingsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace Velriren.Api
         {
             // The wrapper validates clientId and throws on a failed status, so the Data read below
             // only happens for a response that passed the exception factory.
-            Velriren.Client.ApiResponse<List<ProjectBoardKanbanSetting>> localVarResponse = GetProjectBoardsByParentIdKanbanSettingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectBoardKanbanSetting>> localVarResponse = GetProjectBoardsByParentIdKanbanSettingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. It is not checked for null here, so a
             // response without a body gives the caller null.
             return localVarResponse.Data;
@@ -579,7 +579,7 @@ namespace Velriren.Api
         {
             // The single-item get accepts the same query options as the list. They are forwarded
             // unchanged to the service.
-            Velriren.Client.ApiResponse<ProjectBoardKanbanSetting> localVarResponse = GetProjectBoardsByParentIdKanbanSettingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectBoardKanbanSetting> localVarResponse = GetProjectBoardsByParentIdKanbanSettingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the body did not deserialize to a setting. Only the status is
             // checked, through the factory.
             return localVarResponse.Data;
@@ -820,7 +820,7 @@ namespace Velriren.Api
         {
             // Patch takes a list of operations, not a whole setting, so only the listed changes
             // are sent.
-            Velriren.Client.ApiResponse<ProjectBoardKanbanSetting> localVarResponse = PatchProjectBoardsByParentIdKanbanSettingsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProjectBoardKanbanSetting> localVarResponse = PatchProjectBoardsByParentIdKanbanSettingsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -975,7 +975,7 @@ namespace Velriren.Api
         {
             // Post creates a setting under the board named by parentId. The parent comes from the
             // path, not from the body.
-            Velriren.Client.ApiResponse<ProjectBoardKanbanSetting> localVarResponse = PostProjectBoardsByParentIdKanbanSettingsWithHttpInfo(parentId, clientId, projectBoardKanbanSetting);
+            Velriren.Client.ApiResponse<ProjectBoardKanbanSetting> localVarResponse = PostProjectBoardsByParentIdKanbanSettingsWithHttpInfo(parentId, clientId, projectBoardKanbanSetting, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1131,7 +1131,7 @@ namespace Velriren.Api
         {
             // Put sends a whole setting for the given id, where patch sends only a list of
             // changes.
-            Velriren.Client.ApiResponse<ProjectBoardKanbanSetting> localVarResponse = PutProjectBoardsByParentIdKanbanSettingsByIdWithHttpInfo(id, parentId, clientId, projectBoardKanbanSetting);
+            Velriren.Client.ApiResponse<ProjectBoardKanbanSetting> localVarResponse = PutProjectBoardsByParentIdKanbanSettingsByIdWithHttpInfo(id, parentId, clientId, projectBoardKanbanSetting, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -173,7 +173,7 @@ namespace Velriren.Api
             // The returned response is reduced to its Data, so the status code and headers are not
             // available to callers of this method. Use the WithHttpInfo variant when they are
             // needed.
-            Velriren.Client.ApiResponse<Velriren.Model.ProjectBoardTeamInfo> localVarResponse = GetProjectBoardsByParentIdTeamsByIdInfoWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ProjectBoardTeamInfo> localVarResponse = GetProjectBoardsByParentIdTeamsByIdInfoWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned even when the factory accepted the response, so it can be null if
             // the body was empty or could not be read as the model.
             return localVarResponse.Data;
@@ -432,7 +432,7 @@ namespace Velriren.Api
         {
             // The count call sends the same filtering and paging arguments as the detail call but
             // to the count route, and returns only the Count model from Data.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProjectBoardsByParentIdTeamsByIdInfoCountWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProjectBoardsByParentIdTeamsByIdInfoCountWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null when the body could not be read as a Count.
             return localVarResponse.Data;
         }
@@ -670,7 +670,7 @@ namespace Velriren.Api
         {
             // The list call takes no team id, only the board, and returns the list from Data. Data
             // can be null, which is not the same as an empty list.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ProjectBoardTeamInfo>> localVarResponse = GetProjectBoardsByParentIdTeamsInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ProjectBoardTeamInfo>> localVarResponse = GetProjectBoardsByParentIdTeamsInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Callers should handle both a null and an empty list.
             return localVarResponse.Data;
         }

@@ -175,9 +175,8 @@ namespace Velriren.Api
         public void DeleteProjectBoardsByGrandparentIdTeamsByParentIdMembersById(int id, int parentId, int grandparentId, string clientId, int operationIndex = 0)
         {
             // Only the response is discarded. Errors still surface as exceptions from the factory
-            // inside the WithHttpInfo call. The operationIndex argument is not passed on, so the
-            // inner call runs with its default.
-            DeleteProjectBoardsByGrandparentIdTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, grandparentId, clientId);
+            // inside the WithHttpInfo call.
+            DeleteProjectBoardsByGrandparentIdTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, grandparentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -351,9 +350,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ProjectBoardTeamMember&gt;</returns>
         public List<ProjectBoardTeamMember> GetProjectBoardsByGrandparentIdTeamsByParentIdMembers(int parentId, int grandparentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Only the first eleven values are forwarded, so operationIndex falls back to its
-            // default inside the WithHttpInfo call.
-            Velriren.Client.ApiResponse<List<ProjectBoardTeamMember>> localVarResponse = GetProjectBoardsByGrandparentIdTeamsByParentIdMembersWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectBoardTeamMember>> localVarResponse = GetProjectBoardsByGrandparentIdTeamsByParentIdMembersWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Status code and headers are dropped here. Callers who need paging headers or the
             // status should call the WithHttpInfo form.
             return localVarResponse.Data;
@@ -478,8 +475,8 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;ProjectBoardTeamMember&gt;</returns>
         public async System.Threading.Tasks.Task<List<ProjectBoardTeamMember>> GetProjectBoardsByGrandparentIdTeamsByParentIdMembersAsync(int parentId, int grandparentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Unlike the blocking wrapper, this form forwards operationIndex and the token, so its
-            // inner call sees the caller's values.
+            // This form forwards operationIndex and the token, so its inner call sees the caller's
+            // values.
             Velriren.Client.ApiResponse<List<ProjectBoardTeamMember>> localVarResponse = await GetProjectBoardsByGrandparentIdTeamsByParentIdMembersWithHttpInfoAsync(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Only the deserialized list is returned. Whether an empty result gives an empty list
             // or null depends on the client's deserializer.
@@ -579,9 +576,8 @@ namespace Velriren.Api
         /// <returns>ProjectBoardTeamMember</returns>
         public ProjectBoardTeamMember GetProjectBoardsByGrandparentIdTeamsByParentIdMembersById(int id, int parentId, int grandparentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // The blocking by-id wrapper forwards the filter and paging arguments but not
-            // operationIndex.
-            Velriren.Client.ApiResponse<ProjectBoardTeamMember> localVarResponse = GetProjectBoardsByGrandparentIdTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The blocking by-id wrapper forwards the filter and paging arguments.
+            Velriren.Client.ApiResponse<ProjectBoardTeamMember> localVarResponse = GetProjectBoardsByGrandparentIdTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned. A 404 becomes an exception only if the factory turns it into
             // one.
             return localVarResponse.Data;
@@ -774,9 +770,8 @@ namespace Velriren.Api
         /// <returns>ProjectBoardTeamMember</returns>
         public ProjectBoardTeamMember PatchProjectBoardsByGrandparentIdTeamsByParentIdMembersById(int id, int parentId, int grandparentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // The patch list is forwarded unchanged. operationIndex is not passed, so the inner
-            // call uses its default.
-            Velriren.Client.ApiResponse<ProjectBoardTeamMember> localVarResponse = PatchProjectBoardsByGrandparentIdTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            // The patch list is forwarded unchanged.
+            Velriren.Client.ApiResponse<ProjectBoardTeamMember> localVarResponse = PatchProjectBoardsByGrandparentIdTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             // The updated member as returned by the server is the result, not the object the
             // caller holds.
             return localVarResponse.Data;
@@ -944,9 +939,8 @@ namespace Velriren.Api
         /// <returns>ProjectBoardTeamMember</returns>
         public ProjectBoardTeamMember PostProjectBoardsByGrandparentIdTeamsByParentIdMembers(int parentId, int grandparentId, string clientId, ProjectBoardTeamMember projectBoardTeamMember, int operationIndex = 0)
         {
-            // The new member is forwarded unchanged. operationIndex stays at its default inside
-            // the call.
-            Velriren.Client.ApiResponse<ProjectBoardTeamMember> localVarResponse = PostProjectBoardsByGrandparentIdTeamsByParentIdMembersWithHttpInfo(parentId, grandparentId, clientId, projectBoardTeamMember);
+            // The new member is forwarded unchanged.
+            Velriren.Client.ApiResponse<ProjectBoardTeamMember> localVarResponse = PostProjectBoardsByGrandparentIdTeamsByParentIdMembersWithHttpInfo(parentId, grandparentId, clientId, projectBoardTeamMember, operationIndex);
             // The created object comes from the server response, so fields assigned by the server
             // are present only in this return value, not in the argument.
             return localVarResponse.Data;
@@ -1110,9 +1104,8 @@ namespace Velriren.Api
         /// <returns>ProjectBoardTeamMember</returns>
         public ProjectBoardTeamMember PutProjectBoardsByGrandparentIdTeamsByParentIdMembersById(int id, int parentId, int grandparentId, string clientId, ProjectBoardTeamMember projectBoardTeamMember, int operationIndex = 0)
         {
-            // The replacement body is forwarded. operationIndex is not passed, so it takes the
-            // default inside.
-            Velriren.Client.ApiResponse<ProjectBoardTeamMember> localVarResponse = PutProjectBoardsByGrandparentIdTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, grandparentId, clientId, projectBoardTeamMember);
+            // The replacement body is forwarded.
+            Velriren.Client.ApiResponse<ProjectBoardTeamMember> localVarResponse = PutProjectBoardsByGrandparentIdTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, grandparentId, clientId, projectBoardTeamMember, operationIndex);
             // The server's stored member after replacement is the result.
             return localVarResponse.Data;
         }

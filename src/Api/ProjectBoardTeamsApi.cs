@@ -158,7 +158,7 @@ namespace Velriren.Api
         {
             // This discards the response wrapper. A successful delete gives the caller nothing
             // back, and failures surface only through the exception factory.
-            DeleteProjectBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProjectBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -322,7 +322,7 @@ namespace Velriren.Api
         {
             // Only the deserialized list is returned. Status code and headers are available
             // through the WithHttpInfo variant instead.
-            Velriren.Client.ApiResponse<List<ProjectBoardTeam>> localVarResponse = GetProjectBoardsByParentIdTeamsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectBoardTeam>> localVarResponse = GetProjectBoardsByParentIdTeamsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -430,8 +430,8 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;ProjectBoardTeam&gt;</returns>
         public async System.Threading.Tasks.Task<List<ProjectBoardTeam>> GetProjectBoardsByParentIdTeamsAsync(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Unlike the synchronous wrapper, this forwards operationIndex and the cancellation
-            // token to the WithHttpInfo method.
+            // This forwards operationIndex and the cancellation token to the WithHttpInfo
+            // method.
             Velriren.Client.ApiResponse<List<ProjectBoardTeam>> localVarResponse = await GetProjectBoardsByParentIdTeamsWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -534,7 +534,7 @@ namespace Velriren.Api
         {
             // Only the single deserialized team is returned, and all filter arguments are passed
             // on unchanged.
-            Velriren.Client.ApiResponse<ProjectBoardTeam> localVarResponse = GetProjectBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectBoardTeam> localVarResponse = GetProjectBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -738,7 +738,7 @@ namespace Velriren.Api
         public Count GetProjectBoardsByParentIdTeamsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count model is returned, so the caller reads the total from it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectBoardsByParentIdTeamsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectBoardsByParentIdTeamsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -931,7 +931,7 @@ namespace Velriren.Api
         {
             // The body is a list of patch operations rather than a full team. Only the updated
             // team from the response is returned.
-            Velriren.Client.ApiResponse<ProjectBoardTeam> localVarResponse = PatchProjectBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProjectBoardTeam> localVarResponse = PatchProjectBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1089,7 +1089,7 @@ namespace Velriren.Api
         {
             // Creation returns the team as the service sends it back, which may carry fields the
             // caller did not set.
-            Velriren.Client.ApiResponse<ProjectBoardTeam> localVarResponse = PostProjectBoardsByParentIdTeamsWithHttpInfo(parentId, clientId, projectBoardTeam);
+            Velriren.Client.ApiResponse<ProjectBoardTeam> localVarResponse = PostProjectBoardsByParentIdTeamsWithHttpInfo(parentId, clientId, projectBoardTeam, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1238,7 +1238,7 @@ namespace Velriren.Api
         {
             // Put replaces the team identified by id under parentId with the object given. The
             // updated team is returned.
-            Velriren.Client.ApiResponse<ProjectBoardTeam> localVarResponse = PutProjectBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, projectBoardTeam);
+            Velriren.Client.ApiResponse<ProjectBoardTeam> localVarResponse = PutProjectBoardsByParentIdTeamsByIdWithHttpInfo(id, parentId, clientId, projectBoardTeam, operationIndex);
             return localVarResponse.Data;
         }
 

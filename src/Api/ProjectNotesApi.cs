@@ -154,7 +154,7 @@ namespace Velriren.Api
             // The response is discarded, so the caller only learns of failure through the
             // exception factory. With a factory that returns null, a failed delete passes
             // silently.
-            DeleteProjectProjectsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProjectProjectsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace Velriren.Api
         {
             // Only the data is returned. Status and headers are dropped, and Data may be null when
             // the body is empty or cannot be read as a note list.
-            Velriren.Client.ApiResponse<List<ProjectNote>> localVarResponse = GetProjectProjectsByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectNote>> localVarResponse = GetProjectProjectsByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -567,7 +567,7 @@ namespace Velriren.Api
         {
             // The list-style query options are also passed for a single-note read; the server
             // decides which of them apply.
-            Velriren.Client.ApiResponse<ProjectNote> localVarResponse = GetProjectProjectsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectNote> localVarResponse = GetProjectProjectsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -806,7 +806,7 @@ namespace Velriren.Api
         {
             // The count endpoint accepts the same filters as the list call, so the count reflects
             // those conditions. The result is a Count model, not a bare integer.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectsByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectsByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1034,7 +1034,7 @@ namespace Velriren.Api
         {
             // patchOperation is required. A null list is rejected before any request is made,
             // while an empty list is sent as an empty body array.
-            Velriren.Client.ApiResponse<ProjectNote> localVarResponse = PatchProjectProjectsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProjectNote> localVarResponse = PatchProjectProjectsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1190,7 +1190,7 @@ namespace Velriren.Api
         public ProjectNote PostProjectProjectsByParentIdNotes(int parentId, string clientId, ProjectNote projectNote, int operationIndex = 0)
         {
             // The created note returned by the server, with values it assigned, is in Data.
-            Velriren.Client.ApiResponse<ProjectNote> localVarResponse = PostProjectProjectsByParentIdNotesWithHttpInfo(parentId, clientId, projectNote);
+            Velriren.Client.ApiResponse<ProjectNote> localVarResponse = PostProjectProjectsByParentIdNotesWithHttpInfo(parentId, clientId, projectNote, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1337,7 +1337,7 @@ namespace Velriren.Api
         {
             // Put replaces the note's details with the given object, unlike the patch call, which
             // changes only the listed fields.
-            Velriren.Client.ApiResponse<ProjectNote> localVarResponse = PutProjectProjectsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, projectNote);
+            Velriren.Client.ApiResponse<ProjectNote> localVarResponse = PutProjectProjectsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, projectNote, operationIndex);
             return localVarResponse.Data;
         }
 

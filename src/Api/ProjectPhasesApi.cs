@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded. Failures reach the caller only as the missing-clientId
             // ApiException or as whatever the exception factory raises.
-            DeleteProjectProjectsByParentIdPhasesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProjectProjectsByParentIdPhasesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -348,7 +348,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized list. The status code and headers in the ApiResponse
             // are dropped.
-            Velriren.Client.ApiResponse<List<ProjectPhase>> localVarResponse = GetProjectProjectsByParentIdPhasesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectPhase>> localVarResponse = GetProjectProjectsByParentIdPhasesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized from the body, taken without any further
             // check.
             return localVarResponse.Data;
@@ -581,7 +581,7 @@ namespace Velriren.Api
         public ProjectPhase GetProjectProjectsByParentIdPhasesById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the deserialized phase and drops status and headers.
-            Velriren.Client.ApiResponse<ProjectPhase> localVarResponse = GetProjectProjectsByParentIdPhasesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectPhase> localVarResponse = GetProjectProjectsByParentIdPhasesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is taken from the response without any further check.
             return localVarResponse.Data;
         }
@@ -801,7 +801,7 @@ namespace Velriren.Api
         public Count GetProjectProjectsByParentIdPhasesCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the Count model, without status or headers.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectsByParentIdPhasesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectsByParentIdPhasesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized into Count.
             return localVarResponse.Data;
         }
@@ -1011,7 +1011,7 @@ namespace Velriren.Api
         {
             // Returns the phase the server sends back after applying the operations. Status and
             // headers are dropped.
-            Velriren.Client.ApiResponse<ProjectPhase> localVarResponse = PatchProjectProjectsByParentIdPhasesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProjectPhase> localVarResponse = PatchProjectProjectsByParentIdPhasesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // Data is taken without any further check.
             return localVarResponse.Data;
         }
@@ -1195,7 +1195,7 @@ namespace Velriren.Api
         {
             // Returns the created phase as the server sends it back, which may carry values not
             // set in the argument.
-            Velriren.Client.ApiResponse<ProjectPhase> localVarResponse = PostProjectProjectsByParentIdPhasesWithHttpInfo(parentId, clientId, projectPhase);
+            Velriren.Client.ApiResponse<ProjectPhase> localVarResponse = PostProjectProjectsByParentIdPhasesWithHttpInfo(parentId, clientId, projectPhase, operationIndex);
             // Data is taken without any further check.
             return localVarResponse.Data;
         }
@@ -1373,7 +1373,7 @@ namespace Velriren.Api
         {
             // Returns the phase the server sends back after the replacement. Status and headers
             // are dropped.
-            Velriren.Client.ApiResponse<ProjectPhase> localVarResponse = PutProjectProjectsByParentIdPhasesByIdWithHttpInfo(id, parentId, clientId, projectPhase);
+            Velriren.Client.ApiResponse<ProjectPhase> localVarResponse = PutProjectProjectsByParentIdPhasesByIdWithHttpInfo(id, parentId, clientId, projectPhase, operationIndex);
             // Data is taken without any further check.
             return localVarResponse.Data;
         }

@@ -156,7 +156,7 @@ namespace Velriren.Api
             // The exception factory runs inside the WithHttpInfo call, so Data is reached only
             // when no exception was produced; it can still be null if the body did not
             // deserialize.
-            Velriren.Client.ApiResponse<List<ProjectSecurityRoleSetting>> localVarResponse = GetProjectSecurityRolesByParentIdSettingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectSecurityRoleSetting>> localVarResponse = GetProjectSecurityRolesByParentIdSettingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -410,7 +410,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body; use the WithHttpInfo form to see status code and
             // headers.
-            Velriren.Client.ApiResponse<ProjectSecurityRoleSetting> localVarResponse = GetProjectSecurityRolesByParentIdSettingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectSecurityRoleSetting> localVarResponse = GetProjectSecurityRolesByParentIdSettingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -647,7 +647,7 @@ namespace Velriren.Api
         {
             // Returns a Count object rather than a list, so the filters narrow the number counted
             // instead of the records returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectSecurityRolesByParentIdSettingsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectSecurityRolesByParentIdSettingsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -869,7 +869,7 @@ namespace Velriren.Api
         {
             // patchOperation is passed straight through; a null list is rejected inside the
             // WithHttpInfo call with a 400 ApiException before any request is sent.
-            Velriren.Client.ApiResponse<ProjectSecurityRoleSetting> localVarResponse = PatchProjectSecurityRolesByParentIdSettingsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProjectSecurityRoleSetting> localVarResponse = PatchProjectSecurityRolesByParentIdSettingsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1025,7 +1025,7 @@ namespace Velriren.Api
         {
             // projectSecurityRoleSetting is the full replacement body; a null value is rejected
             // inside the WithHttpInfo call before any request is sent.
-            Velriren.Client.ApiResponse<ProjectSecurityRoleSetting> localVarResponse = PutProjectSecurityRolesByParentIdSettingsByIdWithHttpInfo(id, parentId, clientId, projectSecurityRoleSetting);
+            Velriren.Client.ApiResponse<ProjectSecurityRoleSetting> localVarResponse = PutProjectSecurityRolesByParentIdSettingsByIdWithHttpInfo(id, parentId, clientId, projectSecurityRoleSetting, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // The response wrapper is dropped, so a caller of this overload learns of a failure
             // only through an exception from the factory.
-            DeleteProjectSecurityRolesByIdWithHttpInfo(id, clientId);
+            DeleteProjectSecurityRolesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace Velriren.Api
             // WithHttpInfo overload.
             Velriren.Client.ApiResponse<List<ProjectSecurityRole>> localVarResponse =
                 GetProjectSecurityRolesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions,
-                    orderBy, fields, page, pageSize, pageId);
+                    orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -568,7 +568,7 @@ namespace Velriren.Api
             // How the service treats them for one id is up to the service.
             Velriren.Client.ApiResponse<ProjectSecurityRole> localVarResponse =
                 GetProjectSecurityRolesByIdWithHttpInfo(id, clientId, conditions, childConditions,
-                    customFieldConditions, orderBy, fields, page, pageSize, pageId);
+                    customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -806,7 +806,7 @@ namespace Velriren.Api
             // The count call takes the same filters as the list call, so the same conditions
             // should give a count that matches the listed total.
             Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectSecurityRolesCountWithHttpInfo(clientId,
-                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1026,7 +1026,7 @@ namespace Velriren.Api
         {
             // Returns the updated role as deserialized from the response body.
             Velriren.Client.ApiResponse<ProjectSecurityRole> localVarResponse =
-                PatchProjectSecurityRolesByIdWithHttpInfo(id, clientId, patchOperation);
+                PatchProjectSecurityRolesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1190,7 +1190,7 @@ namespace Velriren.Api
             // Creation returns the role as the service stored it, which may differ from the object
             // passed in.
             Velriren.Client.ApiResponse<ProjectSecurityRole> localVarResponse =
-                PostProjectSecurityRolesWithHttpInfo(clientId, projectSecurityRole);
+                PostProjectSecurityRolesWithHttpInfo(clientId, projectSecurityRole, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1347,7 +1347,7 @@ namespace Velriren.Api
             // A full replace: the id in the path selects the role, and the whole object in the
             // body is sent as its new state.
             Velriren.Client.ApiResponse<ProjectSecurityRole> localVarResponse =
-                PutProjectSecurityRolesByIdWithHttpInfo(id, clientId, projectSecurityRole);
+                PutProjectSecurityRolesByIdWithHttpInfo(id, clientId, projectSecurityRole, operationIndex);
             return localVarResponse.Data;
         }
 

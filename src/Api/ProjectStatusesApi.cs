@@ -159,7 +159,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded because DELETE yields no typed body. Any exception
             // produced by the ExceptionFactory step still propagates to the caller.
-            DeleteProjectStatusesByIdWithHttpInfo(id, clientId);
+            DeleteProjectStatusesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; status and headers are dropped. Use
             // GetProjectStatusesWithHttpInfo when they matter.
-            Velriren.Client.ApiResponse<List<ProjectStatus>> localVarResponse = GetProjectStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectStatus>> localVarResponse = GetProjectStatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is passed on exactly as the client deserialized it, with no null check here.
             return localVarResponse.Data;
         }
@@ -557,7 +557,7 @@ namespace Velriren.Api
         public ProjectStatus GetProjectStatusesById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data is returned; status and headers are dropped.
-            Velriren.Client.ApiResponse<ProjectStatus> localVarResponse = GetProjectStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectStatus> localVarResponse = GetProjectStatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -772,7 +772,7 @@ namespace Velriren.Api
         {
             // This takes the same filter set as GetProjectStatuses but returns a Count model
             // instead of a list.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectStatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -972,7 +972,7 @@ namespace Velriren.Api
         public ProjectStatus PatchProjectStatusesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated ProjectStatus in Data is returned.
-            Velriren.Client.ApiResponse<ProjectStatus> localVarResponse = PatchProjectStatusesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProjectStatus> localVarResponse = PatchProjectStatusesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1133,7 +1133,7 @@ namespace Velriren.Api
         public ProjectStatus PostProjectStatuses(string clientId, ProjectStatus projectStatus, int operationIndex = 0)
         {
             // Only Data is returned; it is the record as the server sent it back after creation.
-            Velriren.Client.ApiResponse<ProjectStatus> localVarResponse = PostProjectStatusesWithHttpInfo(clientId, projectStatus);
+            Velriren.Client.ApiResponse<ProjectStatus> localVarResponse = PostProjectStatusesWithHttpInfo(clientId, projectStatus, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1292,7 +1292,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; it is the record as the server sent it back after
             // replacement.
-            Velriren.Client.ApiResponse<ProjectStatus> localVarResponse = PutProjectStatusesByIdWithHttpInfo(id, clientId, projectStatus);
+            Velriren.Client.ApiResponse<ProjectStatus> localVarResponse = PutProjectStatusesByIdWithHttpInfo(id, clientId, projectStatus, operationIndex);
             return localVarResponse.Data;
         }
 

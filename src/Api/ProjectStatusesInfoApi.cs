@@ -174,9 +174,7 @@ namespace Velriren.Api
         /// <returns>ProjectStatusInfo</returns>
         public ProjectStatusInfo GetProjectStatusesByIdInfo(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Passes only the query arguments, so the request goes out with the default
-            // operationIndex of 0 whatever the caller gave.
-            Velriren.Client.ApiResponse<ProjectStatusInfo> localVarResponse = GetProjectStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectStatusInfo> localVarResponse = GetProjectStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the body; the status code and headers stay on the response and are
             // dropped here.
             return localVarResponse.Data;
@@ -305,9 +303,9 @@ namespace Velriren.Api
         /// <returns>Task of ProjectStatusInfo</returns>
         public async System.Threading.Tasks.Task<ProjectStatusInfo> GetProjectStatusesByIdInfoAsync(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // Unlike the blocking wrapper, this passes operationIndex and the cancellation token
-            // through. ConfigureAwait(false) avoids resuming on a captured synchronization
-            // context, which keeps blocking callers from deadlocking.
+            // This passes operationIndex and the cancellation token through.
+            // ConfigureAwait(false) avoids resuming on a captured synchronization context, which
+            // keeps blocking callers from deadlocking.
             Velriren.Client.ApiResponse<ProjectStatusInfo> localVarResponse = await GetProjectStatusesByIdInfoWithHttpInfoAsync(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -420,8 +418,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ProjectStatusInfo&gt;</returns>
         public List<ProjectStatusInfo> GetProjectStatusesInfo(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Passes the default operationIndex of 0, not the caller's value.
-            Velriren.Client.ApiResponse<List<ProjectStatusInfo>> localVarResponse = GetProjectStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectStatusInfo>> localVarResponse = GetProjectStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -629,8 +626,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetProjectStatusesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Passes the default operationIndex of 0, not the caller's value.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -121,7 +121,7 @@ namespace Velriren.Api
         /// </summary>
         public void DeleteProjectProjectTemplatesByParentIdProjectTemplatePhasesById(int id, int parentId, string clientId, int operationIndex = 0)
         {
-            DeleteProjectProjectTemplatesByParentIdProjectTemplatePhasesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProjectProjectTemplatesByParentIdProjectTemplatePhasesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace Velriren.Api
         public List<ProjectTemplatePhase> GetProjectProjectTemplatesByParentIdProjectTemplatePhases(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only Data. Status and headers are available through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<ProjectTemplatePhase>> localVarResponse = GetProjectProjectTemplatesByParentIdProjectTemplatePhasesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectTemplatePhase>> localVarResponse = GetProjectProjectTemplatesByParentIdProjectTemplatePhasesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -499,7 +499,7 @@ namespace Velriren.Api
         {
             // Single-phase read. It accepts the same filter and paging parameters as the list call
             // and forwards them all.
-            Velriren.Client.ApiResponse<ProjectTemplatePhase> localVarResponse = GetProjectProjectTemplatesByParentIdProjectTemplatePhasesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectTemplatePhase> localVarResponse = GetProjectProjectTemplatesByParentIdProjectTemplatePhasesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -720,7 +720,7 @@ namespace Velriren.Api
         {
             // Partial update. The server returns the phase after the patch operations have been
             // applied.
-            Velriren.Client.ApiResponse<ProjectTemplatePhase> localVarResponse = PatchProjectProjectTemplatesByParentIdProjectTemplatePhasesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProjectTemplatePhase> localVarResponse = PatchProjectProjectTemplatesByParentIdProjectTemplatePhasesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -862,7 +862,7 @@ namespace Velriren.Api
         {
             // Creates a phase under parentId and returns the phase as the server sent it back, not
             // the object that was passed in.
-            Velriren.Client.ApiResponse<ProjectTemplatePhase> localVarResponse = PostProjectProjectTemplatesByParentIdProjectTemplatePhasesWithHttpInfo(parentId, clientId, projectTemplatePhase);
+            Velriren.Client.ApiResponse<ProjectTemplatePhase> localVarResponse = PostProjectProjectTemplatesByParentIdProjectTemplatePhasesWithHttpInfo(parentId, clientId, projectTemplatePhase, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -999,7 +999,7 @@ namespace Velriren.Api
         {
             // Full replacement of the phase at parentId/id with the given object. Returns the
             // server's copy.
-            Velriren.Client.ApiResponse<ProjectTemplatePhase> localVarResponse = PutProjectProjectTemplatesByParentIdProjectTemplatePhasesByIdWithHttpInfo(id, parentId, clientId, projectTemplatePhase);
+            Velriren.Client.ApiResponse<ProjectTemplatePhase> localVarResponse = PutProjectProjectTemplatesByParentIdProjectTemplatePhasesByIdWithHttpInfo(id, parentId, clientId, projectTemplatePhase, operationIndex);
             return localVarResponse.Data;
         }
 

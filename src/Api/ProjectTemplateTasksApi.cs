@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. A failure reaches the caller only as the
             // exception raised inside the WithHttpInfo call.
-            DeleteProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksByIdWithHttpInfo(id, grandParentId, parentId, clientId);
+            DeleteProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksByIdWithHttpInfo(id, grandParentId, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -350,7 +350,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is handed back; the status code and headers are dropped.
             // Use the WithHttpInfo form when either is needed.
-            Velriren.Client.ApiResponse<List<ProjectTemplateTask>> localVarResponse = GetProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksWithHttpInfo(grandParentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectTemplateTask>> localVarResponse = GetProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksWithHttpInfo(grandParentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -579,7 +579,7 @@ namespace Velriren.Api
         {
             // The same filter and paging parameters as the list call are accepted and forwarded,
             // even though this call addresses one task by id.
-            Velriren.Client.ApiResponse<ProjectTemplateTask> localVarResponse = GetProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksByIdWithHttpInfo(id, grandParentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectTemplateTask> localVarResponse = GetProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksByIdWithHttpInfo(id, grandParentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -791,7 +791,7 @@ namespace Velriren.Api
         public Count GetProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksCount(int grandParentId, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The body is deserialized into the Count model, and that object is what comes back.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksCountWithHttpInfo(grandParentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksCountWithHttpInfo(grandParentId, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -992,7 +992,7 @@ namespace Velriren.Api
         {
             // The caller gets the task deserialized from the response body, not the patch list
             // that was sent.
-            Velriren.Client.ApiResponse<ProjectTemplateTask> localVarResponse = PatchProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksByIdWithHttpInfo(id, grandParentId, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProjectTemplateTask> localVarResponse = PatchProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksByIdWithHttpInfo(id, grandParentId, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1156,7 +1156,7 @@ namespace Velriren.Api
         {
             // The return value is read from the response body. It is a separate object from the
             // one passed in as the request body.
-            Velriren.Client.ApiResponse<ProjectTemplateTask> localVarResponse = PostProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksWithHttpInfo(grandParentId, parentId, clientId, projectTemplateTask);
+            Velriren.Client.ApiResponse<ProjectTemplateTask> localVarResponse = PostProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksWithHttpInfo(grandParentId, parentId, clientId, projectTemplateTask, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1311,7 +1311,7 @@ namespace Velriren.Api
         public ProjectTemplateTask PutProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksById(int id, int grandParentId, int parentId, string clientId, ProjectTemplateTask projectTemplateTask, int operationIndex = 0)
         {
             // Returns the task read from the response body after the replace.
-            Velriren.Client.ApiResponse<ProjectTemplateTask> localVarResponse = PutProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksByIdWithHttpInfo(id, grandParentId, parentId, clientId, projectTemplateTask);
+            Velriren.Client.ApiResponse<ProjectTemplateTask> localVarResponse = PutProjectProjectTemplatesByGrandParentIdProjectTemplateTicketsByParentIdTasksByIdWithHttpInfo(id, grandParentId, parentId, clientId, projectTemplateTask, operationIndex);
             return localVarResponse.Data;
         }
 

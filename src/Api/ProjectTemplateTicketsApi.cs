@@ -166,8 +166,7 @@ namespace Velriren.Api
         public void DeleteProjectProjectTemplatesByParentIdProjectTemplateTicketsById(int id, int parentId, string clientId, int operationIndex = 0)
         {
              // The ApiResponse is discarded; success means only that no exception was thrown.
-             // operationIndex is not forwarded, so the call runs with the default of 0.
-             DeleteProjectProjectTemplatesByParentIdProjectTemplateTicketsByIdWithHttpInfo(id, parentId, clientId);
+             DeleteProjectProjectTemplatesByParentIdProjectTemplateTicketsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -222,8 +221,7 @@ namespace Velriren.Api
             // The operation name and index go along with the request so that client-side handling
             // can tell operations apart.
             localVarRequestOptions.Operation = "ProjectTemplateTicketsApi.DeleteProjectProjectTemplatesByParentIdProjectTemplateTicketsById";
-            // This is the caller's index when this method is called directly. The void wrapper
-            // always leaves it at 0.
+            // This is the caller's index.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -311,7 +309,7 @@ namespace Velriren.Api
             // This uses the same operation name as the blocking variant, so both paths are
             // reported as one operation.
             localVarRequestOptions.Operation = "ProjectTemplateTicketsApi.DeleteProjectProjectTemplatesByParentIdProjectTemplateTicketsById";
-            // Unlike the blocking wrapper, the async wrapper forwards the caller's operationIndex.
+            // The async wrapper forwards the caller's operationIndex.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -349,9 +347,8 @@ namespace Velriren.Api
         /// <returns>List&lt;ProjectTemplateTicket&gt;</returns>
         public List<ProjectTemplateTicket> GetProjectProjectTemplatesByParentIdProjectTemplateTickets(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // Only the listed arguments are passed on; operationIndex is left at its default. The
-            // response metadata is dropped and only Data is returned.
-            Velriren.Client.ApiResponse<List<ProjectTemplateTicket>> localVarResponse = GetProjectProjectTemplatesByParentIdProjectTemplateTicketsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The response metadata is dropped and only Data is returned.
+            Velriren.Client.ApiResponse<List<ProjectTemplateTicket>> localVarResponse = GetProjectProjectTemplatesByParentIdProjectTemplateTicketsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the deserialized list. Paging information in headers is not exposed through
             // this overload.
             return localVarResponse.Data;
@@ -439,7 +436,7 @@ namespace Velriren.Api
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
             // This operation name is shared by the blocking and async list calls.
             localVarRequestOptions.Operation = "ProjectTemplateTicketsApi.GetProjectProjectTemplatesByParentIdProjectTemplateTickets";
-            // This is the caller's index only when this method is called directly.
+            // This is the caller's index.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -601,9 +598,8 @@ namespace Velriren.Api
         /// <returns>ProjectTemplateTicket</returns>
         public ProjectTemplateTicket GetProjectProjectTemplatesByParentIdProjectTemplateTicketsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so the default of 0 is used. Only the typed ticket
-            // is returned.
-            Velriren.Client.ApiResponse<ProjectTemplateTicket> localVarResponse = GetProjectProjectTemplatesByParentIdProjectTemplateTicketsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Only the typed ticket is returned.
+            Velriren.Client.ApiResponse<ProjectTemplateTicket> localVarResponse = GetProjectProjectTemplatesByParentIdProjectTemplateTicketsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the single deserialized ticket.
             return localVarResponse.Data;
         }
@@ -691,7 +687,7 @@ namespace Velriren.Api
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
             // This is the operation name for the blocking and async single reads.
             localVarRequestOptions.Operation = "ProjectTemplateTicketsApi.GetProjectProjectTemplatesByParentIdProjectTemplateTicketsById";
-            // This is the caller's index when this method is called directly.
+            // This is the caller's index.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -852,9 +848,8 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetProjectProjectTemplatesByParentIdProjectTemplateTicketsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // The count call takes the same filters as the list call. operationIndex is left at
-            // its default here.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectTemplatesByParentIdProjectTemplateTicketsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // The count call takes the same filters as the list call.
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectTemplatesByParentIdProjectTemplateTicketsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the Count model; reading the number is left to the caller.
             return localVarResponse.Data;
         }
@@ -938,7 +933,7 @@ namespace Velriren.Api
             // The route below ends in the literal segment "count" where other routes put {id}.
             // Because id is an int, no real id can produce this path.
             localVarRequestOptions.Operation = "ProjectTemplateTicketsApi.GetProjectProjectTemplatesByParentIdProjectTemplateTicketsCount";
-            // This is the caller's index when this method is called directly.
+            // This is the caller's index.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1089,8 +1084,8 @@ namespace Velriren.Api
         /// <returns>ProjectTemplateTicket</returns>
         public ProjectTemplateTicket PatchProjectProjectTemplatesByParentIdProjectTemplateTicketsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // operationIndex is not forwarded. Only the updated ticket is returned.
-            Velriren.Client.ApiResponse<ProjectTemplateTicket> localVarResponse = PatchProjectProjectTemplatesByParentIdProjectTemplateTicketsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            // Only the updated ticket is returned.
+            Velriren.Client.ApiResponse<ProjectTemplateTicket> localVarResponse = PatchProjectProjectTemplatesByParentIdProjectTemplateTicketsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             // Data is the ticket as returned by the server after the patch.
             return localVarResponse.Data;
         }
@@ -1152,7 +1147,7 @@ namespace Velriren.Api
             localVarRequestOptions.Data = patchOperation;
             // This is the operation name shared by both patch variants.
             localVarRequestOptions.Operation = "ProjectTemplateTicketsApi.PatchProjectProjectTemplatesByParentIdProjectTemplateTicketsById";
-            // This is the caller's index when this method is called directly.
+            // This is the caller's index.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1282,9 +1277,8 @@ namespace Velriren.Api
         /// <returns>ProjectTemplateTicket</returns>
         public ProjectTemplateTicket PostProjectProjectTemplatesByParentIdProjectTemplateTickets(int parentId, string clientId, ProjectTemplateTicket projectTemplateTicket, int operationIndex = 0)
         {
-            // operationIndex is not forwarded. The created ticket as echoed by the server is
-            // returned.
-            Velriren.Client.ApiResponse<ProjectTemplateTicket> localVarResponse = PostProjectProjectTemplatesByParentIdProjectTemplateTicketsWithHttpInfo(parentId, clientId, projectTemplateTicket);
+            // The created ticket as echoed by the server is returned.
+            Velriren.Client.ApiResponse<ProjectTemplateTicket> localVarResponse = PostProjectProjectTemplatesByParentIdProjectTemplateTicketsWithHttpInfo(parentId, clientId, projectTemplateTicket, operationIndex);
             // Data carries any values the server assigned, such as the id.
             return localVarResponse.Data;
         }
@@ -1350,7 +1344,7 @@ namespace Velriren.Api
             localVarRequestOptions.Data = projectTemplateTicket;
             // This is the operation name shared by both create variants.
             localVarRequestOptions.Operation = "ProjectTemplateTicketsApi.PostProjectProjectTemplatesByParentIdProjectTemplateTickets";
-            // This is the caller's index when this method is called directly.
+            // This is the caller's index.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -1494,8 +1488,8 @@ namespace Velriren.Api
         /// <returns>ProjectTemplateTicket</returns>
         public ProjectTemplateTicket PutProjectProjectTemplatesByParentIdProjectTemplateTicketsById(int id, int parentId, string clientId, ProjectTemplateTicket projectTemplateTicket, int operationIndex = 0)
         {
-            // operationIndex is not forwarded. Only the replaced ticket is returned.
-            Velriren.Client.ApiResponse<ProjectTemplateTicket> localVarResponse = PutProjectProjectTemplatesByParentIdProjectTemplateTicketsByIdWithHttpInfo(id, parentId, clientId, projectTemplateTicket);
+            // Only the replaced ticket is returned.
+            Velriren.Client.ApiResponse<ProjectTemplateTicket> localVarResponse = PutProjectProjectTemplatesByParentIdProjectTemplateTicketsByIdWithHttpInfo(id, parentId, clientId, projectTemplateTicket, operationIndex);
             // Data is the ticket as stored after the replacement.
             return localVarResponse.Data;
         }
@@ -1564,7 +1558,7 @@ namespace Velriren.Api
             localVarRequestOptions.Data = projectTemplateTicket;
             // This is the operation name shared by both replace variants.
             localVarRequestOptions.Operation = "ProjectTemplateTicketsApi.PutProjectProjectTemplatesByParentIdProjectTemplateTicketsById";
-            // This is the caller's index when this method is called directly.
+            // This is the caller's index.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request

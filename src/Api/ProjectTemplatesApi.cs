@@ -170,7 +170,7 @@ namespace Velriren.Api
         public void DeleteProjectProjectTemplatesById(int id, string clientId, int operationIndex = 0)
         {
             // Only the exception path matters here, because the response is discarded.
-            DeleteProjectProjectTemplatesByIdWithHttpInfo(id, clientId);
+            DeleteProjectProjectTemplatesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, and the status code and headers are dropped. Callers that
             // need them use GetProjectProjectTemplatesWithHttpInfo.
-            Velriren.Client.ApiResponse<List<ProjectTemplate>> localVarResponse = GetProjectProjectTemplatesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectTemplate>> localVarResponse = GetProjectProjectTemplatesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -566,7 +566,7 @@ namespace Velriren.Api
         public ProjectTemplate GetProjectProjectTemplatesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only Data is returned, and the status code and headers are dropped.
-            Velriren.Client.ApiResponse<ProjectTemplate> localVarResponse = GetProjectProjectTemplatesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectTemplate> localVarResponse = GetProjectProjectTemplatesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -793,7 +793,7 @@ namespace Velriren.Api
         public List<ProjectTemplateWorkPlan> GetProjectProjectTemplatesByIdWorkplan(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only Data is returned, and the status code and headers are dropped.
-            Velriren.Client.ApiResponse<List<ProjectTemplateWorkPlan>> localVarResponse = GetProjectProjectTemplatesByIdWorkplanWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectTemplateWorkPlan>> localVarResponse = GetProjectProjectTemplatesByIdWorkplanWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1018,7 +1018,7 @@ namespace Velriren.Api
         public Count GetProjectProjectTemplatesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only Data is returned, as a Count object rather than a bare integer.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectTemplatesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectTemplatesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1228,7 +1228,7 @@ namespace Velriren.Api
         public ProjectTemplate PatchProjectProjectTemplatesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only Data is returned, which is the template as read back from the PATCH response.
-            Velriren.Client.ApiResponse<ProjectTemplate> localVarResponse = PatchProjectProjectTemplatesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProjectTemplate> localVarResponse = PatchProjectProjectTemplatesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1400,7 +1400,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, which is the template as the server sends it back after
             // creation.
-            Velriren.Client.ApiResponse<ProjectTemplate> localVarResponse = PostProjectProjectTemplatesWithHttpInfo(clientId, projectTemplate);
+            Velriren.Client.ApiResponse<ProjectTemplate> localVarResponse = PostProjectProjectTemplatesWithHttpInfo(clientId, projectTemplate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1561,7 +1561,7 @@ namespace Velriren.Api
         public ProjectTemplate PostProjectProjectTemplatesCreateFromProjectById(int id, string clientId, ProjectTemplate projectTemplate, int operationIndex = 0)
         {
             // Only Data is returned, which is the new template built from the project.
-            Velriren.Client.ApiResponse<ProjectTemplate> localVarResponse = PostProjectProjectTemplatesCreateFromProjectByIdWithHttpInfo(id, clientId, projectTemplate);
+            Velriren.Client.ApiResponse<ProjectTemplate> localVarResponse = PostProjectProjectTemplatesCreateFromProjectByIdWithHttpInfo(id, clientId, projectTemplate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1732,7 +1732,7 @@ namespace Velriren.Api
         public ProjectTemplate PutProjectProjectTemplatesById(int id, string clientId, ProjectTemplate projectTemplate, int operationIndex = 0)
         {
             // Only Data is returned, which is the template as read back from the PUT response.
-            Velriren.Client.ApiResponse<ProjectTemplate> localVarResponse = PutProjectProjectTemplatesByIdWithHttpInfo(id, clientId, projectTemplate);
+            Velriren.Client.ApiResponse<ProjectTemplate> localVarResponse = PutProjectProjectTemplatesByIdWithHttpInfo(id, clientId, projectTemplate, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -152,7 +152,7 @@ namespace Velriren.Api
         {
             // The blocking wrapper returns only the deserialized list and drops the status code
             // and headers; use the WithHttpInfo form when those are needed.
-            ApiResponse<List<ProjectTicketNote>> localVarResponse = GetProjectTicketsByParentIdAllNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<ProjectTicketNote>> localVarResponse = GetProjectTicketsByParentIdAllNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -337,7 +337,7 @@ namespace Velriren.Api
         {
             // Only the response wrapper is discarded; error responses still throw through the
             // factory in the called method.
-            PostProjectTicketNoteByIdMarkAsWithHttpInfo(id, clientId, projectTicketNote);
+            PostProjectTicketNoteByIdMarkAsWithHttpInfo(id, clientId, projectTicketNote, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>

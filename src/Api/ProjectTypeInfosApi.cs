@@ -157,9 +157,7 @@ namespace Velriren.Api
         /// <returns>ProjectTypeInfo</returns>
         public ProjectTypeInfo GetProjectProjectTypesByIdInfo(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so the WithHttpInfo call always sends 0 whatever
-            // the caller passed here; the async wrapper does forward it.
-            Velriren.Client.ApiResponse<ProjectTypeInfo> localVarResponse = GetProjectProjectTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectTypeInfo> localVarResponse = GetProjectProjectTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without any null check; if the exception factory returns no
             // exception for a failed response, this may be null.
             return localVarResponse.Data;
@@ -276,8 +274,7 @@ namespace Velriren.Api
         /// <returns>Task of ProjectTypeInfo</returns>
         public async System.Threading.Tasks.Task<ProjectTypeInfo> GetProjectProjectTypesByIdInfoAsync(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            // Unlike the synchronous wrapper, operationIndex and the cancellation token are both
-            // passed through.
+            // operationIndex and the cancellation token are both passed through.
             Velriren.Client.ApiResponse<ProjectTypeInfo> localVarResponse = await GetProjectProjectTypesByIdInfoWithHttpInfoAsync(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -385,9 +382,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ProjectTypeInfo&gt;</returns>
         public List<ProjectTypeInfo> GetProjectProjectTypesInfo(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so the WithHttpInfo call always sends 0 whatever
-            // the caller passed here; the async wrapper does forward it.
-            Velriren.Client.ApiResponse<List<ProjectTypeInfo>> localVarResponse = GetProjectProjectTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectTypeInfo>> localVarResponse = GetProjectProjectTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -487,8 +482,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;ProjectTypeInfo&gt;</returns>
         public async System.Threading.Tasks.Task<List<ProjectTypeInfo>> GetProjectProjectTypesInfoAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            // Unlike the synchronous wrapper, operationIndex and the cancellation token are both
-            // passed through.
+            // operationIndex and the cancellation token are both passed through.
             Velriren.Client.ApiResponse<List<ProjectTypeInfo>> localVarResponse = await GetProjectProjectTypesInfoWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -590,9 +584,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetProjectProjectTypesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so the WithHttpInfo call always sends 0 whatever
-            // the caller passed here; the async wrapper does forward it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -692,8 +684,7 @@ namespace Velriren.Api
         /// <returns>Task of Count</returns>
         public async System.Threading.Tasks.Task<Count> GetProjectProjectTypesInfoCountAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            // Unlike the synchronous wrapper, operationIndex and the cancellation token are both
-            // passed through.
+            // operationIndex and the cancellation token are both passed through.
             Velriren.Client.ApiResponse<Count> localVarResponse = await GetProjectProjectTypesInfoCountWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 

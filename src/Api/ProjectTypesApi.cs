@@ -165,7 +165,7 @@ namespace Velriren.Api
              // The response, including status and headers, is discarded after the factory check in
              // DeleteProjectProjectTypesByIdWithHttpInfo. Call that method directly to inspect
              // them.
-             DeleteProjectProjectTypesByIdWithHttpInfo(id, clientId);
+             DeleteProjectProjectTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are dropped. Use
             // GetProjectProjectTypesWithHttpInfo when they are needed.
-            Velriren.Client.ApiResponse<List<ProjectType>> localVarResponse = GetProjectProjectTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProjectType>> localVarResponse = GetProjectProjectTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -582,7 +582,7 @@ namespace Velriren.Api
         public ProjectType GetProjectProjectTypesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only Data is returned. Status and headers are discarded.
-            Velriren.Client.ApiResponse<ProjectType> localVarResponse = GetProjectProjectTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProjectType> localVarResponse = GetProjectProjectTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -821,7 +821,7 @@ namespace Velriren.Api
         public List<Usage> GetProjectProjectTypesByIdUsages(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only Data is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectProjectTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectProjectTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1055,7 +1055,7 @@ namespace Velriren.Api
         public List<Usage> GetProjectProjectTypesByIdUsagesList(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only Data is returned. Status and headers are discarded.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectProjectTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectProjectTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1294,7 +1294,7 @@ namespace Velriren.Api
         public Count GetProjectProjectTypesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This returns a Count object, not an int. Read the number from it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectProjectTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1519,7 +1519,7 @@ namespace Velriren.Api
         public ProjectType PatchProjectProjectTypesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the ProjectType in Data is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<ProjectType> localVarResponse = PatchProjectProjectTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProjectType> localVarResponse = PatchProjectProjectTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1676,7 +1676,7 @@ namespace Velriren.Api
         public ProjectType PostProjectProjectTypes(string clientId, ProjectType projectType, int operationIndex = 0)
         {
             // Only Data is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<ProjectType> localVarResponse = PostProjectProjectTypesWithHttpInfo(clientId, projectType);
+            Velriren.Client.ApiResponse<ProjectType> localVarResponse = PostProjectProjectTypesWithHttpInfo(clientId, projectType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1825,7 +1825,7 @@ namespace Velriren.Api
         public ProjectType PutProjectProjectTypesById(int id, string clientId, ProjectType projectType, int operationIndex = 0)
         {
             // Only Data is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<ProjectType> localVarResponse = PutProjectProjectTypesByIdWithHttpInfo(id, clientId, projectType);
+            Velriren.Client.ApiResponse<ProjectType> localVarResponse = PutProjectProjectTypesByIdWithHttpInfo(id, clientId, projectType, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -166,7 +166,7 @@ namespace Velriren.Api
         {
             // Only the error behaviour of the WithHttpInfo call is kept here; its
             // ApiResponse<Object> is discarded.
-            DeleteProjectProjectsByIdWithHttpInfo(id, clientId);
+            DeleteProjectProjectsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -309,7 +309,7 @@ namespace Velriren.Api
         public List<Project> GetProjectProjects(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data is returned; the status code and headers of the ApiResponse are dropped.
-            ApiResponse<List<Project>> localVarResponse = GetProjectProjectsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<Project>> localVarResponse = GetProjectProjectsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -429,8 +429,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;Project&gt;</returns>
         public async System.Threading.Tasks.Task<List<Project>> GetProjectProjectsAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Unlike the blocking wrapper, this one forwards operationIndex and the cancellation
-            // token.
+            // This one forwards operationIndex and the cancellation token.
             Velriren.Client.ApiResponse<List<Project>> localVarResponse = await GetProjectProjectsWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -540,7 +539,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. The query filters are passed on even though the path names a
             // single project.
-            ApiResponse<Project> localVarResponse = GetProjectProjectsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Project> localVarResponse = GetProjectProjectsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -755,7 +754,7 @@ namespace Velriren.Api
         {
             // Returns the work plan of the project named by id. The filters are forwarded as in
             // the other reads.
-            ApiResponse<ProjectWorkplan> localVarResponse = GetProjectProjectsByIdProjectWorkplanWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<ProjectWorkplan> localVarResponse = GetProjectProjectsByIdProjectWorkplanWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -967,7 +966,7 @@ namespace Velriren.Api
         {
             // The count call accepts orderBy, fields and paging as well and forwards them as
             // given. Only Data, a Count, is returned.
-            ApiResponse<Count> localVarResponse = GetProjectProjectsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetProjectProjectsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1167,7 +1166,7 @@ namespace Velriren.Api
         public Project PatchProjectProjectsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only Data, the Project returned by the server after the patch, is passed back.
-            ApiResponse<Project> localVarResponse = PatchProjectProjectsByIdWithHttpInfo(id, clientId, patchOperation);
+            ApiResponse<Project> localVarResponse = PatchProjectProjectsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1297,7 +1296,7 @@ namespace Velriren.Api
         public Project PostProjectProjects(string clientId, Project project, int operationIndex = 0)
         {
             // Only Data, the Project as created and returned by the server, is passed back.
-            ApiResponse<Project> localVarResponse = PostProjectProjectsWithHttpInfo(clientId, project);
+            ApiResponse<Project> localVarResponse = PostProjectProjectsWithHttpInfo(clientId, project, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1421,7 +1420,7 @@ namespace Velriren.Api
             // In the signature id comes before parentId, but in the URL parentId comes first. Both
             // are int, so swapping the two arguments still compiles and would apply a different
             // template to a different project.
-            ApiResponse<ProjectWorkplan> localVarResponse = PostProjectProjectsByParentIdApplyTemplateByIdWithHttpInfo(id, parentId, clientId);
+            ApiResponse<ProjectWorkplan> localVarResponse = PostProjectProjectsByParentIdApplyTemplateByIdWithHttpInfo(id, parentId, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1542,7 +1541,7 @@ namespace Velriren.Api
         public ProjectWorkplan PostProjectProjectsByParentIdApplyTemplates(int parentId, string clientId, List<ProjectTemplate> projectTemplate, int operationIndex = 0)
         {
             // Only Data, the resulting ProjectWorkplan, is passed back.
-            ApiResponse<ProjectWorkplan> localVarResponse = PostProjectProjectsByParentIdApplyTemplatesWithHttpInfo(parentId, clientId, projectTemplate);
+            ApiResponse<ProjectWorkplan> localVarResponse = PostProjectProjectsByParentIdApplyTemplatesWithHttpInfo(parentId, clientId, projectTemplate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1666,7 +1665,7 @@ namespace Velriren.Api
         public Project PutProjectProjectsById(int id, string clientId, Project project, int operationIndex = 0)
         {
             // Only Data, the Project returned after the replacement, is passed back.
-            ApiResponse<Project> localVarResponse = PutProjectProjectsByIdWithHttpInfo(id, clientId, project);
+            ApiResponse<Project> localVarResponse = PutProjectProjectsByIdWithHttpInfo(id, clientId, project, operationIndex);
             return localVarResponse.Data;
         }
 

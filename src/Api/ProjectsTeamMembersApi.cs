@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
              // Only the outcome matters here: the response is discarded, and a failed delete
              // reaches the caller only as an exception from the factory.
-             DeleteProjectProjectsByParentIdTeamMembersByIdWithHttpInfo(id, parentId, clientId);
+             DeleteProjectProjectsByParentIdTeamMembersByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -347,7 +347,7 @@ namespace Velriren.Api
         {
              // Returns only Data, dropping status and headers; use the WithHttpInfo variant when
              // those are needed.
-             Velriren.Client.ApiResponse<List<Velriren.Model.ProjectTeamMember>> localVarResponse = GetProjectProjectsByParentIdTeamMembersWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<List<Velriren.Model.ProjectTeamMember>> localVarResponse = GetProjectProjectsByParentIdTeamMembersWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
              // Data is whatever the client deserialized from the body.
              return localVarResponse.Data;
         }
@@ -622,7 +622,7 @@ namespace Velriren.Api
         public Velriren.Model.ProjectTeamMember GetProjectProjectsByParentIdTeamMembersById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
              // Returns only Data; use the WithHttpInfo variant for status and headers.
-             Velriren.Client.ApiResponse<Velriren.Model.ProjectTeamMember> localVarResponse = GetProjectProjectsByParentIdTeamMembersByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<Velriren.Model.ProjectTeamMember> localVarResponse = GetProjectProjectsByParentIdTeamMembersByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
              // Data is the single deserialized member, as produced by the client.
              return localVarResponse.Data;
         }
@@ -880,7 +880,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetProjectProjectsByParentIdTeamMembersCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
              // Returns only Data, a Count model; status and headers are dropped.
-             Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProjectProjectsByParentIdTeamMembersCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProjectProjectsByParentIdTeamMembersCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
              // Data is the deserialized Count.
              return localVarResponse.Data;
         }
@@ -1124,7 +1124,7 @@ namespace Velriren.Api
         public Velriren.Model.ProjectTeamMember PatchProjectProjectsByParentIdTeamMembersById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
              // Returns only Data, the member as the server returns it after the patch.
-             Velriren.Client.ApiResponse<Velriren.Model.ProjectTeamMember> localVarResponse = PatchProjectProjectsByParentIdTeamMembersByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+             Velriren.Client.ApiResponse<Velriren.Model.ProjectTeamMember> localVarResponse = PatchProjectProjectsByParentIdTeamMembersByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
              // Data is whatever the client deserialized.
              return localVarResponse.Data;
         }
@@ -1299,7 +1299,7 @@ namespace Velriren.Api
         public Velriren.Model.ProjectTeamMember PostProjectProjectsByParentIdTeamMembers(int parentId, string clientId, ProjectTeamMember projectTeamMember, int operationIndex = 0)
         {
              // Returns the created member as the server returns it.
-             Velriren.Client.ApiResponse<Velriren.Model.ProjectTeamMember> localVarResponse = PostProjectProjectsByParentIdTeamMembersWithHttpInfo(parentId, clientId, projectTeamMember);
+             Velriren.Client.ApiResponse<Velriren.Model.ProjectTeamMember> localVarResponse = PostProjectProjectsByParentIdTeamMembersWithHttpInfo(parentId, clientId, projectTeamMember, operationIndex);
              // Data is whatever the client deserialized.
              return localVarResponse.Data;
         }
@@ -1462,7 +1462,7 @@ namespace Velriren.Api
         public Velriren.Model.ProjectTeamMember PutProjectProjectsByParentIdTeamMembersById(int id, int parentId, string clientId, ProjectTeamMember projectTeamMember, int operationIndex = 0)
         {
              // Returns the member as the server returns it after the replace.
-             Velriren.Client.ApiResponse<Velriren.Model.ProjectTeamMember> localVarResponse = PutProjectProjectsByParentIdTeamMembersByIdWithHttpInfo(id, parentId, clientId, projectTeamMember);
+             Velriren.Client.ApiResponse<Velriren.Model.ProjectTeamMember> localVarResponse = PutProjectProjectsByParentIdTeamMembersByIdWithHttpInfo(id, parentId, clientId, projectTeamMember, operationIndex);
              // Data is whatever the client deserialized.
              return localVarResponse.Data;
         }

@@ -181,7 +181,7 @@ namespace Velriren.Api
             // This method returns nothing, so the response from the WithHttpInfo call is
             // discarded. Failures reach the caller only as exceptions from the validation or from
             // the exception factory.
-            DeleteProcurementPurchaseordersByParentIdLineitemsWithHttpInfo(parentId, clientId, id);
+            DeleteProcurementPurchaseordersByParentIdLineitemsWithHttpInfo(parentId, clientId, id, operationIndex);
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace Velriren.Api
         {
             // Returns only Data, the BulkResult. Status and headers are dropped, so use the
             // WithHttpInfo variant when they are needed.
-            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = DeleteProcurementPurchaseordersByParentIdLineitemsBulkWithHttpInfo(parentId, clientId, idCollection);
+            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = DeleteProcurementPurchaseordersByParentIdLineitemsBulkWithHttpInfo(parentId, clientId, idCollection, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -513,7 +513,7 @@ namespace Velriren.Api
         {
             // Data holds the deserialized list for the requested page only. One call never follows
             // further pages.
-            Velriren.Client.ApiResponse<List<Velriren.Model.PurchaseOrderLineItem>> localVarResponse = GetProcurementPurchaseordersByParentIdLineitemsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.PurchaseOrderLineItem>> localVarResponse = GetProcurementPurchaseordersByParentIdLineitemsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -739,7 +739,7 @@ namespace Velriren.Api
         public Velriren.Model.PurchaseOrderLineItem GetProcurementPurchaseordersByParentIdLineitemsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the single deserialized line item.
-            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderLineItem> localVarResponse = GetProcurementPurchaseordersByParentIdLineitemsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderLineItem> localVarResponse = GetProcurementPurchaseordersByParentIdLineitemsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -952,7 +952,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetProcurementPurchaseordersByParentIdLineitemsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count model, not a plain integer.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementPurchaseordersByParentIdLineitemsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementPurchaseordersByParentIdLineitemsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1150,7 +1150,7 @@ namespace Velriren.Api
         public Velriren.Model.PurchaseOrderLineItem PatchProcurementPurchaseordersByParentIdLineitemsById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns Data from the response, deserialized as a PurchaseOrderLineItem.
-            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderLineItem> localVarResponse = PatchProcurementPurchaseordersByParentIdLineitemsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderLineItem> localVarResponse = PatchProcurementPurchaseordersByParentIdLineitemsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1309,7 +1309,7 @@ namespace Velriren.Api
         public Velriren.Model.PurchaseOrderLineItem PostProcurementPurchaseordersByParentIdLineitems(int parentId, string clientId, Velriren.Model.PurchaseOrderLineItem purchaseOrderLineItem, int operationIndex = 0)
         {
             // Returns the line item taken from the response body.
-            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderLineItem> localVarResponse = PostProcurementPurchaseordersByParentIdLineitemsWithHttpInfo(parentId, clientId, purchaseOrderLineItem);
+            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderLineItem> localVarResponse = PostProcurementPurchaseordersByParentIdLineitemsWithHttpInfo(parentId, clientId, purchaseOrderLineItem, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1462,7 +1462,7 @@ namespace Velriren.Api
         public Velriren.Model.BulkResult PostProcurementPurchaseordersByParentIdLineitemsBulk(int parentId, string clientId, List<Velriren.Model.PurchaseOrderLineItem> purchaseOrderLineItem, int operationIndex = 0)
         {
             // Returns only the BulkResult. Status and headers are dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = PostProcurementPurchaseordersByParentIdLineitemsBulkWithHttpInfo(parentId, clientId, purchaseOrderLineItem);
+            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = PostProcurementPurchaseordersByParentIdLineitemsBulkWithHttpInfo(parentId, clientId, purchaseOrderLineItem, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1615,7 +1615,7 @@ namespace Velriren.Api
         public Velriren.Model.BulkResult PutProcurementPurchaseordersByParentIdLineitemsBulk(int parentId, string clientId, List<Velriren.Model.PurchaseOrderLineItem> purchaseOrderLineItem, int operationIndex = 0)
         {
             // Returns only the BulkResult from the bulk replace.
-            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = PutProcurementPurchaseordersByParentIdLineitemsBulkWithHttpInfo(parentId, clientId, purchaseOrderLineItem);
+            Velriren.Client.ApiResponse<Velriren.Model.BulkResult> localVarResponse = PutProcurementPurchaseordersByParentIdLineitemsBulkWithHttpInfo(parentId, clientId, purchaseOrderLineItem, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1768,7 +1768,7 @@ namespace Velriren.Api
         public Velriren.Model.PurchaseOrderLineItem PutProcurementPurchaseordersByParentIdLineitemsById(int id, int parentId, string clientId, Velriren.Model.PurchaseOrderLineItem purchaseOrderLineItem, int operationIndex = 0)
         {
             // Returns the item from the response body after the replace.
-            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderLineItem> localVarResponse = PutProcurementPurchaseordersByParentIdLineitemsByIdWithHttpInfo(id, parentId, clientId, purchaseOrderLineItem);
+            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderLineItem> localVarResponse = PutProcurementPurchaseordersByParentIdLineitemsByIdWithHttpInfo(id, parentId, clientId, purchaseOrderLineItem, operationIndex);
             return localVarResponse.Data;
         }
 

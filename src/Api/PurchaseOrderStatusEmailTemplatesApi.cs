@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // The API response is discarded, so the only failure signal is an exception from the
             // null check, the client or the exception factory.
-            DeleteProcurementPurchaseorderstatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProcurementPurchaseorderstatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are lost. Callers that need
             // them should use the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<PurchaseOrderStatusEmailTemplate>> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdEmailtemplatesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PurchaseOrderStatusEmailTemplate>> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdEmailtemplatesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -547,7 +547,7 @@ namespace Velriren.Api
         {
             // Query options such as orderBy and page are passed even for a single-record fetch.
             // The server decides which of them apply.
-            Velriren.Client.ApiResponse<PurchaseOrderStatusEmailTemplate> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PurchaseOrderStatusEmailTemplate> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -747,7 +747,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetProcurementPurchaseorderstatusesByParentIdEmailtemplatesCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdEmailtemplatesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdEmailtemplatesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The Count model wraps the number returned by the server. paging options are passed
             // through even though only a total is requested.
             return localVarResponse.Data;
@@ -938,7 +938,7 @@ namespace Velriren.Api
         /// <returns>PurchaseOrderStatusEmailTemplate</returns>
         public PurchaseOrderStatusEmailTemplate PatchProcurementPurchaseorderstatusesByParentIdEmailtemplatesById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<PurchaseOrderStatusEmailTemplate> localVarResponse = PatchProcurementPurchaseorderstatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PurchaseOrderStatusEmailTemplate> localVarResponse = PatchProcurementPurchaseorderstatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1094,7 +1094,7 @@ namespace Velriren.Api
         /// <returns>PurchaseOrderStatusEmailTemplate</returns>
         public PurchaseOrderStatusEmailTemplate PostProcurementPurchaseorderstatusesByParentIdEmailtemplates(int parentId, string clientId, PurchaseOrderStatusEmailTemplate purchaseOrderStatusEmailTemplate, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<PurchaseOrderStatusEmailTemplate> localVarResponse = PostProcurementPurchaseorderstatusesByParentIdEmailtemplatesWithHttpInfo(parentId, clientId, purchaseOrderStatusEmailTemplate);
+            Velriren.Client.ApiResponse<PurchaseOrderStatusEmailTemplate> localVarResponse = PostProcurementPurchaseorderstatusesByParentIdEmailtemplatesWithHttpInfo(parentId, clientId, purchaseOrderStatusEmailTemplate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1244,7 +1244,7 @@ namespace Velriren.Api
         /// <returns>PurchaseOrderStatusEmailTemplate</returns>
         public PurchaseOrderStatusEmailTemplate PutProcurementPurchaseorderstatusesByParentIdEmailtemplatesById(int id, int parentId, string clientId, PurchaseOrderStatusEmailTemplate purchaseOrderStatusEmailTemplate, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<PurchaseOrderStatusEmailTemplate> localVarResponse = PutProcurementPurchaseorderstatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, purchaseOrderStatusEmailTemplate);
+            Velriren.Client.ApiResponse<PurchaseOrderStatusEmailTemplate> localVarResponse = PutProcurementPurchaseorderstatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, purchaseOrderStatusEmailTemplate, operationIndex);
             return localVarResponse.Data;
         }
 

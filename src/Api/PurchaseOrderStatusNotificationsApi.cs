@@ -166,7 +166,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded. A failed call reaches the caller only as an exception
             // from the exception factory.
-            DeleteProcurementPurchaseorderstatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProcurementPurchaseorderstatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -330,7 +330,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; the status code and headers in the ApiResponse are not
             // reachable through this form.
-            Velriren.Client.ApiResponse<List<PurchaseOrderStatusNotification>> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PurchaseOrderStatusNotification>> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -580,7 +580,7 @@ namespace Velriren.Api
         public PurchaseOrderStatusNotification GetProcurementPurchaseorderstatusesByParentIdNotificationsById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data is returned; status and headers from the ApiResponse are dropped.
-            Velriren.Client.ApiResponse<PurchaseOrderStatusNotification> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PurchaseOrderStatusNotification> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -822,7 +822,7 @@ namespace Velriren.Api
         public Count GetProcurementPurchaseorderstatusesByParentIdNotificationsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count object in Data is returned; status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementPurchaseorderstatusesByParentIdNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1052,7 +1052,7 @@ namespace Velriren.Api
         {
             // Only the updated notification in Data is returned; the status code and headers are
             // dropped.
-            Velriren.Client.ApiResponse<PurchaseOrderStatusNotification> localVarResponse = PatchProcurementPurchaseorderstatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PurchaseOrderStatusNotification> localVarResponse = PatchProcurementPurchaseorderstatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1220,7 +1220,7 @@ namespace Velriren.Api
         public PurchaseOrderStatusNotification PostProcurementPurchaseorderstatusesByParentIdNotifications(int parentId, string clientId, PurchaseOrderStatusNotification purchaseOrderStatusNotification, int operationIndex = 0)
         {
             // Only the notification in Data is returned; status and headers are dropped.
-            Velriren.Client.ApiResponse<PurchaseOrderStatusNotification> localVarResponse = PostProcurementPurchaseorderstatusesByParentIdNotificationsWithHttpInfo(parentId, clientId, purchaseOrderStatusNotification);
+            Velriren.Client.ApiResponse<PurchaseOrderStatusNotification> localVarResponse = PostProcurementPurchaseorderstatusesByParentIdNotificationsWithHttpInfo(parentId, clientId, purchaseOrderStatusNotification, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1382,7 +1382,7 @@ namespace Velriren.Api
         public PurchaseOrderStatusNotification PutProcurementPurchaseorderstatusesByParentIdNotificationsById(int id, int parentId, string clientId, PurchaseOrderStatusNotification purchaseOrderStatusNotification, int operationIndex = 0)
         {
             // Only the notification in Data is returned; status and headers are dropped.
-            Velriren.Client.ApiResponse<PurchaseOrderStatusNotification> localVarResponse = PutProcurementPurchaseorderstatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, purchaseOrderStatusNotification);
+            Velriren.Client.ApiResponse<PurchaseOrderStatusNotification> localVarResponse = PutProcurementPurchaseorderstatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, purchaseOrderStatusNotification, operationIndex);
             return localVarResponse.Data;
         }
 

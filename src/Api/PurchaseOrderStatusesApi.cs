@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
              // The response is discarded, so success is signalled only by the absence of an
              // exception. Use the WithHttpInfo form to see the status or headers.
-             DeleteProcurementPurchaseorderstatusesByIdWithHttpInfo(id, clientId);
+             DeleteProcurementPurchaseorderstatusesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace Velriren.Api
         public List<Velriren.Model.PurchaseOrderStatus> GetProcurementPurchaseorderstatuses(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the deserialized body is returned; the status code and headers are dropped.
-            Velriren.Client.ApiResponse<List<Velriren.Model.PurchaseOrderStatus>> localVarResponse = GetProcurementPurchaseorderstatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.PurchaseOrderStatus>> localVarResponse = GetProcurementPurchaseorderstatusesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -518,7 +518,7 @@ namespace Velriren.Api
         {
             // A fetch of a single status by id still accepts list-style filters, sorting and
             // paging, and they are all forwarded as query parameters.
-            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderStatus> localVarResponse = GetProcurementPurchaseorderstatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderStatus> localVarResponse = GetProcurementPurchaseorderstatusesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -715,7 +715,7 @@ namespace Velriren.Api
         {
             // Info by id returns one PurchaseOrderStatusInfo, not a list, even though its
             // documentation speaks of a list.
-            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderStatusInfo> localVarResponse = GetProcurementPurchaseorderstatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderStatusInfo> localVarResponse = GetProcurementPurchaseorderstatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -908,7 +908,7 @@ namespace Velriren.Api
         {
             // This returns the usages of one status as a list. Paging is forwarded, so one call
             // returns one page only.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetProcurementPurchaseorderstatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetProcurementPurchaseorderstatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1103,7 +1103,7 @@ namespace Velriren.Api
         {
             // This targets a separate /usages/list route with the same return type and parameters
             // as /usages. The two are distinct routes, not aliases of each other.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetProcurementPurchaseorderstatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetProcurementPurchaseorderstatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1294,7 +1294,7 @@ namespace Velriren.Api
         {
             // The count call takes the same parameters as the list call. orderBy, fields and
             // paging are forwarded to the count route too, and nothing here strips them.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementPurchaseorderstatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementPurchaseorderstatusesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1481,7 +1481,7 @@ namespace Velriren.Api
         {
             // This lists status information for all statuses matching the filters. Paging applies
             // as in the plain list call.
-            Velriren.Client.ApiResponse<List<Velriren.Model.PurchaseOrderStatusInfo>> localVarResponse = GetProcurementPurchaseorderstatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.PurchaseOrderStatusInfo>> localVarResponse = GetProcurementPurchaseorderstatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1668,7 +1668,7 @@ namespace Velriren.Api
         {
             // This counts info records. Like the other count calls, it forwards sorting, fields
             // and paging unchanged.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementPurchaseorderstatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementPurchaseorderstatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1847,7 +1847,7 @@ namespace Velriren.Api
         {
             // Patch sends a list of PatchOperation for the status at id and returns the status as
             // the server sends it back.
-            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderStatus> localVarResponse = PatchProcurementPurchaseorderstatusesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderStatus> localVarResponse = PatchProcurementPurchaseorderstatusesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1990,7 +1990,7 @@ namespace Velriren.Api
         {
             // Post has no id argument; the new status is described entirely by the body, and the
             // status the server returns comes back as Data.
-            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderStatus> localVarResponse = PostProcurementPurchaseorderstatusesWithHttpInfo(clientId, purchaseOrderStatus);
+            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderStatus> localVarResponse = PostProcurementPurchaseorderstatusesWithHttpInfo(clientId, purchaseOrderStatus, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2128,7 +2128,7 @@ namespace Velriren.Api
         {
             // Put sends a full PurchaseOrderStatus for the record at id, unlike patch, which sends
             // only a list of operations.
-            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderStatus> localVarResponse = PutProcurementPurchaseorderstatusesByIdWithHttpInfo(id, clientId, purchaseOrderStatus);
+            Velriren.Client.ApiResponse<Velriren.Model.PurchaseOrderStatus> localVarResponse = PutProcurementPurchaseorderstatusesByIdWithHttpInfo(id, clientId, purchaseOrderStatus, operationIndex);
             return localVarResponse.Data;
         }
 

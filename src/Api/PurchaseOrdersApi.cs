@@ -171,7 +171,7 @@ namespace Velriren.Api
              // In this blocking form the ApiResponse is thrown away. Callers of this overload
              // never see the status code or headers, and a failure reaches them only as the
              // exception raised inside WithHttpInfo.
-             DeleteProcurementPurchaseordersByIdWithHttpInfo(id, clientId);
+             DeleteProcurementPurchaseordersByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ namespace Velriren.Api
             // Only Data is handed back; status and headers are dropped. The total number of
             // matching orders is not part of this response, and GetProcurementPurchaseordersCount
             // supplies it separately.
-            Velriren.Client.ApiResponse<List<PurchaseOrder>> localVarResponse = GetProcurementPurchaseordersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<PurchaseOrder>> localVarResponse = GetProcurementPurchaseordersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a null check. When the factory lets a failed response
             // through, this is whatever Data the client left on that response.
             return localVarResponse.Data;
@@ -638,7 +638,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A missing order surfaces as an exception only when the
             // factory converts that response.
-            Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = GetProcurementPurchaseordersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = GetProcurementPurchaseordersByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned unchecked and may be null if a failed response was let through.
             return localVarResponse.Data;
         }
@@ -777,8 +777,7 @@ namespace Velriren.Api
         /// <returns>Task of PurchaseOrder</returns>
         public async System.Threading.Tasks.Task<PurchaseOrder> GetProcurementPurchaseordersByIdAsync(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // Token and operationIndex are forwarded; the blocking wrapper does not forward
-            // operationIndex.
+            // Token and operationIndex are forwarded.
             Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = await GetProcurementPurchaseordersByIdWithHttpInfoAsync(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Data is returned without a null check.
             return localVarResponse.Data;
@@ -915,7 +914,7 @@ namespace Velriren.Api
         {
             // The result is typed HttpResponseMessage rather than the Count model used by
             // GetProcurementPurchaseordersCount. Callers must read it as that type.
-            Velriren.Client.ApiResponse<HttpResponseMessage> localVarResponse = GetProcurementPurchaseordersByIdQuickAccessCountWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<HttpResponseMessage> localVarResponse = GetProcurementPurchaseordersByIdQuickAccessCountWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned unchecked.
             return localVarResponse.Data;
         }
@@ -1183,7 +1182,7 @@ namespace Velriren.Api
         {
             // Returns the Count model. It takes the same filter arguments as the list call and
             // builds its query the same way.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementPurchaseordersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementPurchaseordersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned unchecked.
             return localVarResponse.Data;
         }
@@ -1435,7 +1434,7 @@ namespace Velriren.Api
         {
             // Returns the order as the server sends it back after the patch. The patch list is
             // passed through unchanged.
-            Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = PatchProcurementPurchaseordersByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = PatchProcurementPurchaseordersByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Data is returned unchecked.
             return localVarResponse.Data;
         }
@@ -1608,7 +1607,7 @@ namespace Velriren.Api
         {
             // Returns the created order as the server sends it back, which is where the new id
             // comes from.
-            Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = PostProcurementPurchaseordersWithHttpInfo(clientId, purchaseOrder);
+            Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = PostProcurementPurchaseordersWithHttpInfo(clientId, purchaseOrder, operationIndex);
             // Data is returned unchecked.
             return localVarResponse.Data;
         }
@@ -1769,7 +1768,7 @@ namespace Velriren.Api
         {
             // The id names the order to copy. The PurchaseOrder returned is the one the server
             // sends back for the copy.
-            Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = PostProcurementPurchaseordersByIdCopyWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = PostProcurementPurchaseordersByIdCopyWithHttpInfo(id, clientId, operationIndex);
             // Data is returned unchecked.
             return localVarResponse.Data;
         }
@@ -1920,7 +1919,7 @@ namespace Velriren.Api
         {
             // Returns a SuccessResponse rather than the order. Inspecting the order's items
             // afterwards takes a separate fetch.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostProcurementPurchaseordersByIdRebatchWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostProcurementPurchaseordersByIdRebatchWithHttpInfo(id, clientId, operationIndex);
             // Data is returned unchecked.
             return localVarResponse.Data;
         }
@@ -2070,7 +2069,7 @@ namespace Velriren.Api
         {
             // This is the counterpart of the rebatch call, on the /unbatch path, and it also
             // returns a SuccessResponse.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostProcurementPurchaseordersByIdUnbatchWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostProcurementPurchaseordersByIdUnbatchWithHttpInfo(id, clientId, operationIndex);
             // Data is returned unchecked.
             return localVarResponse.Data;
         }
@@ -2221,7 +2220,7 @@ namespace Velriren.Api
         {
             // PUT sends the whole order, not a list of changes. For narrower changes, such as a
             // single custom field, the parameter notes point to the PATCH call.
-            Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = PutProcurementPurchaseordersByIdWithHttpInfo(id, clientId, purchaseOrder);
+            Velriren.Client.ApiResponse<PurchaseOrder> localVarResponse = PutProcurementPurchaseordersByIdWithHttpInfo(id, clientId, purchaseOrder, operationIndex);
             // Data is returned unchecked.
             return localVarResponse.Data;
         }

@@ -180,7 +180,7 @@ namespace Velriren.Api
             // This runs the full request and drops the ApiResponse, so success is signalled only
             // by returning without an exception. If ExceptionFactory is null, an error status also
             // returns silently.
-            DeleteSystemQuoteLinkSetupByIdWithHttpInfo(id, clientId);
+            DeleteSystemQuoteLinkSetupByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -438,7 +438,7 @@ namespace Velriren.Api
             // Only Data is returned; status code and headers are dropped. Data is whatever the
             // client deserialized as List<QuoteLink>. Use the WithHttpInfo variant to inspect the
             // rest of the response.
-            Velriren.Client.ApiResponse<List<QuoteLink>> localVarResponse = GetSystemQuoteLinkSetupWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<QuoteLink>> localVarResponse = GetSystemQuoteLinkSetupWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -959,7 +959,7 @@ namespace Velriren.Api
         {
             // This returns only Data. The extra list-style arguments are forwarded even though one
             // record is requested.
-            Velriren.Client.ApiResponse<QuoteLink> localVarResponse = GetSystemQuoteLinkSetupByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<QuoteLink> localVarResponse = GetSystemQuoteLinkSetupByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1461,7 +1461,7 @@ namespace Velriren.Api
         {
             // The Count model is taken from Data rather than a bare number. The paging arguments
             // are forwarded to the count call unchanged.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemQuoteLinkSetupCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemQuoteLinkSetupCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1951,7 +1951,7 @@ namespace Velriren.Api
         {
             // SuccessResponse is taken from Data. Both clientId and url must be non-null or the
             // wrapped call throws ApiException.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = GetSystemQuoteLinkSetupTestConnectionWithHttpInfo(clientId, url, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = GetSystemQuoteLinkSetupTestConnectionWithHttpInfo(clientId, url, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2384,7 +2384,7 @@ namespace Velriren.Api
         {
             // This returns the QuoteLink from Data. patchOperation must be non-null; an empty list
             // is still sent.
-            Velriren.Client.ApiResponse<QuoteLink> localVarResponse = PatchSystemQuoteLinkSetupByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<QuoteLink> localVarResponse = PatchSystemQuoteLinkSetupByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2556,7 +2556,7 @@ namespace Velriren.Api
         {
             // This returns the created QuoteLink from Data. quoteLink must be non-null or the
             // wrapped call throws ApiException.
-            Velriren.Client.ApiResponse<QuoteLink> localVarResponse = PostSystemQuoteLinkSetupWithHttpInfo(clientId, quoteLink);
+            Velriren.Client.ApiResponse<QuoteLink> localVarResponse = PostSystemQuoteLinkSetupWithHttpInfo(clientId, quoteLink, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2718,7 +2718,7 @@ namespace Velriren.Api
         public QuoteLink PutSystemQuoteLinkSetupById(int id, string clientId, QuoteLink quoteLink, int operationIndex = 0)
         {
             // This returns the QuoteLink from Data. Both clientId and quoteLink must be non-null.
-            Velriren.Client.ApiResponse<QuoteLink> localVarResponse = PutSystemQuoteLinkSetupByIdWithHttpInfo(id, clientId, quoteLink);
+            Velriren.Client.ApiResponse<QuoteLink> localVarResponse = PutSystemQuoteLinkSetupByIdWithHttpInfo(id, clientId, quoteLink, operationIndex);
             return localVarResponse.Data;
         }
 

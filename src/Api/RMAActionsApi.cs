@@ -156,7 +156,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Failures reach the caller only as exceptions from the
             // request or from ExceptionFactory.
-            DeleteProcurementRmaActionsByIdWithHttpInfo(id, clientId);
+            DeleteProcurementRmaActionsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace Velriren.Api
         public async System.Threading.Tasks.Task DeleteProcurementRmaActionsByIdAsync(int id, string clientId, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
             // ConfigureAwait(false) avoids resuming on the caller's synchronization context.
-            // Unlike the sync wrapper, this one forwards operationIndex and the token.
+            // This one forwards operationIndex and the token.
             await DeleteProcurementRmaActionsByIdWithHttpInfoAsync(id, clientId, operationIndex, cancellationToken).ConfigureAwait(false);
         }
 
@@ -317,7 +317,7 @@ namespace Velriren.Api
         {
             // Only the body is returned. Status code and headers from the response are dropped
             // here.
-            Velriren.Client.ApiResponse<List<RmaAction>> localVarResponse = GetProcurementRmaActionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<RmaAction>> localVarResponse = GetProcurementRmaActionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -568,7 +568,7 @@ namespace Velriren.Api
         public RmaAction GetProcurementRmaActionsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the body is returned, as with the other sync wrappers.
-            Velriren.Client.ApiResponse<RmaAction> localVarResponse = GetProcurementRmaActionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<RmaAction> localVarResponse = GetProcurementRmaActionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -803,7 +803,7 @@ namespace Velriren.Api
         public Count GetProcurementRmaActionsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Count body is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementRmaActionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementRmaActionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1032,7 +1032,7 @@ namespace Velriren.Api
         public RmaAction PatchProcurementRmaActionsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated RmaAction from the body is returned.
-            Velriren.Client.ApiResponse<RmaAction> localVarResponse = PatchProcurementRmaActionsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<RmaAction> localVarResponse = PatchProcurementRmaActionsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1183,7 +1183,7 @@ namespace Velriren.Api
         public RmaAction PostProcurementRmaActions(string clientId, RmaAction rmaAction, int operationIndex = 0)
         {
             // Returns the RmaAction from the response body, not the object passed in.
-            Velriren.Client.ApiResponse<RmaAction> localVarResponse = PostProcurementRmaActionsWithHttpInfo(clientId, rmaAction);
+            Velriren.Client.ApiResponse<RmaAction> localVarResponse = PostProcurementRmaActionsWithHttpInfo(clientId, rmaAction, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1330,7 +1330,7 @@ namespace Velriren.Api
         public RmaAction PutProcurementRmaActionsById(int id, string clientId, RmaAction rmaAction, int operationIndex = 0)
         {
             // Only the response body is returned.
-            Velriren.Client.ApiResponse<RmaAction> localVarResponse = PutProcurementRmaActionsByIdWithHttpInfo(id, clientId, rmaAction);
+            Velriren.Client.ApiResponse<RmaAction> localVarResponse = PutProcurementRmaActionsByIdWithHttpInfo(id, clientId, rmaAction, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -154,7 +154,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteProcurementRMADispositionsById(int id, string clientId, int operationIndex = 0)
         {
-            DeleteProcurementRMADispositionsByIdWithHttpInfo(id, clientId);
+            DeleteProcurementRMADispositionsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; the status code and headers are dropped. Use the WithHttpInfo
             // variant when they matter.
-            Velriren.Client.ApiResponse<List<RmaDisposition>> localVarResponse = GetProcurementRMADispositionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<RmaDisposition>> localVarResponse = GetProcurementRMADispositionsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -519,7 +519,7 @@ namespace Velriren.Api
         {
             // Single-record read. The same filter and paging parameters are accepted and
             // forwarded, even though the result is one object.
-            Velriren.Client.ApiResponse<RmaDisposition> localVarResponse = GetProcurementRMADispositionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<RmaDisposition> localVarResponse = GetProcurementRMADispositionsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -717,7 +717,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetProcurementRMADispositionsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementRMADispositionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementRMADispositionsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The count endpoint accepts the full filter set, so the count reflects the same
             // conditions a list call with those arguments would use.
             return localVarResponse.Data;
@@ -905,7 +905,7 @@ namespace Velriren.Api
         public RmaDisposition PatchProcurementRMADispositionsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the updated record as deserialized from the response body.
-            Velriren.Client.ApiResponse<RmaDisposition> localVarResponse = PatchProcurementRMADispositionsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<RmaDisposition> localVarResponse = PatchProcurementRMADispositionsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1056,7 +1056,7 @@ namespace Velriren.Api
         {
             // Create. The returned record is the server's version, which can carry fields the
             // caller did not set.
-            Velriren.Client.ApiResponse<RmaDisposition> localVarResponse = PostProcurementRMADispositionsWithHttpInfo(clientId, rmaDisposition);
+            Velriren.Client.ApiResponse<RmaDisposition> localVarResponse = PostProcurementRMADispositionsWithHttpInfo(clientId, rmaDisposition, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1198,7 +1198,7 @@ namespace Velriren.Api
         {
             // A full replacement of the record at id. The body should carry every field the caller
             // wants kept.
-            Velriren.Client.ApiResponse<RmaDisposition> localVarResponse = PutProcurementRMADispositionsByIdWithHttpInfo(id, clientId, rmaDisposition);
+            Velriren.Client.ApiResponse<RmaDisposition> localVarResponse = PutProcurementRMADispositionsByIdWithHttpInfo(id, clientId, rmaDisposition, operationIndex);
             return localVarResponse.Data;
         }
 

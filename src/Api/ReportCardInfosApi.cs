@@ -172,7 +172,7 @@ namespace Velriren.Api
         /// <returns>ReportCardInfo</returns>
         public Velriren.Model.ReportCardInfo GetSystemReportCardsByIdInfo (int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.ReportCardInfo> localVarResponse = GetSystemReportCardsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ReportCardInfo> localVarResponse = GetSystemReportCardsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned. Status and headers are dropped. When the exception
             // factory accepts a failed response, or is null, this can be the default value for
             // ReportCardInfo.
@@ -413,7 +413,7 @@ namespace Velriren.Api
             // Same pattern as the single-card call. Only the list body reaches the caller, and
             // whether an empty or null list means "no matches" or an unreported failure depends on
             // the exception factory.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.ReportCardInfo>> localVarResponse = GetSystemReportCardsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Velriren.Model.ReportCardInfo>> localVarResponse = GetSystemReportCardsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -623,7 +623,7 @@ namespace Velriren.Api
         {
             // Only the Count body is returned, so the status code is not visible to callers of
             // this form.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemReportCardsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemReportCardsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

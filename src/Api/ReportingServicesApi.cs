@@ -170,7 +170,7 @@ namespace Velriren.Api
             // Thin wrapper that discards status code and headers and keeps only the deserialized
             // body. Data can be null if the body could not be read as the target type and the
             // exception factory produced no exception.
-            ApiResponse<List<ReportingService>> localVarResponse = GetSystemMycompanyReportingServicesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<ReportingService>> localVarResponse = GetSystemMycompanyReportingServicesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -421,7 +421,7 @@ namespace Velriren.Api
         public ReportingService GetSystemMycompanyReportingServicesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the deserialized ReportingService from the full response.
-            ApiResponse<ReportingService> localVarResponse = GetSystemMycompanyReportingServicesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<ReportingService> localVarResponse = GetSystemMycompanyReportingServicesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -650,7 +650,7 @@ namespace Velriren.Api
         public ReportingService PatchSystemMycompanyReportingServicesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the patched entity as the server sends it back.
-            ApiResponse<ReportingService> localVarResponse = PatchSystemMycompanyReportingServicesByIdWithHttpInfo(id, clientId, patchOperation);
+            ApiResponse<ReportingService> localVarResponse = PatchSystemMycompanyReportingServicesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -801,7 +801,7 @@ namespace Velriren.Api
         public SuccessResponse PostSystemMycompanyReportingServicesByIdTestConnection(int id, string clientId, int operationIndex = 0)
         {
             // Triggers a server-side connection test and returns its SuccessResponse body.
-            ApiResponse<SuccessResponse> localVarResponse = PostSystemMycompanyReportingServicesByIdTestConnectionWithHttpInfo(id, clientId);
+            ApiResponse<SuccessResponse> localVarResponse = PostSystemMycompanyReportingServicesByIdTestConnectionWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -934,7 +934,7 @@ namespace Velriren.Api
         public ReportingService PutSystemMycompanyReportingServicesById(int id, string clientId, ReportingService reportingService, int operationIndex = 0)
         {
             // PUT replaces the connection with the given object and returns the server's copy.
-            ApiResponse<ReportingService> localVarResponse = PutSystemMycompanyReportingServicesByIdWithHttpInfo(id, clientId, reportingService);
+            ApiResponse<ReportingService> localVarResponse = PutSystemMycompanyReportingServicesByIdWithHttpInfo(id, clientId, reportingService, operationIndex);
             return localVarResponse.Data;
         }
 

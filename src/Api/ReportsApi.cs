@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
             // This passes every filter and paging argument through to the WithHttpInfo form, which
             // does the validation and builds the request.
-            Velriren.Client.ApiResponse<List<Report>> localVarResponse = GetSystemReportsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Report>> localVarResponse = GetSystemReportsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the payload is returned. Status code and headers are dropped, so callers that
             // need them use the WithHttpInfo form.
             return localVarResponse.Data;
@@ -419,8 +419,8 @@ namespace Velriren.Api
             }
 
             localVarRequestOptions.Operation = "ReportsApi.GetSystemReports";
-            // Unlike the blocking call, this form receives operationIndex from its wrapper, so the
-            // caller's value reaches the options here.
+            // This form receives operationIndex from its wrapper, so the caller's value reaches
+            // the options here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -457,7 +457,7 @@ namespace Velriren.Api
         {
             // reportName comes first in the argument list, matching the WithHttpInfo signature.
             // Swapping it with clientId would still compile, since both are strings.
-            Velriren.Client.ApiResponse<ReportDataResponse> localVarResponse = GetSystemReportsByReportNameWithHttpInfo(reportName, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ReportDataResponse> localVarResponse = GetSystemReportsByReportNameWithHttpInfo(reportName, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -732,7 +732,7 @@ namespace Velriren.Api
         {
             // Columns come back as a list of dictionaries keyed by string, each mapping to a
             // ReportColumnDefinition.
-            Velriren.Client.ApiResponse<List<Dictionary<string, ReportColumnDefinition>>> localVarResponse = GetSystemReportsByReportNameColumnsWithHttpInfo(reportName, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Dictionary<string, ReportColumnDefinition>>> localVarResponse = GetSystemReportsByReportNameColumnsWithHttpInfo(reportName, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1004,7 +1004,7 @@ namespace Velriren.Api
         {
             // The count is returned as a Count model rather than a bare number, so the caller
             // reads the value from that object.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemReportsByReportNameCountWithHttpInfo(reportName, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemReportsByReportNameCountWithHttpInfo(reportName, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

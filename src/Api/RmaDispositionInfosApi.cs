@@ -171,7 +171,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned, so the status code and headers are not
             // available to callers of this overload.
-            Velriren.Client.ApiResponse<Velriren.Model.RmaDispositionInfo> localVarResponse = GetProcurementRMADispositionsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.RmaDispositionInfo> localVarResponse = GetProcurementRMADispositionsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the body is empty or cannot be read as the model type; no
             // check is made here.
             return localVarResponse.Data;
@@ -460,7 +460,7 @@ namespace Velriren.Api
         {
             // The list call returns only the body. An empty page arrives as whatever the server
             // sends for no matches, typically an empty array.
-            Velriren.Client.ApiResponse<List<Velriren.Model.RmaDispositionInfo>> localVarResponse = GetProcurementRMADispositionsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.RmaDispositionInfo>> localVarResponse = GetProcurementRMADispositionsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -713,7 +713,7 @@ namespace Velriren.Api
         {
             // The count endpoint accepts the same filter and paging values as the list, and they
             // are forwarded unchanged, so its result follows whatever the server does with them.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementRMADispositionsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementRMADispositionsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the Count model is returned. The status code and headers are dropped.
             return localVarResponse.Data;
         }

@@ -175,7 +175,7 @@ namespace Velriren.Api {
             // The ApiResponse is discarded. Apart from returning normally, the only outcome a
             // caller sees is an exception, either from the null check in the method below or from
             // the exception factory.
-            DeleteProcurementRmaStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProcurementRmaStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -364,7 +364,7 @@ namespace Velriren.Api {
         {
             // Only Data is returned. Callers who need anything else from the ApiResponse must use
             // the WithHttpInfo form directly.
-            Velriren.Client.ApiResponse<List<RmaStatusEmailTemplate>> localVarResponse = GetProcurementRmaStatusesByParentIdEmailTemplatesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<RmaStatusEmailTemplate>> localVarResponse = GetProcurementRmaStatusesByParentIdEmailTemplatesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -635,7 +635,7 @@ namespace Velriren.Api {
         {
             // Only Data is returned. A caller who needs more of the ApiResponse should use the
             // WithHttpInfo form.
-            Velriren.Client.ApiResponse<RmaStatusEmailTemplate> localVarResponse = GetProcurementRmaStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<RmaStatusEmailTemplate> localVarResponse = GetProcurementRmaStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -899,7 +899,7 @@ namespace Velriren.Api {
         {
             // Only the Count model in Data is returned. The rest of the response is available
             // through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementRmaStatusesByParentIdEmailtemplatesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementRmaStatusesByParentIdEmailtemplatesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1139,7 +1139,7 @@ namespace Velriren.Api {
         {
             // Only the patched template in Data is returned. The rest of the response is available
             // through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<RmaStatusEmailTemplate> localVarResponse = PatchProcurementRmaStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<RmaStatusEmailTemplate> localVarResponse = PatchProcurementRmaStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1311,7 +1311,7 @@ namespace Velriren.Api {
         {
             // Only the created template in Data is returned. The rest of the response is available
             // through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<RmaStatusEmailTemplate> localVarResponse = PostProcurementRmaStatusesByParentIdEmailtemplatesWithHttpInfo(parentId, clientId, rmaStatusEmailTemplate);
+            Velriren.Client.ApiResponse<RmaStatusEmailTemplate> localVarResponse = PostProcurementRmaStatusesByParentIdEmailtemplatesWithHttpInfo(parentId, clientId, rmaStatusEmailTemplate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1475,7 +1475,7 @@ namespace Velriren.Api {
         {
             // Only the stored template in Data is returned. The rest of the response is available
             // through the WithHttpInfo form.
-            Velriren.Client.ApiResponse<RmaStatusEmailTemplate> localVarResponse = PutProcurementRmaStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, rmaStatusEmailTemplate);
+            Velriren.Client.ApiResponse<RmaStatusEmailTemplate> localVarResponse = PutProcurementRmaStatusesByParentIdEmailtemplatesByIdWithHttpInfo(id, parentId, clientId, rmaStatusEmailTemplate, operationIndex);
             return localVarResponse.Data;
         }
 

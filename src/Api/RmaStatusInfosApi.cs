@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
             // Only the response body is returned. Status code and headers stay inside the
             // ApiResponse produced by the WithHttpInfo variant.
-            ApiResponse<RmaStatusInfo> localVarResponse = GetProcurementRmaStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<RmaStatusInfo> localVarResponse = GetProcurementRmaStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the response had no usable body and the exception factory let it
             // through.
             return localVarResponse.Data;
@@ -411,7 +411,7 @@ namespace Velriren.Api
         {
             // This returns only Data, which is the list of records for the requested page or for
             // all matches when paging is off.
-            ApiResponse<List<RmaStatusInfo>> localVarResponse = GetProcurementRmaStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<RmaStatusInfo>> localVarResponse = GetProcurementRmaStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -612,7 +612,7 @@ namespace Velriren.Api
         {
             // The result is a Count object, not a list. Only the conditions filter affects the
             // number.
-            ApiResponse<Count> localVarResponse = GetProcurementRmaStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetProcurementRmaStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

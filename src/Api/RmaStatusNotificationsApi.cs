@@ -165,7 +165,7 @@ namespace Velriren.Api
             // The response is discarded, so the caller sees neither status nor headers. Use the
             // WithHttpInfo variant for those. Errors still surface as exceptions thrown by the
             // factory inside that call.
-            DeleteProcurementRmaStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProcurementRmaStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so status code and headers are dropped. The WithHttpInfo
             // variant keeps them.
-            Velriren.Client.ApiResponse<List<Velriren.Model.RmaStatusNotification>> localVarResponse = GetProcurementRmaStatusesByParentIdNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.RmaStatusNotification>> localVarResponse = GetProcurementRmaStatusesByParentIdNotificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -585,7 +585,7 @@ namespace Velriren.Api
         public Velriren.Model.RmaStatusNotification GetProcurementRmaStatusesByParentIdNotificationsById(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the record in Data is returned, and status and headers are dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.RmaStatusNotification> localVarResponse = GetProcurementRmaStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.RmaStatusNotification> localVarResponse = GetProcurementRmaStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -837,7 +837,7 @@ namespace Velriren.Api
         {
             // Data holds a Count model rather than a bare number, and status and headers are
             // dropped.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementRmaStatusesByParentIdNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementRmaStatusesByParentIdNotificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1075,7 +1075,7 @@ namespace Velriren.Api
         public Velriren.Model.RmaStatusNotification PatchProcurementRmaStatusesByParentIdNotificationsById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated record in Data is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.RmaStatusNotification> localVarResponse = PatchProcurementRmaStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.RmaStatusNotification> localVarResponse = PatchProcurementRmaStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1242,7 +1242,7 @@ namespace Velriren.Api
         public Velriren.Model.RmaStatusNotification PostProcurementRmaStatusesByParentIdNotifications(int parentId, string clientId, Velriren.Model.RmaStatusNotification rmaStatusNotification, int operationIndex = 0)
         {
             // Only the created record in Data is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.RmaStatusNotification> localVarResponse = PostProcurementRmaStatusesByParentIdNotificationsWithHttpInfo(parentId, clientId, rmaStatusNotification);
+            Velriren.Client.ApiResponse<Velriren.Model.RmaStatusNotification> localVarResponse = PostProcurementRmaStatusesByParentIdNotificationsWithHttpInfo(parentId, clientId, rmaStatusNotification, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1400,7 +1400,7 @@ namespace Velriren.Api
         public Velriren.Model.RmaStatusNotification PutProcurementRmaStatusesByParentIdNotificationsById(int id, int parentId, string clientId, Velriren.Model.RmaStatusNotification rmaStatusNotification, int operationIndex = 0)
         {
             // Only the stored record in Data is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.RmaStatusNotification> localVarResponse = PutProcurementRmaStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, rmaStatusNotification);
+            Velriren.Client.ApiResponse<Velriren.Model.RmaStatusNotification> localVarResponse = PutProcurementRmaStatusesByParentIdNotificationsByIdWithHttpInfo(id, parentId, clientId, rmaStatusNotification, operationIndex);
             return localVarResponse.Data;
         }
 

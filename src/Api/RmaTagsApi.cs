@@ -150,7 +150,7 @@ namespace Velriren.Api
         {
             // The response is discarded; failures reach the caller only as exceptions from the
             // full-response variant.
-            DeleteProcurementRmaTagsByIdWithHttpInfo(id, clientId);
+            DeleteProcurementRmaTagsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned; status and headers stay in the full-response
             // variant.
-            Velriren.Client.ApiResponse<List<RmaTag>> localVarResponse = GetProcurementRmaTagsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<RmaTag>> localVarResponse = GetProcurementRmaTagsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -484,7 +484,7 @@ namespace Velriren.Api
         {
             // Only the deserialized tag is returned; status and headers stay in the full-response
             // variant.
-            Velriren.Client.ApiResponse<RmaTag> localVarResponse = GetProcurementRmaTagsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<RmaTag> localVarResponse = GetProcurementRmaTagsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -663,7 +663,7 @@ namespace Velriren.Api
         {
             // Only the deserialized count is returned; status and headers stay in the
             // full-response variant.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementRmaTagsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementRmaTagsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -838,7 +838,7 @@ namespace Velriren.Api
         {
             // The six numeric ids are plain ints and always sent, so 0 is passed on as a value
             // rather than treated as absent.
-            Velriren.Client.ApiResponse<RmaTag> localVarResponse = GetProcurementRmaTagsDefaultWithHttpInfo(clientId, productId, billingLogId, ticketId, projectId, salesOrderId, companyId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<RmaTag> localVarResponse = GetProcurementRmaTagsDefaultWithHttpInfo(clientId, productId, billingLogId, ticketId, projectId, salesOrderId, companyId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1017,7 +1017,7 @@ namespace Velriren.Api
         public RmaTag PatchProcurementRmaTagsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the tag as the server sends it back after the patch.
-            Velriren.Client.ApiResponse<RmaTag> localVarResponse = PatchProcurementRmaTagsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<RmaTag> localVarResponse = PatchProcurementRmaTagsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1158,7 +1158,7 @@ namespace Velriren.Api
         public RmaTag PostProcurementRmaTags(string clientId, RmaTag rmaTag, int operationIndex = 0)
         {
             // Returns the tag as created by the server, which can differ from the one sent.
-            Velriren.Client.ApiResponse<RmaTag> localVarResponse = PostProcurementRmaTagsWithHttpInfo(clientId, rmaTag);
+            Velriren.Client.ApiResponse<RmaTag> localVarResponse = PostProcurementRmaTagsWithHttpInfo(clientId, rmaTag, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1293,7 +1293,7 @@ namespace Velriren.Api
         {
             // Sends the whole tag as a replacement, unlike the patch call, which sends only
             // operations.
-            Velriren.Client.ApiResponse<RmaTag> localVarResponse = PutProcurementRmaTagsByIdWithHttpInfo(id, clientId, rmaTag);
+            Velriren.Client.ApiResponse<RmaTag> localVarResponse = PutProcurementRmaTagsByIdWithHttpInfo(id, clientId, rmaTag, operationIndex);
             return localVarResponse.Data;
         }
 

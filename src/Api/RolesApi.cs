@@ -155,9 +155,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteSalesRolesById(int id, string clientId, int operationIndex = 0)
         {
-            // Only id and clientId are passed on, so the WithHttpInfo call runs with its default
-            // operationIndex of 0.
-            DeleteSalesRolesByIdWithHttpInfo(id, clientId);
+            DeleteSalesRolesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -307,7 +305,7 @@ namespace Velriren.Api
         {
             // The sync wrapper returns only Data. Headers and the status code are dropped, and
             // Data may be null if the factory let an error response through.
-            Velriren.Client.ApiResponse<List<Role>> localVarResponse = GetSalesRolesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Role>> localVarResponse = GetSalesRolesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -409,7 +407,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;Role&gt;</returns>
         public async System.Threading.Tasks.Task<List<Role>> GetSalesRolesAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // The async wrapper does forward operationIndex and the token, so both reach the
+            // The async wrapper forwards operationIndex and the token, so both reach the
             // WithHttpInfo call.
             Velriren.Client.ApiResponse<List<Role>> localVarResponse = await GetSalesRolesWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -507,7 +505,7 @@ namespace Velriren.Api
         {
             // The single-item fetch accepts the same filter and paging parameters as the list call
             // and sends them unchanged alongside the path id.
-            Velriren.Client.ApiResponse<Role> localVarResponse = GetSalesRolesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Role> localVarResponse = GetSalesRolesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -701,7 +699,7 @@ namespace Velriren.Api
         {
             // The count endpoint takes the same filter set as the list call, so one set of
             // conditions can be used for both a count and the paged fetch.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesRolesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesRolesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -880,9 +878,7 @@ namespace Velriren.Api
         /// <returns>Role</returns>
         public Role PatchSalesRolesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // operationIndex is not forwarded here either, so the request is labelled with index 0
-            // whatever the caller passes.
-            Velriren.Client.ApiResponse<Role> localVarResponse = PatchSalesRolesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Role> localVarResponse = PatchSalesRolesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1027,8 +1023,7 @@ namespace Velriren.Api
         /// <returns>Role</returns>
         public Role PostSalesRoles(string clientId, Role role, int operationIndex = 0)
         {
-            // operationIndex is again not passed through by the sync wrapper.
-            Velriren.Client.ApiResponse<Role> localVarResponse = PostSalesRolesWithHttpInfo(clientId, role);
+            Velriren.Client.ApiResponse<Role> localVarResponse = PostSalesRolesWithHttpInfo(clientId, role, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1166,8 +1161,7 @@ namespace Velriren.Api
         /// <returns>Role</returns>
         public Role PutSalesRolesById(int id, string clientId, Role role, int operationIndex = 0)
         {
-            // As with the other sync wrappers, operationIndex stays 0 on the inner call.
-            Velriren.Client.ApiResponse<Role> localVarResponse = PutSalesRolesByIdWithHttpInfo(id, clientId, role);
+            Velriren.Client.ApiResponse<Role> localVarResponse = PutSalesRolesByIdWithHttpInfo(id, clientId, role, operationIndex);
             return localVarResponse.Data;
         }
 

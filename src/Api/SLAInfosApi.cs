@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // The short form discards the status and headers and returns only the deserialized
             // body.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceSLAsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceSLAsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -376,7 +376,7 @@ namespace Velriren.Api
         public SLAInfo GetServiceSlasByIdInfo(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The short form keeps only the deserialized SLAInfo body.
-            Velriren.Client.ApiResponse<SLAInfo> localVarResponse = GetServiceSlasByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SLAInfo> localVarResponse = GetServiceSlasByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -575,7 +575,7 @@ namespace Velriren.Api
         public List<SLAInfo> GetServiceSlasInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The short form returns only the deserialized list and drops the status and headers.
-            Velriren.Client.ApiResponse<List<SLAInfo>> localVarResponse = GetServiceSlasInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SLAInfo>> localVarResponse = GetServiceSlasInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -170,7 +170,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Status code and headers are dropped, and error handling has
             // already happened inside the WithHttpInfo call, through ExceptionFactory.
-            Velriren.Client.ApiResponse<Velriren.Model.SLAPriority> localVarResponse = PatchServiceSLAsByParentIdPrioritiesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.SLAPriority> localVarResponse = PatchServiceSLAsByParentIdPrioritiesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -269,7 +269,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A factory that lets an error response through yields whatever
             // Data the client produced for it.
-            Velriren.Client.ApiResponse<Velriren.Model.SLAPriority> localVarResponse = PutServiceSLAsByParentIdPrioritiesByIdWithHttpInfo(id, parentId, clientId, sLAPriority);
+            Velriren.Client.ApiResponse<Velriren.Model.SLAPriority> localVarResponse = PutServiceSLAsByParentIdPrioritiesByIdWithHttpInfo(id, parentId, clientId, sLAPriority, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -350,7 +350,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. The created entry, as the server sends it back, is the
             // result.
-            Velriren.Client.ApiResponse<Velriren.Model.SLAPriority> localVarResponse = PostServiceSLAsByParentIdPrioritiesWithHttpInfo(parentId, clientId, sLAPriority);
+            Velriren.Client.ApiResponse<Velriren.Model.SLAPriority> localVarResponse = PostServiceSLAsByParentIdPrioritiesWithHttpInfo(parentId, clientId, sLAPriority, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -429,7 +429,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Failures reach the caller only as exceptions, from the
             // null check or from ExceptionFactory.
-            DeleteServiceSLAsByParentIdPrioritiesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceSLAsByParentIdPrioritiesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -513,7 +513,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Callers who need the status or headers of a list call must
             // use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<SLAPriority>> localVarResponse = GetServiceSLAsByParentIdPrioritiesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SLAPriority>> localVarResponse = GetServiceSLAsByParentIdPrioritiesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -629,7 +629,7 @@ namespace Velriren.Api
         {
             // This returns the Count model, not a number, so callers read the total from its
             // property.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetServiceSLAsByParentIdPrioritiesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetServiceSLAsByParentIdPrioritiesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -738,7 +738,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A factory that passes an error through leaves whatever Data
             // the client produced.
-            Velriren.Client.ApiResponse<Velriren.Model.SLAPriority> localVarResponse = GetServiceSLAsByParentIdPrioritiesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.SLAPriority> localVarResponse = GetServiceSLAsByParentIdPrioritiesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -848,9 +848,8 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;SLAPriority&gt;</returns>
         public async System.Threading.Tasks.Task<List<SLAPriority>> GetServiceSLAsByParentIdPrioritiesAsync(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // ConfigureAwait(false) avoids resuming on the caller's synchronization context.
-            // Unlike the blocking wrappers, this one forwards operationIndex and the cancellation
-            // token.
+            // ConfigureAwait(false) avoids resuming on the caller's synchronization context. This
+            // one forwards operationIndex and the cancellation token.
             Velriren.Client.ApiResponse<List<SLAPriority>> localVarResponse = await GetServiceSLAsByParentIdPrioritiesWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 

@@ -162,7 +162,7 @@ namespace Velriren.Api
         {
             // Only the unwrapped data is kept. The status code and headers from the response are
             // discarded, so callers who need them should use the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<SalesOrderRecap>> localVarResponse = GetSalesOrdersByIdFinancialrecapWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SalesOrderRecap>> localVarResponse = GetSalesOrdersByIdFinancialrecapWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This returns whatever data the client deserialized from the response. It is not
             // checked for null before being handed back.
             return localVarResponse.Data;

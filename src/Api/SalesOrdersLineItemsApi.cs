@@ -152,7 +152,7 @@ namespace Velriren.Api
         {
             // Only the response's side effects matter here; a failed status surfaces as an
             // exception from the exception factory, not as a return value.
-            DeleteSalesOrdersByParentIdLineitemsByIdWithHttpInfo(parentId, id, clientId);
+            DeleteSalesOrdersByParentIdLineitemsByIdWithHttpInfo(parentId, id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace Velriren.Api
         {
             // Data is whatever the client deserialized from the body. It can be null when the
             // factory lets a response through without a usable body.
-            Velriren.Client.ApiResponse<List<SalesOrdersLineItem>> localVarResponse = GetSalesOrdersByParentIdLineitemsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SalesOrdersLineItem>> localVarResponse = GetSalesOrdersByParentIdLineitemsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -554,7 +554,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized item. The WithHttpInfo form also exposes the status
             // code and headers.
-            Velriren.Client.ApiResponse<SalesOrdersLineItem> localVarResponse = GetSalesOrdersByParentIdLineitemsByIdWithHttpInfo(parentId, id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SalesOrdersLineItem> localVarResponse = GetSalesOrdersByParentIdLineitemsByIdWithHttpInfo(parentId, id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -790,7 +790,7 @@ namespace Velriren.Api
         public Count GetSalesOrdersByParentIdLineitemsCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The count comes back as a Count object rather than a bare integer.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOrdersByParentIdLineitemsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesOrdersByParentIdLineitemsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1015,7 +1015,7 @@ namespace Velriren.Api
         {
             // The returned item is the representation the service sends back after applying the
             // patch.
-            Velriren.Client.ApiResponse<SalesOrdersLineItem> localVarResponse = PatchSalesOrdersByParentIdLineitemsByIdWithHttpInfo(parentId, id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<SalesOrdersLineItem> localVarResponse = PatchSalesOrdersByParentIdLineitemsByIdWithHttpInfo(parentId, id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1171,7 +1171,7 @@ namespace Velriren.Api
         {
             // Returns the created line item as the service sends it back, which may differ from
             // the object passed in.
-            Velriren.Client.ApiResponse<SalesOrdersLineItem> localVarResponse = PostSalesOrdersByParentIdLineitemsWithHttpInfo(parentId, clientId, salesOrdersLineItem);
+            Velriren.Client.ApiResponse<SalesOrdersLineItem> localVarResponse = PostSalesOrdersByParentIdLineitemsWithHttpInfo(parentId, clientId, salesOrdersLineItem, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1320,7 +1320,7 @@ namespace Velriren.Api
         public SalesOrdersLineItem PutSalesOrdersByParentIdLineitemsById(int parentId, int id, string clientId, SalesOrdersLineItem salesOrdersLineItem, int operationIndex = 0)
         {
             // A full replacement: the whole line item is sent, not just the changed fields.
-            Velriren.Client.ApiResponse<SalesOrdersLineItem> localVarResponse = PutSalesOrdersByParentIdLineitemsByIdWithHttpInfo(parentId, id, clientId, salesOrdersLineItem);
+            Velriren.Client.ApiResponse<SalesOrdersLineItem> localVarResponse = PutSalesOrdersByParentIdLineitemsByIdWithHttpInfo(parentId, id, clientId, salesOrdersLineItem, operationIndex);
             return localVarResponse.Data;
         }
 

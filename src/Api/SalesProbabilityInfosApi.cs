@@ -163,7 +163,7 @@ namespace Velriren.Api
         /// <returns>SalesProbabilityInfo</returns>
         public Velriren.Model.SalesProbabilityInfo GetSalesProbabilitiesByIdInfo(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.SalesProbabilityInfo> localVarResponse = GetSalesProbabilitiesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.SalesProbabilityInfo> localVarResponse = GetSalesProbabilitiesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Status code and headers are dropped, so
             // callers that need them must use the WithHttpInfo form.
             return localVarResponse.Data;
@@ -389,7 +389,7 @@ namespace Velriren.Api
         {
             // Same as the single-record wrapper: only Data is returned, and a null body yields
             // null rather than an empty list.
-            Velriren.Client.ApiResponse<List<Velriren.Model.SalesProbabilityInfo>> localVarResponse = GetSalesProbabilitiesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.SalesProbabilityInfo>> localVarResponse = GetSalesProbabilitiesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -579,7 +579,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Velriren.Model.Count GetSalesProbabilitiesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesProbabilitiesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSalesProbabilitiesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // The response is dropped; any failure reaches the caller only as an exception from
             // the exception factory or the client.
-            DeleteSalesSalesTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSalesSalesTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace Velriren.Api
         public List<SalesTeamMember> GetSalesSalesTeamsByParentIdMembers(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the body; use the WithHttpInfo form to read status code or headers.
-            Velriren.Client.ApiResponse<List<SalesTeamMember>> localVarResponse = GetSalesSalesTeamsByParentIdMembersWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SalesTeamMember>> localVarResponse = GetSalesSalesTeamsByParentIdMembersWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data holds whatever the client deserialized, so it can be null if the response had
             // no body.
             return localVarResponse.Data;
@@ -576,7 +576,7 @@ namespace Velriren.Api
         {
             // Passes paging and filter arguments even though the target is a single member; the
             // server decides what they mean for one record.
-            Velriren.Client.ApiResponse<SalesTeamMember> localVarResponse = GetSalesSalesTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SalesTeamMember> localVarResponse = GetSalesSalesTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -816,7 +816,7 @@ namespace Velriren.Api
         public Count GetSalesSalesTeamsByParentIdMembersCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count object from the body, not a list of members.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesSalesTeamsByParentIdMembersCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesSalesTeamsByParentIdMembersCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1043,7 +1043,7 @@ namespace Velriren.Api
         public SalesTeamMember PatchSalesSalesTeamsByParentIdMembersById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the updated member as sent back by the server.
-            Velriren.Client.ApiResponse<SalesTeamMember> localVarResponse = PatchSalesSalesTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<SalesTeamMember> localVarResponse = PatchSalesSalesTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1203,7 +1203,7 @@ namespace Velriren.Api
         {
             // Returns the created member as sent back by the server, which may include values the
             // server assigned.
-            Velriren.Client.ApiResponse<SalesTeamMember> localVarResponse = PostSalesSalesTeamsByParentIdMembersWithHttpInfo(parentId, clientId, salesTeamMember);
+            Velriren.Client.ApiResponse<SalesTeamMember> localVarResponse = PostSalesSalesTeamsByParentIdMembersWithHttpInfo(parentId, clientId, salesTeamMember, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1355,7 +1355,7 @@ namespace Velriren.Api
         public SalesTeamMember PutSalesSalesTeamsByParentIdMembersById(int id, int parentId, string clientId, SalesTeamMember salesTeamMember, int operationIndex = 0)
         {
             // Returns the member as stored after the update.
-            Velriren.Client.ApiResponse<SalesTeamMember> localVarResponse = PutSalesSalesTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, clientId, salesTeamMember);
+            Velriren.Client.ApiResponse<SalesTeamMember> localVarResponse = PutSalesSalesTeamsByParentIdMembersByIdWithHttpInfo(id, parentId, clientId, salesTeamMember, operationIndex);
             return localVarResponse.Data;
         }
 

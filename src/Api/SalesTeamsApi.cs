@@ -157,9 +157,7 @@ namespace Velriren.Api
         /// <returns></returns>
         public void DeleteSalesSalesTeamsById(int id, string clientId, int operationIndex = 0)
         {
-            // This wrapper does not pass operationIndex on, so the inner call runs with its
-            // default index.
-            DeleteSalesSalesTeamsByIdWithHttpInfo(id, clientId);
+            DeleteSalesSalesTeamsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -307,9 +305,7 @@ namespace Velriren.Api
         /// <returns>List&lt;SalesTeam&gt;</returns>
         public List<SalesTeam> GetSalesSalesTeams(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // This wrapper does not pass operationIndex on, so the inner call always runs with
-            // index 0.
-            Velriren.Client.ApiResponse<List<SalesTeam>> localVarResponse = GetSalesSalesTeamsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SalesTeam>> localVarResponse = GetSalesSalesTeamsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned. If the factory returns null for a failed reply, this can be
             // the default value and not an exception.
             return localVarResponse.Data;
@@ -418,8 +414,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;SalesTeam&gt;</returns>
         public async System.Threading.Tasks.Task<List<SalesTeam>> GetSalesSalesTeamsAsync(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
-            // The async form passes operationIndex and the cancellation token through, unlike the
-            // blocking wrapper.
+            // The async form passes operationIndex and the cancellation token through.
             Velriren.Client.ApiResponse<List<SalesTeam>> localVarResponse = await GetSalesSalesTeamsWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
@@ -518,8 +513,7 @@ namespace Velriren.Api
         /// <returns>SalesTeam</returns>
         public SalesTeam GetSalesSalesTeamsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // This wrapper does not pass operationIndex on to the inner call.
-            Velriren.Client.ApiResponse<SalesTeam> localVarResponse = GetSalesSalesTeamsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SalesTeam> localVarResponse = GetSalesSalesTeamsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -718,8 +712,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetSalesSalesTeamsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // This wrapper does not pass operationIndex on to the inner call.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesSalesTeamsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSalesSalesTeamsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -900,8 +893,7 @@ namespace Velriren.Api
         /// <returns>SalesTeam</returns>
         public SalesTeam PatchSalesSalesTeamsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // This wrapper does not pass operationIndex on to the inner call.
-            Velriren.Client.ApiResponse<SalesTeam> localVarResponse = PatchSalesSalesTeamsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<SalesTeam> localVarResponse = PatchSalesSalesTeamsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1054,8 +1046,7 @@ namespace Velriren.Api
         /// <returns>SalesTeam</returns>
         public SalesTeam PostSalesSalesTeams(string clientId, SalesTeam salesTeam, int operationIndex = 0)
         {
-            // This wrapper does not pass operationIndex on to the inner call.
-            Velriren.Client.ApiResponse<SalesTeam> localVarResponse = PostSalesSalesTeamsWithHttpInfo(clientId, salesTeam);
+            Velriren.Client.ApiResponse<SalesTeam> localVarResponse = PostSalesSalesTeamsWithHttpInfo(clientId, salesTeam, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1201,8 +1192,7 @@ namespace Velriren.Api
         /// <returns>SalesTeam</returns>
         public SalesTeam PutSalesSalesTeamsById(int id, string clientId, SalesTeam salesTeam, int operationIndex = 0)
         {
-            // This wrapper does not pass operationIndex on to the inner call.
-            Velriren.Client.ApiResponse<SalesTeam> localVarResponse = PutSalesSalesTeamsByIdWithHttpInfo(id, clientId, salesTeam);
+            Velriren.Client.ApiResponse<SalesTeam> localVarResponse = PutSalesSalesTeamsByIdWithHttpInfo(id, clientId, salesTeam, operationIndex);
             return localVarResponse.Data;
         }
 

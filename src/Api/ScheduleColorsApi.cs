@@ -161,9 +161,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ScheduleColor&gt;</returns>
         public List<ScheduleColor> GetScheduleColors(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // The synchronous wrappers call the WithHttpInfo method without operationIndex, so the
-            // request always carries that method's default of 0.
-            ApiResponse<List<ScheduleColor>> localVarResponse = GetScheduleColorsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<ScheduleColor>> localVarResponse = GetScheduleColorsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -396,7 +394,7 @@ namespace Velriren.Api
         /// <returns>ScheduleColor</returns>
         public ScheduleColor GetScheduleColorsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            ApiResponse<ScheduleColor> localVarResponse = GetScheduleColorsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<ScheduleColor> localVarResponse = GetScheduleColorsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -601,7 +599,7 @@ namespace Velriren.Api
         {
             // The count endpoint accepts the same filter and paging parameters as the list call
             // and forwards them unchanged.
-            ApiResponse<Count> localVarResponse = GetScheduleColorsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetScheduleColorsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -798,7 +796,7 @@ namespace Velriren.Api
         public ScheduleColor PatchScheduleColorsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // A partial update sends the list of patch operations, not a ScheduleColor.
-            ApiResponse<ScheduleColor> localVarResponse = PatchScheduleColorsByIdWithHttpInfo(id, clientId, patchOperation);
+            ApiResponse<ScheduleColor> localVarResponse = PatchScheduleColorsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -942,7 +940,7 @@ namespace Velriren.Api
         /// <returns>ScheduleColor</returns>
         public ScheduleColor PostScheduleColorsByIdClear(int id, string clientId, int operationIndex = 0)
         {
-            ApiResponse<ScheduleColor> localVarResponse = PostScheduleColorsByIdClearWithHttpInfo(id, clientId);
+            ApiResponse<ScheduleColor> localVarResponse = PostScheduleColorsByIdClearWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1071,7 +1069,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ScheduleColor&gt;</returns>
         public List<ScheduleColor> PostScheduleColorsReset(string clientId, int operationIndex = 0)
         {
-            ApiResponse<List<ScheduleColor>> localVarResponse = PostScheduleColorsResetWithHttpInfo(clientId);
+            ApiResponse<List<ScheduleColor>> localVarResponse = PostScheduleColorsResetWithHttpInfo(clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1193,7 +1191,7 @@ namespace Velriren.Api
         /// <returns>ScheduleColor</returns>
         public ScheduleColor PutScheduleColorsById(int id, string clientId, ScheduleColor scheduleColor, int operationIndex = 0)
         {
-            ApiResponse<ScheduleColor> localVarResponse = PutScheduleColorsByIdWithHttpInfo(id, clientId, scheduleColor);
+            ApiResponse<ScheduleColor> localVarResponse = PutScheduleColorsByIdWithHttpInfo(id, clientId, scheduleColor, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -173,7 +173,7 @@ namespace Velriren.Api
         {
             // All optional query values are forwarded unchanged; anything left null here is not
             // sent.
-            Velriren.Client.ApiResponse<List<ScheduleDetail>> localVarResponse = GetScheduleEntriesByParentIdDetailsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ScheduleDetail>> localVarResponse = GetScheduleEntriesByParentIdDetailsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is handed back; the status code and headers are dropped.
             // If the exception factory let a failed response through, this can be whatever the
             // client produced for that body.
@@ -466,7 +466,7 @@ namespace Velriren.Api
         {
             // The required clientId is checked inside the WithHttpInfo variant, so a null clientId
             // throws ApiException with status 400 before any request is sent.
-            Velriren.Client.ApiResponse<ScheduleDetail> localVarResponse = GetScheduleEntriesByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ScheduleDetail> localVarResponse = GetScheduleEntriesByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -736,7 +736,7 @@ namespace Velriren.Api
         {
             // The count query takes the same filter, sort and paging options as the list query.
             // Options left null are simply not sent.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetScheduleEntriesByParentIdDetailsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetScheduleEntriesByParentIdDetailsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -158,7 +158,7 @@ namespace Velriren.Api
         {
             // Only the response is discarded; any exception from the HttpInfo call still reaches
             // the caller.
-            DeleteScheduleEntriesByIdWithHttpInfo(id, clientId);
+            DeleteScheduleEntriesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace Velriren.Api
         {
             // Data is returned without a null check, so an empty body yields null rather than an
             // empty list.
-            Velriren.Client.ApiResponse<List<ScheduleEntry>> localVarResponse = GetScheduleEntriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ScheduleEntry>> localVarResponse = GetScheduleEntriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned; status code and response headers, such as the Link header
             // used for pageId paging, are available only from the HttpInfo variant.
             return localVarResponse.Data;
@@ -513,7 +513,7 @@ namespace Velriren.Api
         {
             // Same body-only unwrapping as the list call; a missing entry surfaces either as an
             // exception from the factory or as null Data.
-            Velriren.Client.ApiResponse<ScheduleEntry> localVarResponse = GetScheduleEntriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ScheduleEntry> localVarResponse = GetScheduleEntriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -709,7 +709,7 @@ namespace Velriren.Api
         {
             // The count endpoint returns a Count object rather than a number, so callers read the
             // total from that object.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetScheduleEntriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetScheduleEntriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -893,7 +893,7 @@ namespace Velriren.Api
         {
             // Only the body is returned; the updated entry as the server stores it comes back in
             // Data.
-            Velriren.Client.ApiResponse<ScheduleEntry> localVarResponse = PatchScheduleEntriesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ScheduleEntry> localVarResponse = PatchScheduleEntriesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1041,7 +1041,7 @@ namespace Velriren.Api
         {
             // Data holds the entry as created by the server, which is where any server-assigned
             // values can be read.
-            Velriren.Client.ApiResponse<ScheduleEntry> localVarResponse = PostScheduleEntriesWithHttpInfo(clientId, scheduleEntry);
+            Velriren.Client.ApiResponse<ScheduleEntry> localVarResponse = PostScheduleEntriesWithHttpInfo(clientId, scheduleEntry, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1182,7 +1182,7 @@ namespace Velriren.Api
         public ScheduleEntry PutScheduleEntriesById(int id, string clientId, ScheduleEntry scheduleEntry, int operationIndex = 0)
         {
             // Returns the replaced entry as the server reports it.
-            Velriren.Client.ApiResponse<ScheduleEntry> localVarResponse = PutScheduleEntriesByIdWithHttpInfo(id, clientId, scheduleEntry);
+            Velriren.Client.ApiResponse<ScheduleEntry> localVarResponse = PutScheduleEntriesByIdWithHttpInfo(id, clientId, scheduleEntry, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -176,7 +176,7 @@ namespace Velriren.Api
         {
             // This returns only the body. Status code and headers are dropped, so callers that
             // need them should use the WithHttpInfo variant.
-            ApiResponse<List<ScheduleEntryDetail>> localVarResponse = GetScheduleDetailsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<ScheduleEntryDetail>> localVarResponse = GetScheduleDetailsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client produced for the response body. The caller gets no
             // status code or headers to tell an empty body from a missing one.
             return localVarResponse.Data;
@@ -456,7 +456,7 @@ namespace Velriren.Api
         public ScheduleEntryDetail GetScheduleDetailsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This wrapper drops everything but the body of the single entry.
-            ApiResponse<ScheduleEntryDetail> localVarResponse = GetScheduleDetailsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<ScheduleEntryDetail> localVarResponse = GetScheduleDetailsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // A response without a usable body yields whatever the client left in Data.
             return localVarResponse.Data;
         }
@@ -713,7 +713,7 @@ namespace Velriren.Api
         {
             // This returns only the Count body. Sort, field and paging arguments are still sent to
             // the count endpoint if given.
-            ApiResponse<Count> localVarResponse = GetScheduleDetailsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetScheduleDetailsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
     

@@ -177,7 +177,7 @@ namespace Velriren.Api
         {
             // The sync wrapper returns only the deserialized body. Status and headers are dropped,
             // and any exception from the call or from ExceptionFactory propagates unchanged.
-            Velriren.Client.ApiResponse<List<ScheduleReminderTime>> localVarResponse = GetScheduleReminderTimesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ScheduleReminderTime>> localVarResponse = GetScheduleReminderTimesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -380,7 +380,7 @@ namespace Velriren.Api
         {
             // Returns the single entity deserialized from the body. Filter and paging arguments
             // are passed through unchanged even though one id is requested.
-            Velriren.Client.ApiResponse<ScheduleReminderTime> localVarResponse = GetScheduleReminderTimesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ScheduleReminderTime> localVarResponse = GetScheduleReminderTimesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -564,7 +564,7 @@ namespace Velriren.Api
         public Count GetScheduleReminderTimesCount (string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The result is a Count object, not a list. Paging arguments are still forwarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetScheduleReminderTimesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetScheduleReminderTimesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -730,7 +730,7 @@ namespace Velriren.Api
         {
             // The changes described by the list of patch operations are applied on the server, and
             // the updated entity comes back.
-            Velriren.Client.ApiResponse<ScheduleReminderTime> localVarResponse = PatchScheduleReminderTimesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ScheduleReminderTime> localVarResponse = PatchScheduleReminderTimesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -878,7 +878,7 @@ namespace Velriren.Api
         {
             // PUT sends the whole entity, so fields left unset on the object go out as whatever
             // the serializer writes for them.
-            Velriren.Client.ApiResponse<ScheduleReminderTime> localVarResponse = PutScheduleReminderTimesByIdWithHttpInfo(id, clientId, scheduleReminderTime);
+            Velriren.Client.ApiResponse<ScheduleReminderTime> localVarResponse = PutScheduleReminderTimesByIdWithHttpInfo(id, clientId, scheduleReminderTime, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // Only the response body is returned. Status code and headers are dropped; use the
             // WithHttpInfo variant to get them.
-            Velriren.Client.ApiResponse<Velriren.Model.ScheduleStatusInfo> localVarResponse = GetScheduleStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ScheduleStatusInfo> localVarResponse = GetScheduleStatusesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -417,7 +417,7 @@ namespace Velriren.Api
         {
             // Only the deserialized list is returned, without status code or headers. Use the
             // WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ScheduleStatusInfo>> localVarResponse = GetScheduleStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ScheduleStatusInfo>> localVarResponse = GetScheduleStatusesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -162,7 +162,7 @@ namespace Velriren.Api
         {
             // Only the response body is returned. Status code and headers are dropped; use the
             // WithHttpInfo variant to get them.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetScheduleStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetScheduleStatusesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -161,7 +161,7 @@ namespace Velriren.Api
             // Only the side effect is kept. The ApiResponse, with its status and headers, is
             // discarded, and failures reach the caller only as exceptions from the exception
             // factory or the client.
-            DeleteTimeSchedulestopwatchesByIdWithHttpInfo(id, clientId);
+            DeleteTimeSchedulestopwatchesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. The status code and response headers, including any echoed
             // clientId, are discarded. Callers that need them must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<ScheduleStopwatch>> localVarResponse = GetTimeSchedulestopwatchesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ScheduleStopwatch>> localVarResponse = GetTimeSchedulestopwatchesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -638,7 +638,7 @@ namespace Velriren.Api
         public ScheduleStopwatch GetTimeSchedulestopwatchesById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only Data is returned, so the status and any echoed clientId header are lost.
-            Velriren.Client.ApiResponse<ScheduleStopwatch> localVarResponse = GetTimeSchedulestopwatchesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ScheduleStopwatch> localVarResponse = GetTimeSchedulestopwatchesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -919,7 +919,7 @@ namespace Velriren.Api
         public Count GetTimeSchedulestopwatchesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count body is returned. The response status and headers are discarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeSchedulestopwatchesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeSchedulestopwatchesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1174,7 +1174,7 @@ namespace Velriren.Api
         public ScheduleStopwatch PatchTimeSchedulestopwatchesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated record is returned, as deserialized from the response body.
-            Velriren.Client.ApiResponse<ScheduleStopwatch> localVarResponse = PatchTimeSchedulestopwatchesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ScheduleStopwatch> localVarResponse = PatchTimeSchedulestopwatchesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1336,7 +1336,7 @@ namespace Velriren.Api
         {
             // Only the created record is returned, which is where any values set by the server can
             // be read.
-            Velriren.Client.ApiResponse<ScheduleStopwatch> localVarResponse = PostTimeSchedulestopwatchesWithHttpInfo(clientId, scheduleStopwatch);
+            Velriren.Client.ApiResponse<ScheduleStopwatch> localVarResponse = PostTimeSchedulestopwatchesWithHttpInfo(clientId, scheduleStopwatch, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1490,7 +1490,7 @@ namespace Velriren.Api
         public ScheduleStopwatch PutTimeSchedulestopwatchesById(int id, string clientId, ScheduleStopwatch scheduleStopwatch, int operationIndex = 0)
         {
             // Only the replaced record, as returned by the server, is passed back.
-            Velriren.Client.ApiResponse<ScheduleStopwatch> localVarResponse = PutTimeSchedulestopwatchesByIdWithHttpInfo(id, clientId, scheduleStopwatch);
+            Velriren.Client.ApiResponse<ScheduleStopwatch> localVarResponse = PutTimeSchedulestopwatchesByIdWithHttpInfo(id, clientId, scheduleStopwatch, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -175,7 +175,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded. With a factory in place, a failed delete shows up only
             // as the exception that factory throws.
-            DeleteScheduleTypesByIdWithHttpInfo(id, clientId);
+            DeleteScheduleTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace Velriren.Api
         {
             // Only one request is made, so only one page comes back. This wrapper adds no paging
             // or merging, and the list keeps the order the server sent.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ScheduleType>> localVarResponse = GetScheduleTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ScheduleType>> localVarResponse = GetScheduleTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a check. If a factory lets a failed response through, the
             // caller gets whatever the client stored in Data; the WithHttpInfo form shows the
             // status code.
@@ -575,7 +575,7 @@ namespace Velriren.Api
         {
             // The same filter and paging arguments as the list call are accepted, even though one
             // object comes back. They are forwarded to the server unchanged.
-            Velriren.Client.ApiResponse<Velriren.Model.ScheduleType> localVarResponse = GetScheduleTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ScheduleType> localVarResponse = GetScheduleTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a check; a response let through by the factory may carry no
             // object.
             return localVarResponse.Data;
@@ -805,7 +805,7 @@ namespace Velriren.Api
         {
             // Two routes, /usages and /usages/list, take identical arguments and return the same
             // List<Usage> type. They are kept as separate methods with separate operation names.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetScheduleTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetScheduleTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1030,7 +1030,7 @@ namespace Velriren.Api
         {
             // This has the same shape as GetScheduleTypesByIdUsages but calls the /usages/list
             // route.
-            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetScheduleTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.Usage>> localVarResponse = GetScheduleTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1253,7 +1253,7 @@ namespace Velriren.Api
         {
             // Count is a single object rather than a list, and the filters narrow what is counted.
             // Data is returned without a check.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetScheduleTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetScheduleTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1463,7 +1463,7 @@ namespace Velriren.Api
         {
             // patchOperation is forwarded as a list. An empty list passes the null guard and is
             // sent as an empty array.
-            Velriren.Client.ApiResponse<Velriren.Model.ScheduleType> localVarResponse = PatchScheduleTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ScheduleType> localVarResponse = PatchScheduleTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1606,7 +1606,7 @@ namespace Velriren.Api
         {
             // The object returned is the one read from the server's reply, not the scheduleType
             // passed in.
-            Velriren.Client.ApiResponse<Velriren.Model.ScheduleType> localVarResponse = PostScheduleTypesWithHttpInfo(clientId, scheduleType);
+            Velriren.Client.ApiResponse<Velriren.Model.ScheduleType> localVarResponse = PostScheduleTypesWithHttpInfo(clientId, scheduleType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1741,7 +1741,7 @@ namespace Velriren.Api
         public Velriren.Model.ScheduleType PutScheduleTypesById(int id, string clientId, Velriren.Model.ScheduleType scheduleType, int operationIndex = 0)
         {
             // The returned object is the server's reply, not the argument.
-            Velriren.Client.ApiResponse<Velriren.Model.ScheduleType> localVarResponse = PutScheduleTypesByIdWithHttpInfo(id, clientId, scheduleType);
+            Velriren.Client.ApiResponse<Velriren.Model.ScheduleType> localVarResponse = PutScheduleTypesByIdWithHttpInfo(id, clientId, scheduleType, operationIndex);
             return localVarResponse.Data;
         }
 

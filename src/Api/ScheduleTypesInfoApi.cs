@@ -166,7 +166,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned, so the status code and headers are dropped.
             // Use the WithHttpInfo form when they are needed.
-            Velriren.Client.ApiResponse<Velriren.Model.ScheduleTypeInfo> localVarResponse = GetScheduleTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ScheduleTypeInfo> localVarResponse = GetScheduleTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -440,7 +440,7 @@ namespace Velriren.Api
         {
             // Only the list body is returned, and the paging and status details in the response
             // are discarded.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ScheduleTypeInfo>> localVarResponse = GetScheduleTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ScheduleTypeInfo>> localVarResponse = GetScheduleTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -691,7 +691,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetScheduleTypesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Count body is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetScheduleTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetScheduleTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,9 +160,7 @@ namespace Velriren.Api
         /// <returns>List&lt;SecurityRoleSetting&gt;</returns>
         public List<Velriren.Model.SecurityRoleSetting> GetSystemSecurityRolesByParentIdSettings(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // This forwards every argument except operationIndex, so the WithHttpInfo call
-            // receives its default of 0.
-            Velriren.Client.ApiResponse<List<Velriren.Model.SecurityRoleSetting>> localVarResponse = GetSystemSecurityRolesByParentIdSettingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.SecurityRoleSetting>> localVarResponse = GetSystemSecurityRolesByParentIdSettingsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Status code and headers stay available
             // through the WithHttpInfo form.
             return localVarResponse.Data;
@@ -303,8 +301,7 @@ namespace Velriren.Api
         {
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
             // context. This matters for .NET Framework callers that block on the task, where
-            // resuming on that context could deadlock. Unlike the sync form, this wrapper forwards
-            // operationIndex.
+            // resuming on that context could deadlock. This wrapper forwards operationIndex.
             Velriren.Client.ApiResponse<List<Velriren.Model.SecurityRoleSetting>> localVarResponse = await GetSystemSecurityRolesByParentIdSettingsWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -427,9 +424,7 @@ namespace Velriren.Api
         /// <returns>SecurityRoleSetting</returns>
         public Velriren.Model.SecurityRoleSetting GetSystemSecurityRolesByParentIdSettingsById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // This forwards every argument except operationIndex, so the WithHttpInfo call
-            // receives 0.
-            Velriren.Client.ApiResponse<Velriren.Model.SecurityRoleSetting> localVarResponse = GetSystemSecurityRolesByParentIdSettingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.SecurityRoleSetting> localVarResponse = GetSystemSecurityRolesByParentIdSettingsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -551,8 +546,7 @@ namespace Velriren.Api
         /// <returns>Task of SecurityRoleSetting</returns>
         public async System.Threading.Tasks.Task<Velriren.Model.SecurityRoleSetting> GetSystemSecurityRolesByParentIdSettingsByIdAsync(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Unlike the blocking wrapper, this one passes operationIndex and cancellationToken
-            // through.
+            // This one passes operationIndex and cancellationToken through.
             Velriren.Client.ApiResponse<Velriren.Model.SecurityRoleSetting> localVarResponse = await GetSystemSecurityRolesByParentIdSettingsByIdWithHttpInfoAsync(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -672,9 +666,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Velriren.Model.Count GetSystemSecurityRolesByParentIdSettingsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // This forwards every argument except operationIndex, so the WithHttpInfo call
-            // receives 0.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemSecurityRolesByParentIdSettingsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemSecurityRolesByParentIdSettingsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

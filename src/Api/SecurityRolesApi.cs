@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. Failures reach the caller only as exceptions
             // thrown by the exception factory.
-            DeleteSystemSecurityrolesByIdWithHttpInfo(id, clientId);
+            DeleteSystemSecurityrolesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so status and headers are dropped. Data may be null when the
             // factory raised no exception.
-            Velriren.Client.ApiResponse<List<SecurityRole>> localVarResponse = GetSystemSecurityrolesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SecurityRole>> localVarResponse = GetSystemSecurityrolesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -558,7 +558,7 @@ namespace Velriren.Api
         {
             // The by-id lookup also forwards filter and paging arguments, so they are sent in the
             // query alongside the route id.
-            Velriren.Client.ApiResponse<SecurityRole> localVarResponse = GetSystemSecurityrolesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SecurityRole> localVarResponse = GetSystemSecurityrolesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -783,7 +783,7 @@ namespace Velriren.Api
         {
             // The count call accepts the same filters as the listing. The service answers 400 when
             // a query parameter is not a SecurityRole field.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSecurityrolesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSecurityrolesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -994,7 +994,7 @@ namespace Velriren.Api
         {
             // Data holds the created role as returned by the service, which may differ from the
             // object sent.
-            Velriren.Client.ApiResponse<SecurityRole> localVarResponse = PostSystemSecurityrolesWithHttpInfo(clientId, securityRole);
+            Velriren.Client.ApiResponse<SecurityRole> localVarResponse = PostSystemSecurityrolesWithHttpInfo(clientId, securityRole, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -162,7 +162,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded, so a failed delete reaches the caller only as an
             // exception thrown inside the call.
-            DeleteServiceEmailTemplatesByIdWithHttpInfo(id, clientId);
+            DeleteServiceEmailTemplatesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, and the status and headers are dropped. The WithHttpInfo
             // variant exposes them.
-            Velriren.Client.ApiResponse<List<ServiceEmailTemplate>> localVarResponse = GetServiceEmailTemplatesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ServiceEmailTemplate>> localVarResponse = GetServiceEmailTemplatesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -534,7 +534,7 @@ namespace Velriren.Api
         {
             // Only the template from Data is returned. Status and headers are available through
             // the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<ServiceEmailTemplate> localVarResponse = GetServiceEmailTemplatesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ServiceEmailTemplate> localVarResponse = GetServiceEmailTemplatesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -745,7 +745,7 @@ namespace Velriren.Api
         {
             // The list of usages is taken from Data. Status and headers are available through the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceEmailTemplatesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceEmailTemplatesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -956,7 +956,7 @@ namespace Velriren.Api
         {
             // The list of usages is taken from Data. Status and headers are available through the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceEmailTemplatesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceEmailTemplatesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1166,7 +1166,7 @@ namespace Velriren.Api
         {
             // The Count object is taken from Data. Status and headers are available through the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceEmailTemplatesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceEmailTemplatesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1364,7 +1364,7 @@ namespace Velriren.Api
         {
             // The updated template is taken from Data as the server returns it after applying the
             // patch.
-            Velriren.Client.ApiResponse<ServiceEmailTemplate> localVarResponse = PatchServiceEmailTemplatesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ServiceEmailTemplate> localVarResponse = PatchServiceEmailTemplatesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1512,7 +1512,7 @@ namespace Velriren.Api
         public ServiceEmailTemplate PostServiceEmailTemplates(string clientId, ServiceEmailTemplate serviceEmailTemplate, int operationIndex = 0)
         {
             // The created template is taken from Data as the server returns it.
-            Velriren.Client.ApiResponse<ServiceEmailTemplate> localVarResponse = PostServiceEmailTemplatesWithHttpInfo(clientId, serviceEmailTemplate);
+            Velriren.Client.ApiResponse<ServiceEmailTemplate> localVarResponse = PostServiceEmailTemplatesWithHttpInfo(clientId, serviceEmailTemplate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1654,7 +1654,7 @@ namespace Velriren.Api
         public ServiceEmailTemplate PutServiceEmailTemplatesById(int id, string clientId, ServiceEmailTemplate serviceEmailTemplate, int operationIndex = 0)
         {
             // The updated template is taken from Data as the server returns it.
-            Velriren.Client.ApiResponse<ServiceEmailTemplate> localVarResponse = PutServiceEmailTemplatesByIdWithHttpInfo(id, clientId, serviceEmailTemplate);
+            Velriren.Client.ApiResponse<ServiceEmailTemplate> localVarResponse = PutServiceEmailTemplatesByIdWithHttpInfo(id, clientId, serviceEmailTemplate, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -185,7 +185,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized body; the status code and response headers, including
             // any paging headers, are discarded. Use the WithHttpInfo form to see them.
-            Velriren.Client.ApiResponse<ServiceLocationInfo> localVarResponse = GetServiceLocationsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ServiceLocationInfo> localVarResponse = GetServiceLocationsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -498,7 +498,7 @@ namespace Velriren.Api
         {
             // Only the list body is returned. Total counts or next pageId values sent in response
             // headers are lost here.
-            Velriren.Client.ApiResponse<List<ServiceLocationInfo>> localVarResponse = GetServiceLocationsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ServiceLocationInfo>> localVarResponse = GetServiceLocationsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // May be null if the body does not deserialize into a list. An empty result set gives
             // whatever the deserializer produces for an empty array.
             return localVarResponse.Data;
@@ -769,7 +769,7 @@ namespace Velriren.Api
         public Count GetServiceLocationsInfoCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count model from the body, not a plain number.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceLocationsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceLocationsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -152,7 +152,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so only the exception path tells the caller whether the
             // delete failed.
-            DeleteServiceLocationsByIdWithHttpInfo(id, clientId);
+            DeleteServiceLocationsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ServiceLocation&gt;</returns>
         public List<ServiceLocation> GetServiceLocations(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<ServiceLocation>> localVarResponse = GetServiceLocationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ServiceLocation>> localVarResponse = GetServiceLocationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Status code and headers are available
             // through the WithHttpInfo variant.
             return localVarResponse.Data;
@@ -505,7 +505,7 @@ namespace Velriren.Api
         /// <returns>ServiceLocation</returns>
         public ServiceLocation GetServiceLocationsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceLocation> localVarResponse = GetServiceLocationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ServiceLocation> localVarResponse = GetServiceLocationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -699,7 +699,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetServiceLocationsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceLocationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceLocationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -880,7 +880,7 @@ namespace Velriren.Api
         /// <returns>ServiceLocation</returns>
         public ServiceLocation PatchServiceLocationsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceLocation> localVarResponse = PatchServiceLocationsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ServiceLocation> localVarResponse = PatchServiceLocationsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1023,7 +1023,7 @@ namespace Velriren.Api
         /// <returns>ServiceLocation</returns>
         public ServiceLocation PostServiceLocations(string clientId, ServiceLocation serviceLocation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceLocation> localVarResponse = PostServiceLocationsWithHttpInfo(clientId, serviceLocation);
+            Velriren.Client.ApiResponse<ServiceLocation> localVarResponse = PostServiceLocationsWithHttpInfo(clientId, serviceLocation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1157,7 +1157,7 @@ namespace Velriren.Api
         /// <returns>ServiceLocation</returns>
         public ServiceLocation PutServiceLocationsById(int id, string clientId, ServiceLocation serviceLocation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceLocation> localVarResponse = PutServiceLocationsByIdWithHttpInfo(id, clientId, serviceLocation);
+            Velriren.Client.ApiResponse<ServiceLocation> localVarResponse = PutServiceLocationsByIdWithHttpInfo(id, clientId, serviceLocation, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -154,7 +154,7 @@ namespace Velriren.Api
         {
             // Only the outcome matters here. A failure surfaces as the factory's exception, and
             // the response itself is discarded.
-            DeleteServiceServiceSignoffByParentIdSignoffcustomfieldsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceServiceSignoffByParentIdSignoffcustomfieldsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so status and headers are dropped. Failures still surface
             // through the exception factory inside the WithHttpInfo call.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ServiceSignoffCustomField>> localVarResponse = GetServiceServiceSignoffByParentIdSignoffcustomfieldsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ServiceSignoffCustomField>> localVarResponse = GetServiceServiceSignoffByParentIdSignoffcustomfieldsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized into the list type.
             return localVarResponse.Data;
         }
@@ -525,7 +525,7 @@ namespace Velriren.Api
         {
             // The single-record read returns only the deserialized record. Its status is checked
             // through the exception factory first.
-            Velriren.Client.ApiResponse<Velriren.Model.ServiceSignoffCustomField> localVarResponse = GetServiceServiceSignoffByParentIdSignoffcustomfieldsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ServiceSignoffCustomField> localVarResponse = GetServiceServiceSignoffByParentIdSignoffcustomfieldsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -732,7 +732,7 @@ namespace Velriren.Api
         {
             // The count is returned as a Count model, not a raw number, so callers read the value
             // from that object.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetServiceServiceSignoffByParentIdSignoffcustomfieldsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetServiceServiceSignoffByParentIdSignoffcustomfieldsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -923,7 +923,7 @@ namespace Velriren.Api
         {
             // The updated record is returned as the server sends it back after the patch
             // operations are applied.
-            Velriren.Client.ApiResponse<Velriren.Model.ServiceSignoffCustomField> localVarResponse = PatchServiceServiceSignoffByParentIdSignoffcustomfieldsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ServiceSignoffCustomField> localVarResponse = PatchServiceServiceSignoffByParentIdSignoffcustomfieldsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1082,7 +1082,7 @@ namespace Velriren.Api
         {
             // Create returns the record as the server stores it, which can differ from the object
             // that was sent.
-            Velriren.Client.ApiResponse<Velriren.Model.ServiceSignoffCustomField> localVarResponse = PostServiceServiceSignoffByParentIdSignoffcustomfieldsWithHttpInfo(parentId, clientId, serviceSignoffCustomField);
+            Velriren.Client.ApiResponse<Velriren.Model.ServiceSignoffCustomField> localVarResponse = PostServiceServiceSignoffByParentIdSignoffcustomfieldsWithHttpInfo(parentId, clientId, serviceSignoffCustomField, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1232,7 +1232,7 @@ namespace Velriren.Api
         {
             // Replace sends the whole record. Fields left unset in the model are sent according to
             // the serializer settings and may overwrite stored values, unlike patch.
-            Velriren.Client.ApiResponse<Velriren.Model.ServiceSignoffCustomField> localVarResponse = PutServiceServiceSignoffByParentIdSignoffcustomfieldsByIdWithHttpInfo(id, parentId, clientId, serviceSignoffCustomField);
+            Velriren.Client.ApiResponse<Velriren.Model.ServiceSignoffCustomField> localVarResponse = PutServiceServiceSignoffByParentIdSignoffcustomfieldsByIdWithHttpInfo(id, parentId, clientId, serviceSignoffCustomField, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -175,7 +175,7 @@ namespace Velriren.Api
         {
             // This blocking wrapper returns only the deserialized body. Use the WithHttpInfo
             // variant when status code or headers are needed.
-            Velriren.Client.ApiResponse<ServiceSignoffInfo> localVarResponse = GetServiceServiceSignoffByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ServiceSignoffInfo> localVarResponse = GetServiceServiceSignoffByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -314,8 +314,8 @@ namespace Velriren.Api
         public async System.Threading.Tasks.Task<ServiceSignoffInfo> GetServiceServiceSignoffByIdInfoAsync(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // ConfigureAwait(false) avoids resuming on the caller's synchronization context. That
-            // helps prevent deadlocks when a caller blocks on this task. Unlike the blocking
-            // wrapper, operationIndex and the token are passed through.
+            // helps prevent deadlocks when a caller blocks on this task. operationIndex and the
+            // token are passed through.
             Velriren.Client.ApiResponse<ServiceSignoffInfo> localVarResponse = await GetServiceServiceSignoffByIdInfoWithHttpInfoAsync(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -436,7 +436,7 @@ namespace Velriren.Api
         {
             // Returns the deserialized list only. Paging uses the page, pageSize or pageId
             // parameters; this call makes a single request and does not follow further pages.
-            Velriren.Client.ApiResponse<List<ServiceSignoffInfo>> localVarResponse = GetServiceServiceSignoffInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ServiceSignoffInfo>> localVarResponse = GetServiceServiceSignoffInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -661,7 +661,7 @@ namespace Velriren.Api
         public Count GetServiceServiceSignoffInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the Count body. Its fields are defined by the Count model.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceServiceSignoffInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceServiceSignoffInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

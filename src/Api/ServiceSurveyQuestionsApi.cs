@@ -156,7 +156,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so a caller of this overload learns of failure only
             // through an exception from the factory.
-            DeleteServiceSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace Velriren.Api
         {
             // Only Data is returned from this overload, so the status code and headers of the
             // response are dropped.
-            Velriren.Client.ApiResponse<List<ServiceSurveyQuestion>> localVarResponse = GetServiceSurveysByParentIdQuestionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ServiceSurveyQuestion>> localVarResponse = GetServiceSurveysByParentIdQuestionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the factory lets a failed or empty response through.
             return localVarResponse.Data;
         }
@@ -522,7 +522,7 @@ namespace Velriren.Api
         /// <returns>ServiceSurveyQuestion</returns>
         public ServiceSurveyQuestion GetServiceSurveysByParentIdQuestionsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceSurveyQuestion> localVarResponse = GetServiceSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ServiceSurveyQuestion> localVarResponse = GetServiceSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -717,7 +717,7 @@ namespace Velriren.Api
         {
             // Returns the Count data of the response, which can be null if the factory lets a
             // failure through.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceSurveysByParentIdQuestionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceSurveysByParentIdQuestionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -899,7 +899,7 @@ namespace Velriren.Api
         /// <returns>ServiceSurveyQuestion</returns>
         public ServiceSurveyQuestion PatchServiceSurveysByParentIdQuestionsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceSurveyQuestion> localVarResponse = PatchServiceSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ServiceSurveyQuestion> localVarResponse = PatchServiceSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1038,7 +1038,7 @@ namespace Velriren.Api
         /// <returns>ServiceSurveyQuestion</returns>
         public ServiceSurveyQuestion PostServiceSurveysByParentIdQuestions(int parentId, string clientId, ServiceSurveyQuestion serviceSurveyQuestion, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceSurveyQuestion> localVarResponse = PostServiceSurveysByParentIdQuestionsWithHttpInfo(parentId, clientId, serviceSurveyQuestion);
+            Velriren.Client.ApiResponse<ServiceSurveyQuestion> localVarResponse = PostServiceSurveysByParentIdQuestionsWithHttpInfo(parentId, clientId, serviceSurveyQuestion, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1173,7 +1173,7 @@ namespace Velriren.Api
         /// <returns>ServiceSurveyQuestion</returns>
         public ServiceSurveyQuestion PostServiceSurveysByParentIdQuestionsByIdCopy(int id, int parentId, string clientId, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceSurveyQuestion> localVarResponse = PostServiceSurveysByParentIdQuestionsByIdCopyWithHttpInfo(id, parentId, clientId);
+            Velriren.Client.ApiResponse<ServiceSurveyQuestion> localVarResponse = PostServiceSurveysByParentIdQuestionsByIdCopyWithHttpInfo(id, parentId, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1301,7 +1301,7 @@ namespace Velriren.Api
         /// <returns>ServiceSurveyQuestion</returns>
         public ServiceSurveyQuestion PutServiceSurveysByParentIdQuestionsById(int id, int parentId, string clientId, ServiceSurveyQuestion serviceSurveyQuestion, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceSurveyQuestion> localVarResponse = PutServiceSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, serviceSurveyQuestion);
+            Velriren.Client.ApiResponse<ServiceSurveyQuestion> localVarResponse = PutServiceSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, serviceSurveyQuestion, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -174,7 +174,7 @@ namespace Velriren.Api
             // Only the deserialized body is returned, so status code and headers are lost. A
             // caller paging by pageId needs the Page-Id response header and must call
             // GetServiceTeamsWithHttpInfo instead.
-            ApiResponse<List<ServiceTeam>> localVarResponse = GetServiceTeamsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<ServiceTeam>> localVarResponse = GetServiceTeamsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -325,7 +325,7 @@ namespace Velriren.Api
         public ServiceTeam GetServiceTeamsById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only Data is returned, so response headers are lost, as in GetServiceTeams.
-            ApiResponse<ServiceTeam> localVarResponse = GetServiceTeamsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<ServiceTeam> localVarResponse = GetServiceTeamsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -459,7 +459,7 @@ namespace Velriren.Api
         {
             // Only the Count body is returned. The paging and field arguments are forwarded
             // unchanged even though the result is a single count.
-            ApiResponse<Count> localVarResponse = GetServiceTeamsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetServiceTeamsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

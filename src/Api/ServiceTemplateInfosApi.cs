@@ -170,7 +170,7 @@ namespace Velriren.Api
             // The response wrapper is dropped and only Data is returned, so status code and
             // headers are lost. Errors are still thrown by the inner call through ExceptionFactory
             // before Data is read.
-            Velriren.Client.ApiResponse<ServiceTemplateInfo> localVarResponse = GetServiceTemplatesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ServiceTemplateInfo> localVarResponse = GetServiceTemplatesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -434,7 +434,7 @@ namespace Velriren.Api
             // Only Data is returned. A list endpoint that yields no matches is expected to come
             // back as an empty list, and the paging headers in the response are not available to
             // callers of this method.
-            Velriren.Client.ApiResponse<List<ServiceTemplateInfo>> localVarResponse = GetServiceTemplatesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ServiceTemplateInfo>> localVarResponse = GetServiceTemplatesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -657,7 +657,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filters as the list call, so passing identical
             // conditions gives the number of items the list would match across all pages.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTemplatesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTemplatesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

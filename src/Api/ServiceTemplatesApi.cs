@@ -172,7 +172,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers stay in the
             // ApiResponse, so callers that need them should use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ServiceTemplate>> localVarResponse = GetServiceTemplatesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ServiceTemplate>> localVarResponse = GetServiceTemplatesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -456,7 +456,7 @@ namespace Velriren.Api
         {
             // Returns only the body. The status code is available through
             // GetServiceTemplatesByIdWithHttpInfo.
-            Velriren.Client.ApiResponse<Velriren.Model.ServiceTemplate> localVarResponse = GetServiceTemplatesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ServiceTemplate> localVarResponse = GetServiceTemplatesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -723,7 +723,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetServiceTemplatesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the Count model only.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetServiceTemplatesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetServiceTemplatesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -975,7 +975,7 @@ namespace Velriren.Api
         public Velriren.Model.TemplateGeneratedCountsModel PostServiceTemplatesByIdGenerate(int id, string clientId, int operationIndex = 0)
         {
             // Returns only the generated-counts model.
-            Velriren.Client.ApiResponse<Velriren.Model.TemplateGeneratedCountsModel> localVarResponse = PostServiceTemplatesByIdGenerateWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<Velriren.Model.TemplateGeneratedCountsModel> localVarResponse = PostServiceTemplatesByIdGenerateWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -155,7 +155,7 @@ namespace Velriren.Api
         {
             // Only the payload-less call is made; the ApiResponse with its status and headers is
             // discarded, and errors reach the caller only as exceptions from the factory.
-            DeleteServiceTicketLinksByIdWithHttpInfo(id, clientId);
+            DeleteServiceTicketLinksByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -311,7 +311,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so a caller of this method cannot see status codes or
             // headers; use the WithHttpInfo variant for those.
-            Velriren.Client.ApiResponse<List<ServiceTicketLink>> localVarResponse = GetServiceTicketLinksWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ServiceTicketLink>> localVarResponse = GetServiceTicketLinksWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -513,7 +513,7 @@ namespace Velriren.Api
         /// <returns>ServiceTicketLink</returns>
         public ServiceTicketLink GetServiceTicketLinksById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceTicketLink> localVarResponse = GetServiceTicketLinksByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ServiceTicketLink> localVarResponse = GetServiceTicketLinksByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -709,7 +709,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetServiceTicketLinksCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketLinksCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketLinksCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -894,7 +894,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; the full response is available from
             // PatchServiceTicketLinksByIdWithHttpInfo.
-            Velriren.Client.ApiResponse<ServiceTicketLink> localVarResponse = PatchServiceTicketLinksByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ServiceTicketLink> localVarResponse = PatchServiceTicketLinksByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1044,7 +1044,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; use PostServiceTicketLinksWithHttpInfo for the status and
             // headers.
-            Velriren.Client.ApiResponse<ServiceTicketLink> localVarResponse = PostServiceTicketLinksWithHttpInfo(clientId, serviceTicketLink);
+            Velriren.Client.ApiResponse<ServiceTicketLink> localVarResponse = PostServiceTicketLinksWithHttpInfo(clientId, serviceTicketLink, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1187,7 +1187,7 @@ namespace Velriren.Api
         /// <returns>ServiceTicketLink</returns>
         public ServiceTicketLink PutServiceTicketLinksById(int id, string clientId, ServiceTicketLink serviceTicketLink, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceTicketLink> localVarResponse = PutServiceTicketLinksByIdWithHttpInfo(id, clientId, serviceTicketLink);
+            Velriren.Client.ApiResponse<ServiceTicketLink> localVarResponse = PutServiceTicketLinksByIdWithHttpInfo(id, clientId, serviceTicketLink, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -172,7 +172,7 @@ namespace Velriren.Api
         {
             // Only the response Data is returned. Status and headers are dropped, so use the
             // WithHttpInfo variant to inspect them.
-            Velriren.Client.ApiResponse<List<ServiceTicketNote>> localVarResponse = GetServiceTicketsByParentIdAllNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ServiceTicketNote>> localVarResponse = GetServiceTicketsByParentIdAllNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the body is empty or not deserialised, even though no
             // exception was raised.
             return localVarResponse.Data;

@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // The result is taken from the WithHttpInfo call. Any exception chosen by
             // ExceptionFactory is thrown from there before Data is read.
-            Velriren.Client.ApiResponse<List<SetupScreen>> localVarResponse = GetSystemSetupScreensWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SetupScreen>> localVarResponse = GetSystemSetupScreensWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -364,7 +364,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded, and only the deserialized SetupScreen is
             // returned.
-            Velriren.Client.ApiResponse<SetupScreen> localVarResponse = GetSystemSetupScreensByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SetupScreen> localVarResponse = GetSystemSetupScreensByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -552,7 +552,7 @@ namespace Velriren.Api
         public Count GetSystemSetupScreensCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count model is returned. Status and headers stay in the ApiResponse.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSetupScreensCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSetupScreensCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -178,7 +178,7 @@ namespace Velriren.Api
         {
             // Only the response body is returned. Callers who need the status code or headers
             // should call the WithHttpInfo variant instead.
-            Velriren.Client.ApiResponse<List<Severity>> localVarResponse = GetServiceSeveritiesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Severity>> localVarResponse = GetServiceSeveritiesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. When ExceptionFactory is null and the call
             // failed, this can be null or hold a default value rather than an exception being
             // thrown.
@@ -403,7 +403,7 @@ namespace Velriren.Api
         public Severity GetServiceSeveritiesById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The single-record form returns only the deserialized body of the request for one id.
-            Velriren.Client.ApiResponse<Severity> localVarResponse = GetServiceSeveritiesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Severity> localVarResponse = GetServiceSeveritiesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -605,7 +605,7 @@ namespace Velriren.Api
         {
             // The count endpoint accepts the same filter and paging arguments as the list endpoint
             // and returns a single Count object.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceSeveritiesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceSeveritiesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -771,7 +771,7 @@ namespace Velriren.Api
         public Severity PatchServiceSeveritiesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated record from the response body is returned.
-            Velriren.Client.ApiResponse<Severity> localVarResponse = PatchServiceSeveritiesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Severity> localVarResponse = PatchServiceSeveritiesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -928,7 +928,7 @@ namespace Velriren.Api
         public Severity PutServiceSeveritiesById(int id, string clientId, Severity severity, int operationIndex = 0)
         {
             // Only the stored record from the response body is returned.
-            Velriren.Client.ApiResponse<Severity> localVarResponse = PutServiceSeveritiesByIdWithHttpInfo(id, clientId, severity);
+            Velriren.Client.ApiResponse<Severity> localVarResponse = PutServiceSeveritiesByIdWithHttpInfo(id, clientId, severity, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -158,7 +158,7 @@ namespace Velriren.Api
         {
             // This returns only the response body; use the WithHttpInfo variant for status and
             // headers. Any error has already been raised inside the call by ExceptionFactory.
-            Velriren.Client.ApiResponse<Velriren.Model.ShipmentMethodInfo> localVarResponse = GetProcurementShipmentmethodsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ShipmentMethodInfo> localVarResponse = GetProcurementShipmentmethodsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -421,7 +421,7 @@ namespace Velriren.Api
         {
             // The result is the list from the response body, whatever the service returned for
             // this page.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ShipmentMethodInfo>> localVarResponse = GetProcurementShipmentmethodsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ShipmentMethodInfo>> localVarResponse = GetProcurementShipmentmethodsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -660,7 +660,7 @@ namespace Velriren.Api
         {
             // The count endpoint takes the same filters as the list endpoint, so the same
             // conditions can be used for both.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementShipmentmethodsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementShipmentmethodsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
              // Nothing is returned to the caller. Status and headers are available only through
              // the WithHttpInfo form, and any failure surfaces as the exception thrown there.
-             DeleteProcurementShipmentmethodsByIdWithHttpInfo(id, clientId);
+             DeleteProcurementShipmentmethodsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace Velriren.Api
         {
              // Only the deserialized list is returned; status and headers are dropped. Use the
              // WithHttpInfo form when they are needed.
-             Velriren.Client.ApiResponse<List<ShipmentMethod>> localVarResponse = GetProcurementShipmentmethodsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<List<ShipmentMethod>> localVarResponse = GetProcurementShipmentmethodsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
              return localVarResponse.Data;
         }
 
@@ -537,7 +537,7 @@ namespace Velriren.Api
              // Only the single deserialized record is returned. If the server replies without a
              // body and no exception is raised, the value is whatever the client deserialized,
              // which may be null.
-             Velriren.Client.ApiResponse<ShipmentMethod> localVarResponse = GetProcurementShipmentmethodsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<ShipmentMethod> localVarResponse = GetProcurementShipmentmethodsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
              return localVarResponse.Data;
         }
 
@@ -737,7 +737,7 @@ namespace Velriren.Api
              // The usages of one shipment method are returned as a plain list. Paging values are
              // forwarded, and only the page the server returns is delivered; nothing here fetches
              // further pages.
-             Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementShipmentmethodsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementShipmentmethodsByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
              return localVarResponse.Data;
         }
 
@@ -933,7 +933,7 @@ namespace Velriren.Api
              // This uses a different route from the usages call, ending in "/usages/list". Both
              // deserialize into List<Usage>, so the return type alone does not show which endpoint
              // answered.
-             Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementShipmentmethodsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementShipmentmethodsByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
              return localVarResponse.Data;
         }
 
@@ -1126,7 +1126,7 @@ namespace Velriren.Api
         {
              // The result is a Count model rather than a bare number. The numeric value has to be
              // read from it.
-             Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementShipmentmethodsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+             Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementShipmentmethodsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
              return localVarResponse.Data;
         }
 
@@ -1308,7 +1308,7 @@ namespace Velriren.Api
         {
              // A PATCH sends only the listed operations, not a whole record. The updated record
              // returned by the server is unwrapped here.
-             Velriren.Client.ApiResponse<ShipmentMethod> localVarResponse = PatchProcurementShipmentmethodsByIdWithHttpInfo(id, clientId, patchOperation);
+             Velriren.Client.ApiResponse<ShipmentMethod> localVarResponse = PatchProcurementShipmentmethodsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
              return localVarResponse.Data;
         }
 
@@ -1456,7 +1456,7 @@ namespace Velriren.Api
         {
              // This creates a record and returns the server's version of it, which may differ from
              // the object passed in.
-             Velriren.Client.ApiResponse<ShipmentMethod> localVarResponse = PostProcurementShipmentmethodsWithHttpInfo(clientId, shipmentMethod);
+             Velriren.Client.ApiResponse<ShipmentMethod> localVarResponse = PostProcurementShipmentmethodsWithHttpInfo(clientId, shipmentMethod, operationIndex);
              return localVarResponse.Data;
         }
 
@@ -1596,7 +1596,7 @@ namespace Velriren.Api
         {
              // PUT sends a whole ShipmentMethod, in contrast to PATCH, which sends only a list of
              // operations. The record returned by the server is unwrapped here.
-             Velriren.Client.ApiResponse<ShipmentMethod> localVarResponse = PutProcurementShipmentmethodsByIdWithHttpInfo(id, clientId, shipmentMethod);
+             Velriren.Client.ApiResponse<ShipmentMethod> localVarResponse = PutProcurementShipmentmethodsByIdWithHttpInfo(id, clientId, shipmentMethod, operationIndex);
              return localVarResponse.Data;
         }
 

@@ -151,7 +151,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Failures surface only as exceptions from the WithHttpInfo
             // call or the exception factory.
-            DeleteSystemSkillCategoriesByIdWithHttpInfo(id, clientId);
+            DeleteSystemSkillCategoriesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A response accepted by the factory but carrying no body gives
             // null here.
-            Velriren.Client.ApiResponse<List<SkillCategory>> localVarResponse = GetSystemSkillCategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SkillCategory>> localVarResponse = GetSystemSkillCategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
 
         }
@@ -685,7 +685,7 @@ namespace Velriren.Api
         /// <returns>SkillCategory</returns>
         public SkillCategory GetSystemSkillCategoriesById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<SkillCategory> localVarResponse = GetSystemSkillCategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SkillCategory> localVarResponse = GetSystemSkillCategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned to the caller.
             return localVarResponse.Data;
 
@@ -1037,7 +1037,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetSystemSkillCategoriesCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSkillCategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSkillCategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the Count body.
             return localVarResponse.Data;
 
@@ -1345,7 +1345,7 @@ namespace Velriren.Api
         /// <returns>SkillCategory</returns>
         public SkillCategory PatchSystemSkillCategoriesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<SkillCategory> localVarResponse = PatchSystemSkillCategoriesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<SkillCategory> localVarResponse = PatchSystemSkillCategoriesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Only the updated record from the response body is returned.
             return localVarResponse.Data;
 
@@ -1489,7 +1489,7 @@ namespace Velriren.Api
         public SkillCategory PostSystemSkillCategories(string clientId, SkillCategory skillCategory, int operationIndex = 0)
         {
             // Only the created record from the response body is returned.
-            Velriren.Client.ApiResponse<SkillCategory> localVarResponse = PostSystemSkillCategoriesWithHttpInfo(clientId, skillCategory);
+            Velriren.Client.ApiResponse<SkillCategory> localVarResponse = PostSystemSkillCategoriesWithHttpInfo(clientId, skillCategory, operationIndex);
             return localVarResponse.Data;
 
         }
@@ -1625,7 +1625,7 @@ namespace Velriren.Api
         /// <returns>SkillCategory</returns>
         public SkillCategory PutSystemSkillCategoriesById(int id, string clientId, SkillCategory skillCategory, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<SkillCategory> localVarResponse = PutSystemSkillCategoriesByIdWithHttpInfo(id, clientId, skillCategory);
+            Velriren.Client.ApiResponse<SkillCategory> localVarResponse = PutSystemSkillCategoriesByIdWithHttpInfo(id, clientId, skillCategory, operationIndex);
             // Only the replaced record from the response body is returned.
             return localVarResponse.Data;
 

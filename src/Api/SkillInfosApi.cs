@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
             // Returns only the response body; status code and headers are dropped, so use the
             // WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<SkillInfo> localVarResponse = GetSystemSkillsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SkillInfo> localVarResponse = GetSystemSkillsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
     
@@ -382,7 +382,7 @@ namespace Velriren.Api
         public List<SkillInfo> GetSystemSkillsInfo(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the deserialized list; status code and headers are dropped.
-            Velriren.Client.ApiResponse<List<SkillInfo>> localVarResponse = GetSystemSkillsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SkillInfo>> localVarResponse = GetSystemSkillsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
     
@@ -583,7 +583,7 @@ namespace Velriren.Api
         public Count GetSystemSkillsInfoCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the Count body; use the WithHttpInfo variant for status and headers.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSkillsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSkillsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
     

@@ -166,7 +166,7 @@ namespace Velriren.Api
         {
             // The data-less wrapper discards the ApiResponse, so the status and headers of a
             // successful delete are not visible to callers of this form.
-            DeleteSystemSkillsByIdWithHttpInfo(id, clientId);
+            DeleteSystemSkillsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -214,8 +214,7 @@ namespace Velriren.Api
             // The operation name tags the request for the client layer and matches the method's
             // name. Keep both in step when renaming.
             localVarRequestOptions.Operation = "SkillsApi.DeleteSystemSkillsById";
-            // operationIndex is attached to the options as passed into this method. Callers of the
-            // data-less wrapper get its default.
+            // operationIndex is attached to the options as passed into this method.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -322,7 +321,7 @@ namespace Velriren.Api
         {
             // Only Data is returned from the response, so status and headers are lost here. A
             // response the factory lets through can yield null Data.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<Skill>> localVarResponse = GetSystemSkillsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<Skill>> localVarResponse = GetSystemSkillsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The list returned is whatever the deserializer built from the body. An empty result
             // set and a body that failed to map can look alike to this caller.
             return localVarResponse.Data;
@@ -599,7 +598,7 @@ namespace Velriren.Api
         {
             // The by-id wrapper returns Data only. If the factory lets a not-found response
             // through, the caller receives whatever Data holds.
-            Velriren.Client.ApiResponse<Skill> localVarResponse = GetSystemSkillsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Skill> localVarResponse = GetSystemSkillsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -846,7 +845,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetSystemSkillsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The count wrapper returns Data, a Count model, and discards the status and headers.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemSkillsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemSkillsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1076,7 +1075,7 @@ namespace Velriren.Api
         public Skill PatchSystemSkillsById(int id, string clientId, System.Collections.Generic.List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The patch wrapper returns only the updated Skill from Data.
-            Velriren.Client.ApiResponse<Skill> localVarResponse = PatchSystemSkillsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Skill> localVarResponse = PatchSystemSkillsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1220,7 +1219,7 @@ namespace Velriren.Api
         public Skill PostSystemSkills(string clientId, Skill skill, int operationIndex = 0)
         {
             // The create wrapper returns the Skill from the response Data.
-            Velriren.Client.ApiResponse<Skill> localVarResponse = PostSystemSkillsWithHttpInfo(clientId, skill);
+            Velriren.Client.ApiResponse<Skill> localVarResponse = PostSystemSkillsWithHttpInfo(clientId, skill, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1357,7 +1356,7 @@ namespace Velriren.Api
         public Skill PutSystemSkillsById(int id, string clientId, Skill skill, int operationIndex = 0)
         {
             // The replace wrapper returns only the Skill from Data.
-            Velriren.Client.ApiResponse<Skill> localVarResponse = PutSystemSkillsByIdWithHttpInfo(id, clientId, skill);
+            Velriren.Client.ApiResponse<Skill> localVarResponse = PutSystemSkillsByIdWithHttpInfo(id, clientId, skill, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded, so a failure reaches the caller only as an exception
             // from ExceptionFactory or from the client itself.
-            DeleteServiceSourcesByIdWithHttpInfo(id, clientId);
+            DeleteServiceSourcesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -283,8 +283,8 @@ namespace Velriren.Api
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id));
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
             localVarRequestOptions.Operation = "SourcesApi.DeleteServiceSourcesById";
-            // Here operationIndex comes from the caller because DeleteServiceSourcesByIdAsync
-            // passes it through.
+            // operationIndex comes from the caller because DeleteServiceSourcesByIdAsync passes it
+            // through.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -325,7 +325,7 @@ namespace Velriren.Api
             // Only Data is returned, and the rest of the ApiResponse is dropped. Paging that
             // relies on the Link or total header described above needs
             // GetServiceSourcesWithHttpInfo instead.
-            Velriren.Client.ApiResponse<List<Source>> localVarResponse = GetServiceSourcesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Source>> localVarResponse = GetServiceSourcesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -582,7 +582,7 @@ namespace Velriren.Api
         {
             // Data is the single Source from the response; the rest of the ApiResponse is dropped
             // here.
-            Velriren.Client.ApiResponse<Source> localVarResponse = GetServiceSourcesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Source> localVarResponse = GetServiceSourcesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -826,7 +826,7 @@ namespace Velriren.Api
         {
             // Data is the list of Usage objects for the source; the rest of the ApiResponse is
             // dropped.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceSourcesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceSourcesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1068,7 +1068,7 @@ namespace Velriren.Api
         {
             // Data is the Usage list from the "/usages/list" path; the rest of the ApiResponse is
             // dropped.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceSourcesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetServiceSourcesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1304,7 +1304,7 @@ namespace Velriren.Api
         public Count GetServiceSourcesCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Data is the Count object; the rest of the ApiResponse is dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceSourcesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceSourcesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1528,7 +1528,7 @@ namespace Velriren.Api
         public Source PatchServiceSourcesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Data is the Source returned after the patch; the rest of the ApiResponse is dropped.
-            Velriren.Client.ApiResponse<Source> localVarResponse = PatchServiceSourcesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Source> localVarResponse = PatchServiceSourcesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1683,7 +1683,7 @@ namespace Velriren.Api
         {
             // Data is the Source returned for the new record; the rest of the ApiResponse is
             // dropped.
-            Velriren.Client.ApiResponse<Source> localVarResponse = PostServiceSourcesWithHttpInfo(clientId, source);
+            Velriren.Client.ApiResponse<Source> localVarResponse = PostServiceSourcesWithHttpInfo(clientId, source, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1828,7 +1828,7 @@ namespace Velriren.Api
         {
             // Data is the Source returned after the replacement; the rest of the ApiResponse is
             // dropped.
-            Velriren.Client.ApiResponse<Source> localVarResponse = PutServiceSourcesByIdWithHttpInfo(id, clientId, source);
+            Velriren.Client.ApiResponse<Source> localVarResponse = PutServiceSourcesByIdWithHttpInfo(id, clientId, source, operationIndex);
             return localVarResponse.Data;
         }
 

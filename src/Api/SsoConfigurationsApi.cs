@@ -153,7 +153,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteSystemSsoConfigurationsById(int id, string clientId, int operationIndex = 0)
         {
-            DeleteSystemSsoConfigurationsByIdWithHttpInfo(id, clientId);
+            DeleteSystemSsoConfigurationsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers are dropped, so a
             // caller who needs them must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<SsoConfiguration>> localVarResponse = GetSystemSsoConfigurationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SsoConfiguration>> localVarResponse = GetSystemSsoConfigurationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. For a response without a body, the caller
             // may get null rather than an empty list.
             return localVarResponse.Data;
@@ -559,7 +559,7 @@ namespace Velriren.Api
             // Returns only the single deserialized object. A caller who needs the status code, for
             // example to tell a missing record apart from other failures when the factory returns
             // null, must call the WithHttpInfo form.
-            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = GetSystemSsoConfigurationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = GetSystemSsoConfigurationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -790,7 +790,7 @@ namespace Velriren.Api
         {
             // The result is a Count object, not a bare integer. Its fields come from the response
             // body.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSsoConfigurationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSsoConfigurationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1006,7 +1006,7 @@ namespace Velriren.Api
         {
             // Returns the updated object as the server sent it back, not the list of operations
             // that was submitted.
-            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = PatchSystemSsoConfigurationsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = PatchSystemSsoConfigurationsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1156,7 +1156,7 @@ namespace Velriren.Api
         {
             // Returns the created object as the server sent it back, which may carry values the
             // caller did not set.
-            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = PostSystemSsoConfigurationsWithHttpInfo(clientId, ssoConfiguration);
+            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = PostSystemSsoConfigurationsWithHttpInfo(clientId, ssoConfiguration, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1301,7 +1301,7 @@ namespace Velriren.Api
         {
             // The action result is deserialized as an SsoConfiguration, the same type that was
             // sent.
-            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = PostSystemSsoConfigurationsByIdRegistertokenWithHttpInfo(id, clientId, ssoConfiguration);
+            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = PostSystemSsoConfigurationsByIdRegistertokenWithHttpInfo(id, clientId, ssoConfiguration, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1450,7 +1450,7 @@ namespace Velriren.Api
         public SsoConfiguration PostSystemSsoConfigurationsByIdSubmitmembers(int id, string clientId, SsoConfiguration ssoConfiguration, int operationIndex = 0)
         {
             // Returns the configuration the server sends back after the action.
-            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = PostSystemSsoConfigurationsByIdSubmitmembersWithHttpInfo(id, clientId, ssoConfiguration);
+            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = PostSystemSsoConfigurationsByIdSubmitmembersWithHttpInfo(id, clientId, ssoConfiguration, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1595,7 +1595,7 @@ namespace Velriren.Api
         public SsoConfiguration PutSystemSsoConfigurationsById(int id, string clientId, SsoConfiguration ssoConfiguration, int operationIndex = 0)
         {
             // Returns the stored object as the server sends it back after replacement.
-            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = PutSystemSsoConfigurationsByIdWithHttpInfo(id, clientId, ssoConfiguration);
+            Velriren.Client.ApiResponse<SsoConfiguration> localVarResponse = PutSystemSsoConfigurationsByIdWithHttpInfo(id, clientId, ssoConfiguration, operationIndex);
             return localVarResponse.Data;
         }
 

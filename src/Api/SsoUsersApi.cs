@@ -175,7 +175,7 @@ namespace Velriren.Api
         {
             // This returns only Data, so the status code and headers are discarded. Call
             // GetSystemSsoUsersWithHttpInfo when those are needed.
-            Velriren.Client.ApiResponse<List<SsoUser>> localVarResponse = GetSystemSsoUsersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SsoUser>> localVarResponse = GetSystemSsoUsersWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // If the response carries no body, this can be null rather than an empty list.
             return localVarResponse.Data;
         }
@@ -454,7 +454,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so a response without a body yields null rather than an
             // exception, unless the factory raised one.
-            Velriren.Client.ApiResponse<SsoUser> localVarResponse = GetSystemSsoUsersByExternalIdWithHttpInfo(externalId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SsoUser> localVarResponse = GetSystemSsoUsersByExternalIdWithHttpInfo(externalId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The single SsoUser is returned, not a list.
             return localVarResponse.Data;
         }
@@ -718,7 +718,7 @@ namespace Velriren.Api
         public Count GetSystemSsoUsersCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count body is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSsoUsersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSsoUsersCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This is the Count model, not an int. Read the total from its properties.
             return localVarResponse.Data;
         }

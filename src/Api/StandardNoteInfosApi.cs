@@ -166,9 +166,7 @@ namespace Velriren.Api
         /// <returns>List&lt;StandardNoteInfo&gt;</returns>
         public List<StandardNoteInfo> GetSystemInfoStandardNotes(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is not forwarded here, so the WithHttpInfo overload runs with its
-            // default of 0.
-            ApiResponse<List<StandardNoteInfo>> localVarResponse = GetSystemInfoStandardNotesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<StandardNoteInfo>> localVarResponse = GetSystemInfoStandardNotesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Status code and headers are available only
             // through the WithHttpInfo overload.
             return localVarResponse.Data;
@@ -434,9 +432,7 @@ namespace Velriren.Api
         /// <returns>StandardNoteInfo</returns>
         public StandardNoteInfo GetSystemInfoStandardNotesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is not forwarded here, so the WithHttpInfo overload runs with its
-            // default of 0.
-            ApiResponse<StandardNoteInfo> localVarResponse = GetSystemInfoStandardNotesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<StandardNoteInfo> localVarResponse = GetSystemInfoStandardNotesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -690,9 +686,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetSystemInfoStandardNotesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is not forwarded here, so the WithHttpInfo overload runs with its
-            // default of 0.
-            ApiResponse<Count> localVarResponse = GetSystemInfoStandardNotesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetSystemInfoStandardNotesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -155,7 +155,7 @@ namespace Velriren.Api
         {
             // This wrapper discards the response. Success is signalled only by the absence of an
             // exception, which depends on ExceptionFactory being set.
-            DeleteSystemStandardNotesByIdWithHttpInfo(id, clientId);
+            DeleteSystemStandardNotesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so status and headers are dropped. Callers who need the
             // pagination details returned in the headers must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<StandardNote>> localVarResponse = GetSystemStandardNotesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<StandardNote>> localVarResponse = GetSystemStandardNotesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -524,7 +524,7 @@ namespace Velriren.Api
         {
             // Only the id and clientId are required. The list-style filters are also sent for a
             // single fetch, and the server decides whether they apply to a single record.
-            Velriren.Client.ApiResponse<StandardNote> localVarResponse = GetSystemStandardNotesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<StandardNote> localVarResponse = GetSystemStandardNotesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -728,7 +728,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filters as the list. Conditions narrow the count,
             // while paging and ordering are not expected to change the total.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemStandardNotesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemStandardNotesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -914,7 +914,7 @@ namespace Velriren.Api
         {
             // A patch sends a list of operations, not a whole note. Fields the operations do not
             // name are left unchanged on the server.
-            Velriren.Client.ApiResponse<StandardNote> localVarResponse = PatchSystemStandardNotesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<StandardNote> localVarResponse = PatchSystemStandardNotesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1065,7 +1065,7 @@ namespace Velriren.Api
         {
             // Create posts a whole note with no id in the path. The server assigns the id and
             // returns the stored note.
-            Velriren.Client.ApiResponse<StandardNote> localVarResponse = PostSystemStandardNotesWithHttpInfo(clientId, standardNote);
+            Velriren.Client.ApiResponse<StandardNote> localVarResponse = PostSystemStandardNotesWithHttpInfo(clientId, standardNote, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1209,7 +1209,7 @@ namespace Velriren.Api
         {
             // Put replaces the whole note at the given id. Fields left unset in the body may be
             // cleared on the server, unlike with patch.
-            Velriren.Client.ApiResponse<StandardNote> localVarResponse = PutSystemStandardNotesByIdWithHttpInfo(id, clientId, standardNote);
+            Velriren.Client.ApiResponse<StandardNote> localVarResponse = PutSystemStandardNotesByIdWithHttpInfo(id, clientId, standardNote, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
             // Only the HTTP exchange is performed. The response is discarded, so status and
             // headers are lost unless DeleteCompanyStatesByIdWithHttpInfo is called directly.
-            DeleteCompanyStatesByIdWithHttpInfo(id, clientId);
+            DeleteCompanyStatesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <inheritdoc />
@@ -278,7 +278,7 @@ namespace Velriren.Api
         /// <inheritdoc />
         public List<State> GetCompanyStates (string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<State>> localVarResponse = GetCompanyStatesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<State>> localVarResponse = GetCompanyStatesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the body is returned. Status code and headers are dropped, so use
             // GetCompanyStatesWithHttpInfo when they are needed.
             return localVarResponse.Data;
@@ -445,7 +445,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A caller cannot tell an empty body from a missing one without
             // the WithHttpInfo form.
-            Velriren.Client.ApiResponse<State> localVarResponse = GetCompanyStatesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<State> localVarResponse = GetCompanyStatesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -604,7 +604,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Usages come from /company/states/{id}/usages, which is a
             // different route from the /usages/list variant below.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyStatesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyStatesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -760,7 +760,7 @@ namespace Velriren.Api
         {
             // This targets /company/states/{id}/usages/list. The result type is the same
             // List<Usage> as the /usages call, but the route differs.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyStatesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetCompanyStatesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -913,7 +913,7 @@ namespace Velriren.Api
         public Count GetCompanyStatesCount (string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Count body is returned, not the status.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyStatesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyStatesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1064,7 +1064,7 @@ namespace Velriren.Api
         public State PatchCompanyStatesById (int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated State body is returned.
-            Velriren.Client.ApiResponse<State> localVarResponse = PatchCompanyStatesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<State> localVarResponse = PatchCompanyStatesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1185,7 +1185,7 @@ namespace Velriren.Api
         public State PostCompanyStates (string clientId, State state, int operationIndex = 0)
         {
             // Only the created State is returned.
-            Velriren.Client.ApiResponse<State> localVarResponse = PostCompanyStatesWithHttpInfo(clientId, state);
+            Velriren.Client.ApiResponse<State> localVarResponse = PostCompanyStatesWithHttpInfo(clientId, state, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1302,7 +1302,7 @@ namespace Velriren.Api
         public State PutCompanyStatesById (int id, string clientId, State state, int operationIndex = 0)
         {
             // Only the replaced State is returned.
-            Velriren.Client.ApiResponse<State> localVarResponse = PutCompanyStatesByIdWithHttpInfo(id, clientId, state);
+            Velriren.Client.ApiResponse<State> localVarResponse = PutCompanyStatesByIdWithHttpInfo(id, clientId, state, operationIndex);
             return localVarResponse.Data;
         }
 

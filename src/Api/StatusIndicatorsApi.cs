@@ -179,7 +179,7 @@ namespace Velriren.Api
         {
             // The blocking wrapper returns only the deserialized body. The status code and headers
             // are discarded, so callers who need them must use the WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<StatusIndicator>> localVarResponse = GetProjectStatusIndicatorsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<StatusIndicator>> localVarResponse = GetProjectStatusIndicatorsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is handed back as-is. No extra check is made here on the list's contents or
             // length.
             return localVarResponse.Data;
@@ -284,9 +284,7 @@ namespace Velriren.Api
             // class. The asynchronous variant uses the same name, so whatever reads it cannot tell
             // blocking from asynchronous calls apart.
             localVarRequestOptions.Operation = "StatusIndicatorsApi.GetProjectStatusIndicators";
-            // operationIndex is copied into the request options. The blocking wrapper above calls
-            // this method without passing its own operationIndex, so this method receives the
-            // default value of 0 from that path.
+            // operationIndex is copied into the request options.
             localVarRequestOptions.OperationIndex = operationIndex;
 
 
@@ -419,8 +417,8 @@ namespace Velriren.Api
             // clientId is sent as a header. Only null is rejected beforehand.
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId, null)); // header parameter
             localVarRequestOptions.Operation = "StatusIndicatorsApi.GetProjectStatusIndicators";
-            // Here the caller's operationIndex is actually received, because the asynchronous
-            // wrapper forwards it.
+            // The caller's operationIndex is received, because the asynchronous wrapper forwards
+            // it.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -458,7 +456,7 @@ namespace Velriren.Api
         {
             // The wrapper drops the response metadata and returns only the single deserialized
             // StatusIndicator.
-            Velriren.Client.ApiResponse<StatusIndicator> localVarResponse = GetProjectStatusIndicatorsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<StatusIndicator> localVarResponse = GetProjectStatusIndicatorsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -704,7 +702,7 @@ namespace Velriren.Api
         {
             // Only the Count body is returned. Use the WithHttpInfo variant for status and
             // headers.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectStatusIndicatorsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectStatusIndicatorsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -164,7 +164,7 @@ namespace Velriren.Api
             // The synchronous wrapper returns only the deserialized body and drops the status and
             // headers. Call the WithHttpInfo variant when those are needed, for example to read
             // pagination headers.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectStatusesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. When the factory raises nothing for a
             // response, it can be null or empty.
             return localVarResponse.Data;
@@ -442,7 +442,7 @@ namespace Velriren.Api
         {
             // This wrapper hits the /usages/list path and returns only the body. The request is
             // otherwise built like the one for /usages.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProjectStatusesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null or empty if the factory accepted a response without a usable body.
             return localVarResponse.Data;
         }

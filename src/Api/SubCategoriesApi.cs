@@ -179,7 +179,7 @@ namespace Velriren.Api {
         {
             // The response is discarded. A failed delete reaches the caller only as an exception
             // thrown from the WithHttpInfo method.
-            DeleteProcurementSubcategoriesByIdWithHttpInfo(id, clientId, 0);
+            DeleteProcurementSubcategoriesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -357,7 +357,7 @@ namespace Velriren.Api {
         {
             // Forwards the filters and paging values to the WithHttpInfo form, which performs all
             // validation.
-            Velriren.Client.ApiResponse<List<SubCategory>> localVarResponse = GetProcurementSubcategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SubCategory>> localVarResponse = GetProcurementSubcategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized list is returned. The status code and headers are dropped, so
             // use the WithHttpInfo form when those are needed.
             return localVarResponse.Data;
@@ -636,7 +636,7 @@ namespace Velriren.Api {
         public SubCategory GetProcurementSubcategoriesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Delegates to the WithHttpInfo form with the id and all optional filters.
-            Velriren.Client.ApiResponse<SubCategory> localVarResponse = GetProcurementSubcategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SubCategory> localVarResponse = GetProcurementSubcategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns just the SubCategory taken from Data. The status and headers are discarded.
             return localVarResponse.Data;
         }
@@ -899,7 +899,7 @@ namespace Velriren.Api {
         public SubCategoryInfo GetProcurementSubcategoriesByIdInfo(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Delegates the info fetch for one id to the WithHttpInfo form.
-            Velriren.Client.ApiResponse<SubCategoryInfo> localVarResponse = GetProcurementSubcategoriesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SubCategoryInfo> localVarResponse = GetProcurementSubcategoriesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the SubCategoryInfo payload.
             return localVarResponse.Data;
         }
@@ -1159,7 +1159,7 @@ namespace Velriren.Api {
         public List<Usage> GetProcurementSubcategoriesByIdUsages(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Delegates the usages lookup for one id.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementSubcategoriesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementSubcategoriesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the Usage list from Data.
             return localVarResponse.Data;
         }
@@ -1420,7 +1420,7 @@ namespace Velriren.Api {
         {
             // Calls the /usages/list route. It returns the same List<Usage> type as the /usages
             // method but through a separate route.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementSubcategoriesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetProcurementSubcategoriesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the Usage list is returned.
             return localVarResponse.Data;
         }
@@ -1679,7 +1679,7 @@ namespace Velriren.Api {
         public Count GetProcurementSubcategoriesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Delegates the count request. All filters and paging values pass through unchanged.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementSubcategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementSubcategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the Count model is returned.
             return localVarResponse.Data;
         }
@@ -1933,7 +1933,7 @@ namespace Velriren.Api {
         {
             // Delegates the info list request. This lists SubCategoryInfo items rather than full
             // SubCategory records.
-            Velriren.Client.ApiResponse<List<SubCategoryInfo>> localVarResponse = GetProcurementSubcategoriesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SubCategoryInfo>> localVarResponse = GetProcurementSubcategoriesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the info list is returned.
             return localVarResponse.Data;
         }
@@ -2185,7 +2185,7 @@ namespace Velriren.Api {
         {
             // Delegates the count for the info route, which is separate from the plain count
             // route.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementSubcategoriesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementSubcategoriesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the Count model is returned.
             return localVarResponse.Data;
         }
@@ -2429,7 +2429,7 @@ namespace Velriren.Api {
         public SubCategory PatchProcurementSubcategoriesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Delegates the partial update. The list of patch operations becomes the request body.
-            Velriren.Client.ApiResponse<SubCategory> localVarResponse = PatchProcurementSubcategoriesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<SubCategory> localVarResponse = PatchProcurementSubcategoriesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Returns the SubCategory from the response body, not the object the caller holds.
             return localVarResponse.Data;
         }
@@ -2601,7 +2601,7 @@ namespace Velriren.Api {
         public SubCategory PostProcurementSubcategories(string clientId, SubCategory subCategory, int operationIndex = 0)
         {
             // Delegates the create call. The subcategory object is sent as the body.
-            Velriren.Client.ApiResponse<SubCategory> localVarResponse = PostProcurementSubcategoriesWithHttpInfo(clientId, subCategory);
+            Velriren.Client.ApiResponse<SubCategory> localVarResponse = PostProcurementSubcategoriesWithHttpInfo(clientId, subCategory, operationIndex);
             // Returns the SubCategory read from the response body.
             return localVarResponse.Data;
         }
@@ -2769,7 +2769,7 @@ namespace Velriren.Api {
         {
             // Delegates the full replacement. The id goes in the route and the object goes in the
             // body.
-            Velriren.Client.ApiResponse<SubCategory> localVarResponse = PutProcurementSubcategoriesByIdWithHttpInfo(id, clientId, subCategory);
+            Velriren.Client.ApiResponse<SubCategory> localVarResponse = PutProcurementSubcategoriesByIdWithHttpInfo(id, clientId, subCategory, operationIndex);
             // Returns the SubCategory from the response body.
             return localVarResponse.Data;
         }

@@ -160,7 +160,7 @@ namespace Velriren.Api
         /// <returns>SurveyInfo</returns>
         public SurveyInfo GetSystemSurveysByIdInfo(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<SurveyInfo> localVarResponse = GetSystemSurveysByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SurveyInfo> localVarResponse = GetSystemSurveysByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned, and status code and headers are dropped. Use
             // the WithHttpInfo variant when those are needed.
             return localVarResponse.Data;
@@ -415,7 +415,7 @@ namespace Velriren.Api
         {
             // The list comes back as the deserialized body. An empty result gives whatever the
             // deserializer produces for an empty array.
-            Velriren.Client.ApiResponse<List<SurveyInfo>> localVarResponse = GetSystemSurveysInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SurveyInfo>> localVarResponse = GetSystemSurveysInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -641,7 +641,7 @@ namespace Velriren.Api
         public Count GetSystemSurveysInfoCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The count wrapper returns only the Count body.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSurveysInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSurveysInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -158,9 +158,7 @@ namespace Velriren.Api
         /// <returns></returns>
         public void DeleteServiceSurveysByGrandparentIdQuestionsByParentIdOptionsById(int id, int parentId, int grandparentId, string clientId, int operationIndex = 0)
         {
-            // operationIndex is not passed on, so the inner call always records an OperationIndex
-            // of 0 on this path. The async wrapper does forward it.
-            DeleteServiceSurveysByGrandparentIdQuestionsByParentIdOptionsByIdWithHttpInfo(id, parentId, grandparentId, clientId);
+            DeleteServiceSurveysByGrandparentIdQuestionsByParentIdOptionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -329,9 +327,7 @@ namespace Velriren.Api
         /// <returns>List&lt;SurveyOption&gt;</returns>
         public List<SurveyOption> GetServiceSurveysByGrandparentIdQuestionsByParentIdOptions(int parentId, int grandparentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is dropped here as well, so the listing is always recorded with
-            // OperationIndex 0.
-            Velriren.Client.ApiResponse<List<SurveyOption>> localVarResponse = GetServiceSurveysByGrandparentIdQuestionsByParentIdOptionsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SurveyOption>> localVarResponse = GetServiceSurveysByGrandparentIdQuestionsByParentIdOptionsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the deserialized list. It can be null if the factory lets an error response
             // through.
             return localVarResponse.Data;
@@ -461,8 +457,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;SurveyOption&gt;</returns>
         public async System.Threading.Tasks.Task<List<SurveyOption>> GetServiceSurveysByGrandparentIdQuestionsByParentIdOptionsAsync(int parentId, int grandparentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // Unlike the synchronous listing, this wrapper forwards operationIndex and
-            // cancellationToken.
+            // This wrapper forwards operationIndex and cancellationToken.
             Velriren.Client.ApiResponse<List<SurveyOption>> localVarResponse = await GetServiceSurveysByGrandparentIdQuestionsByParentIdOptionsWithHttpInfoAsync(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
@@ -585,8 +580,8 @@ namespace Velriren.Api
         public SurveyOption GetServiceSurveysByGrandparentIdQuestionsByParentIdOptionsById(int id, int parentId, int grandparentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Paging and filter arguments are accepted for a single-item fetch and sent when
-            // non-null, but operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<SurveyOption> localVarResponse = GetServiceSurveysByGrandparentIdQuestionsByParentIdOptionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // non-null.
+            Velriren.Client.ApiResponse<SurveyOption> localVarResponse = GetServiceSurveysByGrandparentIdQuestionsByParentIdOptionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -831,8 +826,7 @@ namespace Velriren.Api
         public Count GetServiceSurveysByGrandparentIdQuestionsByParentIdOptionsCount(int parentId, int grandparentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The count accepts the same filters as the listing, so both use one query shape.
-            // operationIndex is again not forwarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceSurveysByGrandparentIdQuestionsByParentIdOptionsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceSurveysByGrandparentIdQuestionsByParentIdOptionsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1062,9 +1056,7 @@ namespace Velriren.Api
         /// <returns>SurveyOption</returns>
         public SurveyOption PatchServiceSurveysByGrandparentIdQuestionsByParentIdOptionsById(int id, int parentId, int grandparentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so patch calls made through this wrapper always
-            // carry OperationIndex 0.
-            Velriren.Client.ApiResponse<SurveyOption> localVarResponse = PatchServiceSurveysByGrandparentIdQuestionsByParentIdOptionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<SurveyOption> localVarResponse = PatchServiceSurveysByGrandparentIdQuestionsByParentIdOptionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1152,7 +1144,7 @@ namespace Velriren.Api
         /// <returns>Task of SurveyOption</returns>
         public async System.Threading.Tasks.Task<SurveyOption> PatchServiceSurveysByGrandparentIdQuestionsByParentIdOptionsByIdAsync(int id, int parentId, int grandparentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // This forwards operationIndex and the token, unlike the synchronous patch wrapper.
+            // This forwards operationIndex and the token.
             Velriren.Client.ApiResponse<SurveyOption> localVarResponse = await PatchServiceSurveysByGrandparentIdQuestionsByParentIdOptionsByIdWithHttpInfoAsync(id, parentId, grandparentId, clientId, patchOperation, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
@@ -1234,9 +1226,9 @@ namespace Velriren.Api
         /// <returns>SurveyOption</returns>
         public SurveyOption PostServiceSurveysByGrandparentIdQuestionsByParentIdOptions(int parentId, int grandparentId, string clientId, SurveyOption surveyOption, int operationIndex = 0)
         {
-            // operationIndex is not forwarded. Label and sequence number must be set on the
-            // option, because only null is checked here.
-            Velriren.Client.ApiResponse<SurveyOption> localVarResponse = PostServiceSurveysByGrandparentIdQuestionsByParentIdOptionsWithHttpInfo(parentId, grandparentId, clientId, surveyOption);
+            // Label and sequence number must be set on the option, because only null is checked
+            // here.
+            Velriren.Client.ApiResponse<SurveyOption> localVarResponse = PostServiceSurveysByGrandparentIdQuestionsByParentIdOptionsWithHttpInfo(parentId, grandparentId, clientId, surveyOption, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1400,9 +1392,7 @@ namespace Velriren.Api
         /// <returns>SurveyOption</returns>
         public SurveyOption PutServiceSurveysByGrandparentIdQuestionsByParentIdOptionsById(int id, int parentId, int grandparentId, string clientId, SurveyOption surveyOption, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so a put made through this wrapper is always
-            // recorded with index 0.
-            Velriren.Client.ApiResponse<SurveyOption> localVarResponse = PutServiceSurveysByGrandparentIdQuestionsByParentIdOptionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, surveyOption);
+            Velriren.Client.ApiResponse<SurveyOption> localVarResponse = PutServiceSurveysByGrandparentIdQuestionsByParentIdOptionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, surveyOption, operationIndex);
             return localVarResponse.Data;
         }
 

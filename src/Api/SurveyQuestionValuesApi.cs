@@ -171,7 +171,7 @@ namespace Velriren.Api
             // The response object is discarded, so status and headers are unavailable to the
             // caller. Errors still surface only through the exception factory and the clientId
             // check.
-            DeleteSystemSurveysByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId);
+            DeleteSystemSurveysByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace Velriren.Api
         {
             // Only the Data of the response is returned. Callers needing status or headers, for
             // example for paging, should call the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<SurveyQuestionValue>> localVarResponse = GetSystemSurveysByGrandparentIdQuestionsByParentIdValuesWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SurveyQuestionValue>> localVarResponse = GetSystemSurveysByGrandparentIdQuestionsByParentIdValuesWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data holds the deserialized list. What it holds when the body is empty is decided by
             // the client's deserializer, not here.
             return localVarResponse.Data;
@@ -587,7 +587,7 @@ namespace Velriren.Api
         {
             // The single-item get accepts the same filter and paging arguments as the list and
             // forwards them as query parameters, even though one record is addressed by id.
-            Velriren.Client.ApiResponse<SurveyQuestionValue> localVarResponse = GetSystemSurveysByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SurveyQuestionValue> localVarResponse = GetSystemSurveysByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -801,7 +801,7 @@ namespace Velriren.Api
         {
             // The patch list is passed straight through. Its contents are not checked here beyond
             // the null test in the WithHttpInfo form.
-            Velriren.Client.ApiResponse<SurveyQuestionValue> localVarResponse = PatchSystemSurveysByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<SurveyQuestionValue> localVarResponse = PatchSystemSurveysByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -967,7 +967,7 @@ namespace Velriren.Api
         {
             // Create returns the service's representation of the new value from Data, which may
             // include fields the service fills in.
-            Velriren.Client.ApiResponse<SurveyQuestionValue> localVarResponse = PostSystemSurveysByGrandparentIdQuestionsByParentIdValuesWithHttpInfo(parentId, grandparentId, clientId, surveyQuestionValue);
+            Velriren.Client.ApiResponse<SurveyQuestionValue> localVarResponse = PostSystemSurveysByGrandparentIdQuestionsByParentIdValuesWithHttpInfo(parentId, grandparentId, clientId, surveyQuestionValue, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1128,7 +1128,7 @@ namespace Velriren.Api
         public SurveyQuestionValue PutSystemSurveysByGrandparentIdQuestionsByParentIdValuesById(int id, int parentId, int grandparentId, string clientId, SurveyQuestionValue surveyQuestionValue, int operationIndex = 0)
         {
             // Replace returns the service's stored value from Data after the PUT.
-            Velriren.Client.ApiResponse<SurveyQuestionValue> localVarResponse = PutSystemSurveysByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, surveyQuestionValue);
+            Velriren.Client.ApiResponse<SurveyQuestionValue> localVarResponse = PutSystemSurveysByGrandparentIdQuestionsByParentIdValuesByIdWithHttpInfo(id, parentId, grandparentId, clientId, surveyQuestionValue, operationIndex);
             return localVarResponse.Data;
         }
 

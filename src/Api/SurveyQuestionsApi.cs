@@ -158,7 +158,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded; failures reach the caller only as exceptions from
             // the call below or from ExceptionFactory.
-            DeleteSystemSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace Velriren.Api
         public List<SurveyQuestion> GetSystemSurveysByParentIdQuestions(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only Data is returned; status code and headers from the response are dropped.
-            Velriren.Client.ApiResponse<List<SurveyQuestion>> localVarResponse = GetSystemSurveysByParentIdQuestionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<SurveyQuestion>> localVarResponse = GetSystemSurveysByParentIdQuestionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -552,7 +552,7 @@ namespace Velriren.Api
         /// <returns>SurveyQuestion</returns>
         public SurveyQuestion GetSystemSurveysByParentIdQuestionsById(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<SurveyQuestion> localVarResponse = GetSystemSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<SurveyQuestion> localVarResponse = GetSystemSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned; use the WithHttpInfo form to see status and headers.
             return localVarResponse.Data;
         }
@@ -781,7 +781,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetSystemSurveysByParentIdQuestionsCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSurveysByParentIdQuestionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemSurveysByParentIdQuestionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned; the Count model carries the total.
             return localVarResponse.Data;
         }
@@ -999,7 +999,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, which is the question as deserialized from the server's
             // reply.
-            Velriren.Client.ApiResponse<SurveyQuestion> localVarResponse = PatchSystemSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<SurveyQuestion> localVarResponse = PatchSystemSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1147,7 +1147,7 @@ namespace Velriren.Api
         public SurveyQuestion PostSystemSurveysByParentIdQuestions(int parentId, string clientId, SurveyQuestion surveyQuestion, int operationIndex = 0)
         {
             // Only Data is returned, which is the question as created by the server.
-            Velriren.Client.ApiResponse<SurveyQuestion> localVarResponse = PostSystemSurveysByParentIdQuestionsWithHttpInfo(parentId, clientId, surveyQuestion);
+            Velriren.Client.ApiResponse<SurveyQuestion> localVarResponse = PostSystemSurveysByParentIdQuestionsWithHttpInfo(parentId, clientId, surveyQuestion, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1290,7 +1290,7 @@ namespace Velriren.Api
         public SurveyQuestion PutSystemSurveysByParentIdQuestionsById(int id, int parentId, string clientId, SurveyQuestion surveyQuestion, int operationIndex = 0)
         {
             // Only Data is returned, which is the question as stored after replacement.
-            Velriren.Client.ApiResponse<SurveyQuestion> localVarResponse = PutSystemSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, surveyQuestion);
+            Velriren.Client.ApiResponse<SurveyQuestion> localVarResponse = PutSystemSurveysByParentIdQuestionsByIdWithHttpInfo(id, parentId, clientId, surveyQuestion, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -174,7 +174,7 @@ namespace Velriren.Api
         {
             // Only the raw response is discarded. Exceptions from validation or from the factory
             // still reach the caller.
-            DeleteFinanceTaxCodesByParentIdExpenseTypeExemptionsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceTaxCodesByParentIdExpenseTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the status code and headers are dropped. Any failure has
             // already been raised inside the call.
-            Velriren.Client.ApiResponse<List<Velriren.Model.ExpenseTypeExemption>> localVarResponse = GetFinanceTaxCodesByParentIdExpenseTypeExemptionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.ExpenseTypeExemption>> localVarResponse = GetFinanceTaxCodesByParentIdExpenseTypeExemptionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -582,7 +582,7 @@ namespace Velriren.Api
         {
             // The filter and paging parameters are forwarded to the single-item request along with
             // the id.
-            Velriren.Client.ApiResponse<Velriren.Model.ExpenseTypeExemption> localVarResponse = GetFinanceTaxCodesByParentIdExpenseTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.ExpenseTypeExemption> localVarResponse = GetFinanceTaxCodesByParentIdExpenseTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -819,7 +819,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filters as the listing, so a matching count and
             // listing can use identical arguments.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceTaxCodesByParentIdExpenseTypeExemptionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceTaxCodesByParentIdExpenseTypeExemptionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1041,7 +1041,7 @@ namespace Velriren.Api
         public Velriren.Model.ExpenseTypeExemption PatchFinanceTaxCodesByParentIdExpenseTypeExemptionsById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated exemption from Data is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.ExpenseTypeExemption> localVarResponse = PatchFinanceTaxCodesByParentIdExpenseTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.ExpenseTypeExemption> localVarResponse = PatchFinanceTaxCodesByParentIdExpenseTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1198,7 +1198,7 @@ namespace Velriren.Api
         public Velriren.Model.ExpenseTypeExemption PostFinanceTaxCodesByParentIdExpenseTypeExemptions(int parentId, string clientId, Velriren.Model.ExpenseTypeExemption expenseTypeExemption, int operationIndex = 0)
         {
             // The created exemption returned by the server is the result.
-            Velriren.Client.ApiResponse<Velriren.Model.ExpenseTypeExemption> localVarResponse = PostFinanceTaxCodesByParentIdExpenseTypeExemptionsWithHttpInfo(parentId, clientId, expenseTypeExemption);
+            Velriren.Client.ApiResponse<Velriren.Model.ExpenseTypeExemption> localVarResponse = PostFinanceTaxCodesByParentIdExpenseTypeExemptionsWithHttpInfo(parentId, clientId, expenseTypeExemption, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1350,7 +1350,7 @@ namespace Velriren.Api
         public Velriren.Model.ExpenseTypeExemption PutFinanceTaxCodesByParentIdExpenseTypeExemptionsById(int id, int parentId, string clientId, Velriren.Model.ExpenseTypeExemption expenseTypeExemption, int operationIndex = 0)
         {
             // The replaced exemption from Data is the result.
-            Velriren.Client.ApiResponse<Velriren.Model.ExpenseTypeExemption> localVarResponse = PutFinanceTaxCodesByParentIdExpenseTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, expenseTypeExemption);
+            Velriren.Client.ApiResponse<Velriren.Model.ExpenseTypeExemption> localVarResponse = PutFinanceTaxCodesByParentIdExpenseTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, expenseTypeExemption, operationIndex);
             return localVarResponse.Data;
         }
 

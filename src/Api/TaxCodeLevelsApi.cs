@@ -154,7 +154,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so the status and headers of a successful delete are not
             // visible to the caller.
-            DeleteFinanceTaxCodesByParentIdTaxCodeLevelsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceTaxCodesByParentIdTaxCodeLevelsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -301,7 +301,7 @@ namespace Velriren.Api
         /// <returns>List&lt;TaxCodeLevel&gt;</returns>
         public List<TaxCodeLevel> GetFinanceTaxCodesByParentIdTaxCodeLevels(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<TaxCodeLevel>> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeLevelsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TaxCodeLevel>> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeLevelsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only Data is returned, so the status code and headers are lost. Use the WithHttpInfo
             // variant when they matter.
             return localVarResponse.Data;
@@ -532,7 +532,7 @@ namespace Velriren.Api
         {
             // The filter and paging arguments are forwarded to the single-item request as well,
             // even though it addresses one level by id.
-            Velriren.Client.ApiResponse<TaxCodeLevel> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeLevelsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TaxCodeLevel> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeLevelsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -754,7 +754,7 @@ namespace Velriren.Api
         {
             // Count takes the same optional arguments as the list call, so the same filter can be
             // used to size a result before paging through it.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeLevelsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeLevelsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -965,7 +965,7 @@ namespace Velriren.Api
         {
             // The patch list goes to the server as given; the client does not validate or reorder
             // its operations.
-            Velriren.Client.ApiResponse<TaxCodeLevel> localVarResponse = PatchFinanceTaxCodesByParentIdTaxCodeLevelsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TaxCodeLevel> localVarResponse = PatchFinanceTaxCodesByParentIdTaxCodeLevelsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1096,7 +1096,7 @@ namespace Velriren.Api
         {
             // The new level is the response Data, which carries whatever the server filled in on
             // creation.
-            Velriren.Client.ApiResponse<TaxCodeLevel> localVarResponse = PostFinanceTaxCodesByParentIdTaxCodeLevelsWithHttpInfo(parentId, clientId, taxCodeLevel);
+            Velriren.Client.ApiResponse<TaxCodeLevel> localVarResponse = PostFinanceTaxCodesByParentIdTaxCodeLevelsWithHttpInfo(parentId, clientId, taxCodeLevel, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1230,7 +1230,7 @@ namespace Velriren.Api
         {
             // Put replaces the level, so properties left at their defaults in taxCodeLevel are
             // sent as such rather than being left unchanged.
-            Velriren.Client.ApiResponse<TaxCodeLevel> localVarResponse = PutFinanceTaxCodesByParentIdTaxCodeLevelsByIdWithHttpInfo(id, parentId, clientId, taxCodeLevel);
+            Velriren.Client.ApiResponse<TaxCodeLevel> localVarResponse = PutFinanceTaxCodesByParentIdTaxCodeLevelsByIdWithHttpInfo(id, parentId, clientId, taxCodeLevel, operationIndex);
             return localVarResponse.Data;
         }
 

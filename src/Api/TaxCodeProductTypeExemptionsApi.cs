@@ -155,7 +155,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded. Failures still surface as exceptions raised
             // inside the call below.
-            DeleteFinanceTaxCodesByParentIdProductTypeExemptionsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceTaxCodesByParentIdProductTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace Velriren.Api
         {
             // Only the wrapper's Data is returned, so the status code and headers are lost. Use
             // the WithHttpInfo variant when they are needed.
-            Velriren.Client.ApiResponse<List<ProductTypeExemption>> localVarResponse = GetFinanceTaxCodesByParentIdProductTypeExemptionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProductTypeExemption>> localVarResponse = GetFinanceTaxCodesByParentIdProductTypeExemptionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -540,7 +540,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. A missing record surfaces through the exception factory, not
             // as a null value from this method.
-            Velriren.Client.ApiResponse<ProductTypeExemption> localVarResponse = GetFinanceTaxCodesByParentIdProductTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ProductTypeExemption> localVarResponse = GetFinanceTaxCodesByParentIdProductTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -765,7 +765,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filter and paging parameters as the list call and
             // returns a Count model instead of records.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceTaxCodesByParentIdProductTypeExemptionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceTaxCodesByParentIdProductTypeExemptionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -977,7 +977,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. The updated record comes back from the server in the response
             // body.
-            Velriren.Client.ApiResponse<ProductTypeExemption> localVarResponse = PatchFinanceTaxCodesByParentIdProductTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ProductTypeExemption> localVarResponse = PatchFinanceTaxCodesByParentIdProductTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1122,7 +1122,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so the created record is whatever the server puts in the
             // response body.
-            Velriren.Client.ApiResponse<ProductTypeExemption> localVarResponse = PostFinanceTaxCodesByParentIdProductTypeExemptionsWithHttpInfo(parentId, clientId, productTypeExemption);
+            Velriren.Client.ApiResponse<ProductTypeExemption> localVarResponse = PostFinanceTaxCodesByParentIdProductTypeExemptionsWithHttpInfo(parentId, clientId, productTypeExemption, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1261,7 +1261,7 @@ namespace Velriren.Api
         {
             // Put sends the full record in place of the stored one. Use patch to change individual
             // fields.
-            Velriren.Client.ApiResponse<ProductTypeExemption> localVarResponse = PutFinanceTaxCodesByParentIdProductTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, productTypeExemption);
+            Velriren.Client.ApiResponse<ProductTypeExemption> localVarResponse = PutFinanceTaxCodesByParentIdProductTypeExemptionsByIdWithHttpInfo(id, parentId, clientId, productTypeExemption, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -164,7 +164,7 @@ namespace Velriren.Api
         {
             // Only the side effect of the request matters here. The ApiResponse is discarded, and
             // a failing response reaches the caller only as the exception thrown from the factory.
-            DeleteFinanceTaxCodesByParentIdTaxCodeXRefsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteFinanceTaxCodesByParentIdTaxCodeXRefsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace Velriren.Api
         {
             // Only Data is handed back, and the rest of the ApiResponse is dropped. Callers that
             // need more than the list should use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<TaxCodeXRef>> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeXRefsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TaxCodeXRef>> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeXRefsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -556,7 +556,7 @@ namespace Velriren.Api
         {
             // Only the TaxCodeXRef body is returned, and status and headers are dropped with the
             // ApiResponse.
-            Velriren.Client.ApiResponse<TaxCodeXRef> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeXRefsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TaxCodeXRef> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeXRefsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -767,7 +767,7 @@ namespace Velriren.Api
         public Count GetFinanceTaxCodesByParentIdTaxCodeXRefsCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the Count body is returned, and status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeXRefsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceTaxCodesByParentIdTaxCodeXRefsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -966,7 +966,7 @@ namespace Velriren.Api
         {
             // The list of operations is passed through unchanged. Only Data is returned from the
             // response.
-            Velriren.Client.ApiResponse<TaxCodeXRef> localVarResponse = PatchFinanceTaxCodesByParentIdTaxCodeXRefsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TaxCodeXRef> localVarResponse = PatchFinanceTaxCodesByParentIdTaxCodeXRefsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1120,7 +1120,7 @@ namespace Velriren.Api
         {
             // The new record is passed in as taxCodeXRef, and only Data from the response is
             // returned.
-            Velriren.Client.ApiResponse<TaxCodeXRef> localVarResponse = PostFinanceTaxCodesByParentIdTaxCodeXRefsWithHttpInfo(parentId, clientId, taxCodeXRef);
+            Velriren.Client.ApiResponse<TaxCodeXRef> localVarResponse = PostFinanceTaxCodesByParentIdTaxCodeXRefsWithHttpInfo(parentId, clientId, taxCodeXRef, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1268,7 +1268,7 @@ namespace Velriren.Api
         {
             // The whole record is sent, unlike the patch call, which sends only a list of
             // operations. Only Data is returned.
-            Velriren.Client.ApiResponse<TaxCodeXRef> localVarResponse = PutFinanceTaxCodesByParentIdTaxCodeXRefsByIdWithHttpInfo(id, parentId, clientId, taxCodeXRef);
+            Velriren.Client.ApiResponse<TaxCodeXRef> localVarResponse = PutFinanceTaxCodesByParentIdTaxCodeXRefsByIdWithHttpInfo(id, parentId, clientId, taxCodeXRef, operationIndex);
             return localVarResponse.Data;
         }
 

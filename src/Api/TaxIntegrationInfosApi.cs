@@ -179,9 +179,7 @@ namespace Velriren.Api
         /// <returns>List&lt;TaxIntegrationInfo&gt;</returns>
         public List<TaxIntegrationInfo> GetFinanceInfoTaxIntegrations(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // This forwards only the request arguments, so the request carries the default
-            // operation index whatever operationIndex the caller passes in.
-            Velriren.Client.ApiResponse<List<TaxIntegrationInfo>> localVarResponse = GetFinanceInfoTaxIntegrationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TaxIntegrationInfo>> localVarResponse = GetFinanceInfoTaxIntegrationsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. Status and headers are dropped here; use
             // the WithHttpInfo variant to see them.
             return localVarResponse.Data;
@@ -306,9 +304,8 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;TaxIntegrationInfo&gt;</returns>
         public async System.Threading.Tasks.Task<List<TaxIntegrationInfo>> GetFinanceInfoTaxIntegrationsAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            // Unlike the synchronous wrapper, this forwards operationIndex and the cancellation
-            // token. ConfigureAwait(false) keeps the continuation off the caller's synchronization
-            // context.
+            // This forwards operationIndex and the cancellation token. ConfigureAwait(false) keeps
+            // the continuation off the caller's synchronization context.
             Velriren.Client.ApiResponse<List<TaxIntegrationInfo>> localVarResponse = await GetFinanceInfoTaxIntegrationsWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Data comes from the awaited response. An exception from the factory surfaces through
             // the awaited task instead of returning here.
@@ -383,8 +380,7 @@ namespace Velriren.Api
             // Carries the same operation name as the synchronous path, so the client layer treats
             // both paths alike.
             localVarRequestOptions.Operation = "TaxIntegrationInfosApi.GetFinanceInfoTaxIntegrations";
-            // Unlike the synchronous wrapper, the async wrapper forwards the caller's
-            // operationIndex, so it arrives here.
+            // The async wrapper forwards the caller's operationIndex, so it arrives here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -422,9 +418,7 @@ namespace Velriren.Api
         /// <returns>TaxIntegrationInfo</returns>
         public TaxIntegrationInfo GetFinanceInfoTaxIntegrationsById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // As with the list wrapper, operationIndex is not forwarded, so the default index is
-            // used.
-            Velriren.Client.ApiResponse<TaxIntegrationInfo> localVarResponse = GetFinanceInfoTaxIntegrationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TaxIntegrationInfo> localVarResponse = GetFinanceInfoTaxIntegrationsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be whatever the client produced for the body. Status is only visible
             // through the WithHttpInfo variant.
             return localVarResponse.Data;
@@ -540,8 +534,7 @@ namespace Velriren.Api
         /// <returns>Task of TaxIntegrationInfo</returns>
         public async System.Threading.Tasks.Task<TaxIntegrationInfo> GetFinanceInfoTaxIntegrationsByIdAsync(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            // Forwards operationIndex and the cancellation token, unlike the synchronous by-ID
-            // wrapper.
+            // Forwards operationIndex and the cancellation token.
             Velriren.Client.ApiResponse<TaxIntegrationInfo> localVarResponse = await GetFinanceInfoTaxIntegrationsByIdWithHttpInfoAsync(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
@@ -648,8 +641,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetFinanceInfoTaxIntegrationsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is not forwarded here either, so the default index is used.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInfoTaxIntegrationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceInfoTaxIntegrationsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The result is the Count model, not a bare number. Reading its value is left to the
             // caller.
             return localVarResponse.Data;
@@ -754,8 +746,7 @@ namespace Velriren.Api
         /// <returns>Task of Count</returns>
         public async System.Threading.Tasks.Task<Count> GetFinanceInfoTaxIntegrationsCountAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            // Forwards operationIndex and the cancellation token, unlike the synchronous count
-            // wrapper.
+            // Forwards operationIndex and the cancellation token.
             Velriren.Client.ApiResponse<Count> localVarResponse = await GetFinanceInfoTaxIntegrationsCountWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }

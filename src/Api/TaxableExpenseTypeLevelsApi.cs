@@ -183,7 +183,7 @@ namespace Velriren.Api
              // The response is discarded. Failures reach the caller only as the exception chosen
              // by ExceptionFactory; use the WithHttpInfo form to inspect the status code and
              // headers.
-             DeleteFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId);
+             DeleteFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace Velriren.Api
         {
             // Filters, sort order, field list and paging values are passed straight through; null
             // means the query parameter is left out.
-            Velriren.Client.ApiResponse<List<Velriren.Model.TaxableExpenseTypeLevel>> localVarResponse = GetFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.TaxableExpenseTypeLevel>> localVarResponse = GetFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized list is returned. Status code and headers stay on the
             // ApiResponse.
             return localVarResponse.Data;
@@ -515,8 +515,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;TaxableExpenseTypeLevel&gt;</returns>
         public async System.Threading.Tasks.Task<List<Velriren.Model.TaxableExpenseTypeLevel>> GetFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsAsync(int parentId, int grandparentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // Paging arguments, operationIndex and the token are all forwarded, unlike a plain
-            // call that only reads Data.
+            // Paging arguments, operationIndex and the token are all forwarded.
             Velriren.Client.ApiResponse<List<Velriren.Model.TaxableExpenseTypeLevel>> localVarResponse = await GetFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsWithHttpInfoAsync(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Only the list is handed back; use the WithHttpInfo form for status and headers.
             return localVarResponse.Data;
@@ -653,7 +652,7 @@ namespace Velriren.Api
         {
             // Filters, sorting and paging are forwarded even for a single-item read; the server
             // decides what they mean here.
-            Velriren.Client.ApiResponse<Velriren.Model.TaxableExpenseTypeLevel> localVarResponse = GetFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.TaxableExpenseTypeLevel> localVarResponse = GetFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized item is returned; status and headers are dropped.
             return localVarResponse.Data;
         }
@@ -918,7 +917,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsCount(int parentId, int grandparentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This returns the Count model from the response body rather than a list.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Status and headers are dropped; use the WithHttpInfo form to read them.
             return localVarResponse.Data;
         }
@@ -1166,7 +1165,7 @@ namespace Velriren.Api
         public Velriren.Model.TaxableExpenseTypeLevel PatchFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsById(int id, int parentId, int grandparentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The patch operations are passed through unchanged.
-            Velriren.Client.ApiResponse<Velriren.Model.TaxableExpenseTypeLevel> localVarResponse = PatchFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.TaxableExpenseTypeLevel> localVarResponse = PatchFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             // The item returned is the one in the response body after the patch.
             return localVarResponse.Data;
         }
@@ -1343,7 +1342,7 @@ namespace Velriren.Api
         public Velriren.Model.TaxableExpenseTypeLevel PostFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevels(int parentId, int grandparentId, string clientId, Velriren.Model.TaxableExpenseTypeLevel taxableExpenseTypeLevel, int operationIndex = 0)
         {
             // The model is sent as given; none of its fields are checked here.
-            Velriren.Client.ApiResponse<Velriren.Model.TaxableExpenseTypeLevel> localVarResponse = PostFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsWithHttpInfo(parentId, grandparentId, clientId, taxableExpenseTypeLevel);
+            Velriren.Client.ApiResponse<Velriren.Model.TaxableExpenseTypeLevel> localVarResponse = PostFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsWithHttpInfo(parentId, grandparentId, clientId, taxableExpenseTypeLevel, operationIndex);
             // The returned item comes from the response body, not the object that was passed in.
             return localVarResponse.Data;
         }
@@ -1513,7 +1512,7 @@ namespace Velriren.Api
         public Velriren.Model.TaxableExpenseTypeLevel PutFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsById(int id, int parentId, int grandparentId, string clientId, Velriren.Model.TaxableExpenseTypeLevel taxableExpenseTypeLevel, int operationIndex = 0)
         {
             // The model is sent as given.
-            Velriren.Client.ApiResponse<Velriren.Model.TaxableExpenseTypeLevel> localVarResponse = PutFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, taxableExpenseTypeLevel);
+            Velriren.Client.ApiResponse<Velriren.Model.TaxableExpenseTypeLevel> localVarResponse = PutFinanceTaxCodesByGrandparentIdExpenseTypeExemptionsByParentIdTaxableExpenseTypeLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, taxableExpenseTypeLevel, operationIndex);
             // The item returned is the one from the response body.
             return localVarResponse.Data;
         }

@@ -159,7 +159,7 @@ namespace Velriren.Api
         {
             // This discards the response and returns nothing. Failures reach the caller only as an
             // exception from the call below.
-            DeleteFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId);
+            DeleteFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -256,9 +256,8 @@ namespace Velriren.Api
         /// <returns>List&lt;TaxableWorkRoleLevel&gt;</returns>
         public List<TaxableWorkRoleLevel> GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevels(int parentId, int grandparentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // All filter and paging values pass through unchanged, but the caller's operationIndex
-            // is not forwarded and the default is used.
-            ApiResponse<List<TaxableWorkRoleLevel>> localVarResponse = GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // All filter and paging values pass through unchanged.
+            ApiResponse<List<TaxableWorkRoleLevel>> localVarResponse = GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Status and headers are dropped, so use the
             // WithHttpInfo form to see them.
             return localVarResponse.Data;
@@ -388,9 +387,8 @@ namespace Velriren.Api
         /// <returns>TaxableWorkRoleLevel</returns>
         public TaxableWorkRoleLevel GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsById(int id, int parentId, int grandparentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Paging and filter arguments are forwarded to a single-item GET. Only the caller's
-            // operationIndex is left at its default.
-            ApiResponse<TaxableWorkRoleLevel> localVarResponse = GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Paging and filter arguments are forwarded to a single-item GET.
+            ApiResponse<TaxableWorkRoleLevel> localVarResponse = GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized item is returned. Use the WithHttpInfo form for status and
             // headers.
             return localVarResponse.Data;
@@ -518,9 +516,8 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsCount(int parentId, int grandparentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Query options pass through to the count endpoint. The caller's operationIndex is not
-            // forwarded.
-            ApiResponse<Count> localVarResponse = GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // Query options pass through to the count endpoint.
+            ApiResponse<Count> localVarResponse = GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the Count body is returned.
             return localVarResponse.Data;
         }
@@ -634,8 +631,8 @@ namespace Velriren.Api
         /// <returns>TaxableWorkRoleLevel</returns>
         public TaxableWorkRoleLevel PatchFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsById(int id, int parentId, int grandparentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // The patch list is forwarded; operationIndex stays at its default.
-            ApiResponse<TaxableWorkRoleLevel> localVarResponse = PatchFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            // The patch list is forwarded.
+            ApiResponse<TaxableWorkRoleLevel> localVarResponse = PatchFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             // Only the updated record is returned.
             return localVarResponse.Data;
         }
@@ -729,8 +726,8 @@ namespace Velriren.Api
         /// <returns>TaxableWorkRoleLevel</returns>
         public TaxableWorkRoleLevel PostFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevels(int parentId, int grandparentId, string clientId, TaxableWorkRoleLevel taxableWorkRoleLevel, int operationIndex = 0)
         {
-            // The new record is forwarded; operationIndex stays at its default.
-            ApiResponse<TaxableWorkRoleLevel> localVarResponse = PostFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsWithHttpInfo(parentId, grandparentId, clientId, taxableWorkRoleLevel);
+            // The new record is forwarded.
+            ApiResponse<TaxableWorkRoleLevel> localVarResponse = PostFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsWithHttpInfo(parentId, grandparentId, clientId, taxableWorkRoleLevel, operationIndex);
             // Returns the record as the server sent it back, not the object that was passed in.
             return localVarResponse.Data;
         }
@@ -822,8 +819,8 @@ namespace Velriren.Api
         /// <returns>TaxableWorkRoleLevel</returns>
         public TaxableWorkRoleLevel PutFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsById(int id, int parentId, int grandparentId, string clientId, TaxableWorkRoleLevel taxableWorkRoleLevel, int operationIndex = 0)
         {
-            // The record is forwarded; operationIndex stays at its default.
-            ApiResponse<TaxableWorkRoleLevel> localVarResponse = PutFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, taxableWorkRoleLevel);
+            // The record is forwarded.
+            ApiResponse<TaxableWorkRoleLevel> localVarResponse = PutFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, taxableWorkRoleLevel, operationIndex);
             // Returns the record as the server stored it.
             return localVarResponse.Data;
         }
@@ -973,7 +970,7 @@ namespace Velriren.Api
             // clientId goes in a header.
             localVarRequestOptions.HeaderParameters.Add("clientId", ClientUtils.ParameterToString(clientId)); // header parameter
 
-            // The operation name and index are recorded; here the caller's index is honoured.
+            // The operation name and index are recorded.
             localVarRequestOptions.Operation = "TaxableWorkRoleLevelsApi.DeleteFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsById";
             // operationIndex is the value passed through from the wrapper above.
             localVarRequestOptions.OperationIndex = operationIndex;
@@ -1014,7 +1011,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;TaxableWorkRoleLevel&gt;</returns>
         public async System.Threading.Tasks.Task<List<TaxableWorkRoleLevel>> GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsAsync(int parentId, int grandparentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // Unlike the blocking form, operationIndex and the cancellation token are forwarded.
+            // operationIndex and the cancellation token are forwarded.
             ApiResponse<List<TaxableWorkRoleLevel>> localVarResponse = await GetFinanceTaxCodesByGrandparentIdWorkRoleExemptionsByParentIdTaxableWorkRoleLevelsWithHttpInfoAsync(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Only the list body is returned.
             return localVarResponse.Data;

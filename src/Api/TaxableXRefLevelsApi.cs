@@ -172,7 +172,7 @@ namespace Velriren.Api
         {
             // The void overload discards the whole ApiResponse, including status code and headers.
             // Use the WithHttpInfo form when those are needed.
-            DeleteFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId);
+            DeleteFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace Velriren.Api
             // Only Data is returned; status code and headers are dropped. With a null factory an
             // error response can reach this line, and Data is then whatever the client produced
             // for it.
-            Velriren.Client.ApiResponse<List<TaxableXRefLevel>> localVarResponse = GetFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TaxableXRefLevel>> localVarResponse = GetFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -600,7 +600,7 @@ namespace Velriren.Api
         {
             // The single-record read accepts the same filter, sort, field and paging options as
             // the list. They are sent the same way even though the path already names one record.
-            Velriren.Client.ApiResponse<TaxableXRefLevel> localVarResponse = GetFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TaxableXRefLevel> localVarResponse = GetFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is one TaxableXRefLevel. With a null factory and an error response it is
             // whatever the client produced, and it is not checked here.
             return localVarResponse.Data;
@@ -832,7 +832,7 @@ namespace Velriren.Api
         public Count GetFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsCount(int parentId, int grandparentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the Count object is returned; status code and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1046,7 +1046,7 @@ namespace Velriren.Api
         public TaxableXRefLevel PatchFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsById(int id, int parentId, int grandparentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the patched record from Data is returned. Status code and headers are dropped.
-            Velriren.Client.ApiResponse<TaxableXRefLevel> localVarResponse = PatchFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TaxableXRefLevel> localVarResponse = PatchFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1226,7 +1226,7 @@ namespace Velriren.Api
         public TaxableXRefLevel PostFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevels(int parentId, int grandparentId, string clientId, TaxableXRefLevel taxableXRefLevel, int operationIndex = 0)
         {
             // Only the created record from Data is returned. Status code and headers are dropped.
-            Velriren.Client.ApiResponse<TaxableXRefLevel> localVarResponse = PostFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsWithHttpInfo(parentId, grandparentId, clientId, taxableXRefLevel);
+            Velriren.Client.ApiResponse<TaxableXRefLevel> localVarResponse = PostFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsWithHttpInfo(parentId, grandparentId, clientId, taxableXRefLevel, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1395,7 +1395,7 @@ namespace Velriren.Api
         public TaxableXRefLevel PutFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsById(int id, int parentId, int grandparentId, string clientId, TaxableXRefLevel taxableXRefLevel, int operationIndex = 0)
         {
             // Only the replaced record from Data is returned. Status code and headers are dropped.
-            Velriren.Client.ApiResponse<TaxableXRefLevel> localVarResponse = PutFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, taxableXRefLevel);
+            Velriren.Client.ApiResponse<TaxableXRefLevel> localVarResponse = PutFinanceTaxCodesByGrandparentIdTaxCodeXRefsByParentIdTaxableXRefLevelsByIdWithHttpInfo(id, parentId, grandparentId, clientId, taxableXRefLevel, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -148,7 +148,7 @@ namespace Velriren.Api
         public Velriren.Model.TeamMember PostServiceTeamMembers(string clientId, Velriren.Model.TeamMember teamMember, int operationIndex = 0)
         {
 
-            Velriren.Client.ApiResponse<Velriren.Model.TeamMember> localVarResponse = PostServiceTeamMembersWithHttpInfo(clientId, teamMember);
+            Velriren.Client.ApiResponse<Velriren.Model.TeamMember> localVarResponse = PostServiceTeamMembersWithHttpInfo(clientId, teamMember, operationIndex);
             // Data is returned without checking the status, so this relies on the exception
             // factory having thrown for failures.
             return localVarResponse.Data;

@@ -158,7 +158,7 @@ namespace Velriren.Api
         {
             // Returns only the payload. Status and headers are available from the WithHttpInfo
             // form.
-            Velriren.Client.ApiResponse<Velriren.Model.TeamRoleInfo> localVarResponse = GetCompanyTeamRolesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.TeamRoleInfo> localVarResponse = GetCompanyTeamRolesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -385,7 +385,7 @@ namespace Velriren.Api
         public List<Velriren.Model.TeamRoleInfo> GetCompanyTeamRolesInfo(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns the deserialized list only.
-            Velriren.Client.ApiResponse<List<Velriren.Model.TeamRoleInfo>> localVarResponse = GetCompanyTeamRolesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.TeamRoleInfo>> localVarResponse = GetCompanyTeamRolesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -587,7 +587,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetCompanyTeamRolesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the Count payload.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyTeamRolesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetCompanyTeamRolesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

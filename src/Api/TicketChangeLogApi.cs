@@ -150,7 +150,7 @@ namespace Velriren.Api
         {
             // Delegates to the WithHttpInfo overload and discards the response. Errors surface
             // only through ExceptionFactory.
-            DeleteServiceTicketsChangelogsWithHttpInfo(clientId);
+            DeleteServiceTicketsChangelogsWithHttpInfo(clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -279,7 +279,7 @@ namespace Velriren.Api
         {
             // Only the returned Data is kept. Status and headers are dropped, so callers that need
             // them must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<TicketChangeLog>> localVarResponse = GetServiceTicketsChangelogsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TicketChangeLog>> localVarResponse = GetServiceTicketsChangelogsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data may be null if the body is empty or fails to deserialize. Callers should not
             // assume a list.
             return localVarResponse.Data;

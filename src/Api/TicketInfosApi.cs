@@ -172,7 +172,7 @@ namespace Velriren.Api
             // This returns only the payload. Status code and headers are dropped, so use the
             // WithHttpInfo variant when they matter. A null clientId raises ApiException there
             // before any request is sent.
-            Velriren.Client.ApiResponse<TicketInfo> localVarResponse = GetServiceTicketsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TicketInfo> localVarResponse = GetServiceTicketsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the factory accepts a response that carries no body.
             return localVarResponse.Data;
         }
@@ -396,7 +396,7 @@ namespace Velriren.Api
         public List<TicketInfo> GetServiceTicketsInfo(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This is a thin wrapper that returns only the list from the WithHttpInfo call.
-            Velriren.Client.ApiResponse<List<TicketInfo>> localVarResponse = GetServiceTicketsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TicketInfo>> localVarResponse = GetServiceTicketsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The list holds at most one page of results. The caller must request further pages to
             // see more.
             return localVarResponse.Data;
@@ -593,7 +593,7 @@ namespace Velriren.Api
         public Count GetServiceTicketsInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This returns the Count payload only, without status or headers.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

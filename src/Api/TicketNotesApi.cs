@@ -612,7 +612,7 @@ namespace Velriren.Api
         /// <returns></returns>
         public void DeleteProjectTicketsByParentIdNotesById(int id, int parentId, string clientId, int operationIndex = 0)
         {
-            DeleteProjectTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProjectTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -757,7 +757,7 @@ namespace Velriren.Api
         /// <returns></returns>
         public void DeleteServiceTicketsByParentIdNotesById(int id, int parentId, string clientId, int operationIndex = 0)
         {
-            DeleteServiceTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -909,7 +909,7 @@ namespace Velriren.Api
         /// <returns>List&lt;TicketNote&gt;</returns>
         public System.Collections.Generic.List<TicketNote> GetProjectTicketsByParentIdNotes(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<TicketNote>> localVarResponse = GetProjectTicketsByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<TicketNote>> localVarResponse = GetProjectTicketsByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1117,7 +1117,7 @@ namespace Velriren.Api
         /// <returns>TicketNote</returns>
         public TicketNote GetProjectTicketsByParentIdNotesById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<TicketNote> localVarResponse = GetProjectTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TicketNote> localVarResponse = GetProjectTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1329,7 +1329,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetProjectTicketsByParentIdNotesCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectTicketsByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectTicketsByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1537,7 +1537,7 @@ namespace Velriren.Api
         /// <returns>List&lt;ServiceNote&gt;</returns>
         public System.Collections.Generic.List<ServiceNote> GetServiceTicketsByParentIdNotes(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<ServiceNote>> localVarResponse = GetServiceTicketsByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<ServiceNote>> localVarResponse = GetServiceTicketsByParentIdNotesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1745,7 +1745,7 @@ namespace Velriren.Api
         /// <returns>ServiceNote</returns>
         public ServiceNote GetServiceTicketsByParentIdNotesById(int id, int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceNote> localVarResponse = GetServiceTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ServiceNote> localVarResponse = GetServiceTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1957,7 +1957,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetServiceTicketsByParentIdNotesCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdNotesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2159,7 +2159,7 @@ namespace Velriren.Api
         /// <returns>TicketNote</returns>
         public TicketNote PatchProjectTicketsByParentIdNotesById(int id, int parentId, string clientId, System.Collections.Generic.List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<TicketNote> localVarResponse = PatchProjectTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TicketNote> localVarResponse = PatchProjectTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2322,7 +2322,7 @@ namespace Velriren.Api
         /// <returns>ServiceNote</returns>
         public ServiceNote PatchServiceTicketsByParentIdNotesById(int id, int parentId, string clientId, System.Collections.Generic.List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceNote> localVarResponse = PatchServiceTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<ServiceNote> localVarResponse = PatchServiceTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2484,7 +2484,7 @@ namespace Velriren.Api
         /// <returns>TicketNote</returns>
         public TicketNote PostProjectTicketsByParentIdNotes(int parentId, string clientId, TicketNote ticketNote, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<TicketNote> localVarResponse = PostProjectTicketsByParentIdNotesWithHttpInfo(parentId, clientId, ticketNote);
+            Velriren.Client.ApiResponse<TicketNote> localVarResponse = PostProjectTicketsByParentIdNotesWithHttpInfo(parentId, clientId, ticketNote, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2641,7 +2641,7 @@ namespace Velriren.Api
         /// <returns>ServiceNote</returns>
         public ServiceNote PostServiceTicketsByParentIdNotes(int parentId, string clientId, ServiceNote serviceNote, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceNote> localVarResponse = PostServiceTicketsByParentIdNotesWithHttpInfo(parentId, clientId, serviceNote);
+            Velriren.Client.ApiResponse<ServiceNote> localVarResponse = PostServiceTicketsByParentIdNotesWithHttpInfo(parentId, clientId, serviceNote, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2799,7 +2799,7 @@ namespace Velriren.Api
         /// <returns>TicketNote</returns>
         public TicketNote PutProjectTicketsByParentIdNotesById(int id, int parentId, string clientId, TicketNote ticketNote, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<TicketNote> localVarResponse = PutProjectTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, ticketNote);
+            Velriren.Client.ApiResponse<TicketNote> localVarResponse = PutProjectTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, ticketNote, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2962,7 +2962,7 @@ namespace Velriren.Api
         /// <returns>ServiceNote</returns>
         public ServiceNote PutServiceTicketsByParentIdNotesById(int id, int parentId, string clientId, ServiceNote serviceNote, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<ServiceNote> localVarResponse = PutServiceTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, serviceNote);
+            Velriren.Client.ApiResponse<ServiceNote> localVarResponse = PutServiceTicketsByParentIdNotesByIdWithHttpInfo(id, parentId, clientId, serviceNote, operationIndex);
             return localVarResponse.Data;
         }
 

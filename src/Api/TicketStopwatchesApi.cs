@@ -165,9 +165,8 @@ namespace Velriren.Api
         public void DeleteTimeTicketstopwatchesById(int id, string clientId, int operationIndex = 0)
         {
             // The response is discarded. Failures still reach the caller through the null check or
-            // the exception factory. operationIndex is not passed on, so the call below uses its
-            // default of 0.
-            DeleteTimeTicketstopwatchesByIdWithHttpInfo(id, clientId);
+            // the exception factory.
+            DeleteTimeTicketstopwatchesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -341,8 +340,8 @@ namespace Velriren.Api
         public List<TicketStopwatch> GetTimeTicketstopwatches(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only Data is returned, so status code and headers are lost. When the factory lets a
-            // response through, Data can be null. operationIndex is not forwarded here.
-            Velriren.Client.ApiResponse<List<TicketStopwatch>> localVarResponse = GetTimeTicketstopwatchesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            // response through, Data can be null.
+            Velriren.Client.ApiResponse<List<TicketStopwatch>> localVarResponse = GetTimeTicketstopwatchesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -630,8 +629,7 @@ namespace Velriren.Api
         /// <returns>TicketStopwatch</returns>
         public TicketStopwatch GetTimeTicketstopwatchesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            // operationIndex is not forwarded, so the call below always sees 0.
-            Velriren.Client.ApiResponse<TicketStopwatch> localVarResponse = GetTimeTicketstopwatchesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TicketStopwatch> localVarResponse = GetTimeTicketstopwatchesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -771,8 +769,7 @@ namespace Velriren.Api
         /// <returns>Task of TicketStopwatch</returns>
         public async System.Threading.Tasks.Task<TicketStopwatch> GetTimeTicketstopwatchesByIdAsync(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // The single-item async read forwards operationIndex and the token, unlike its
-            // blocking wrapper.
+            // The single-item async read forwards operationIndex and the token.
             Velriren.Client.ApiResponse<TicketStopwatch> localVarResponse = await GetTimeTicketstopwatchesByIdWithHttpInfoAsync(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
@@ -914,7 +911,7 @@ namespace Velriren.Api
         {
             // Only the Count object is returned. Paging parameters are passed to the server; what
             // it does with them on a count is up to the server.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeTicketstopwatchesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeTicketstopwatchesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1163,8 +1160,8 @@ namespace Velriren.Api
         /// <returns>TicketStopwatch</returns>
         public TicketStopwatch PatchTimeTicketstopwatchesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // Only the updated object is returned. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<TicketStopwatch> localVarResponse = PatchTimeTicketstopwatchesByIdWithHttpInfo(id, clientId, patchOperation);
+            // Only the updated object is returned.
+            Velriren.Client.ApiResponse<TicketStopwatch> localVarResponse = PatchTimeTicketstopwatchesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1336,8 +1333,8 @@ namespace Velriren.Api
         /// <returns>TicketStopwatch</returns>
         public TicketStopwatch PostTimeTicketstopwatches(string clientId, TicketStopwatch ticketStopwatch, int operationIndex = 0)
         {
-            // Only the created object is returned. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<TicketStopwatch> localVarResponse = PostTimeTicketstopwatchesWithHttpInfo(clientId, ticketStopwatch);
+            // Only the created object is returned.
+            Velriren.Client.ApiResponse<TicketStopwatch> localVarResponse = PostTimeTicketstopwatchesWithHttpInfo(clientId, ticketStopwatch, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1528,8 +1525,8 @@ namespace Velriren.Api
         /// <returns>TicketStopwatch</returns>
         public TicketStopwatch PutTimeTicketstopwatchesById(int id, string clientId, TicketStopwatch ticketStopwatch, int operationIndex = 0)
         {
-            // Only the replaced object is returned. operationIndex is not forwarded.
-            Velriren.Client.ApiResponse<TicketStopwatch> localVarResponse = PutTimeTicketstopwatchesByIdWithHttpInfo(id, clientId, ticketStopwatch);
+            // Only the replaced object is returned.
+            Velriren.Client.ApiResponse<TicketStopwatch> localVarResponse = PutTimeTicketstopwatchesByIdWithHttpInfo(id, clientId, ticketStopwatch, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // The response, including its status and headers, is discarded. Failures reach the
             // caller only as exceptions from the exception factory.
-            DeleteServiceTicketSyncsByIdWithHttpInfo(id, clientId);
+            DeleteServiceTicketSyncsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -322,7 +322,7 @@ namespace Velriren.Api
         /// <returns>List&lt;TicketSync&gt;</returns>
         public List<TicketSync> GetServiceTicketSyncs(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<TicketSync>> localVarResponse = GetServiceTicketSyncsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TicketSync>> localVarResponse = GetServiceTicketSyncsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. It may be null when the factory lets a
             // response through without a usable payload.
             return localVarResponse.Data;
@@ -568,7 +568,7 @@ namespace Velriren.Api
         /// <returns>TicketSync</returns>
         public TicketSync GetServiceTicketSyncsById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<TicketSync> localVarResponse = GetServiceTicketSyncsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TicketSync> localVarResponse = GetServiceTicketSyncsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -807,7 +807,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetServiceTicketSyncsCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketSyncsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketSyncsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1033,7 +1033,7 @@ namespace Velriren.Api
         /// <returns>TicketSync</returns>
         public TicketSync PatchServiceTicketSyncsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<TicketSync> localVarResponse = PatchServiceTicketSyncsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TicketSync> localVarResponse = PatchServiceTicketSyncsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1191,7 +1191,7 @@ namespace Velriren.Api
         /// <returns>TicketSync</returns>
         public TicketSync PostServiceTicketSyncs(string clientId, TicketSync ticketSync, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<TicketSync> localVarResponse = PostServiceTicketSyncsWithHttpInfo(clientId, ticketSync);
+            Velriren.Client.ApiResponse<TicketSync> localVarResponse = PostServiceTicketSyncsWithHttpInfo(clientId, ticketSync, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1342,7 +1342,7 @@ namespace Velriren.Api
         /// <returns>TicketSync</returns>
         public TicketSync PutServiceTicketSyncsById(int id, string clientId, TicketSync ticketSync, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<TicketSync> localVarResponse = PutServiceTicketSyncsByIdWithHttpInfo(id, clientId, ticketSync);
+            Velriren.Client.ApiResponse<TicketSync> localVarResponse = PutServiceTicketSyncsByIdWithHttpInfo(id, clientId, ticketSync, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace Velriren.Api
             // This blocking form discards the whole response. Use the WithHttpInfo variant to see
             // status and headers. Both ids are needed because the route nests the task under its
             // project ticket.
-            DeleteProjectTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProjectTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace Velriren.Api
         {
             // This mirrors the project-ticket delete. Only the route differs, under
             // /service/tickets, and the response is discarded here as well.
-            DeleteServiceTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -460,7 +460,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Status and headers are dropped, so use the WithHttpInfo form
             // when those are needed.
-            Velriren.Client.ApiResponse<List<TicketTask>> localVarResponse = GetProjectTicketsByParentIdTasksWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TicketTask>> localVarResponse = GetProjectTicketsByParentIdTasksWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -704,7 +704,7 @@ namespace Velriren.Api
         {
             // This is a single-item read, yet it still accepts and forwards the filter and paging
             // arguments. Only Data is returned.
-            Velriren.Client.ApiResponse<TicketTask> localVarResponse = GetProjectTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TicketTask> localVarResponse = GetProjectTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -939,7 +939,7 @@ namespace Velriren.Api
         {
             // This returns the Count model rather than a list. Passing the same conditions as the
             // list call makes the number describe what that call would page through.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectTicketsByParentIdTasksCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProjectTicketsByParentIdTasksCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1170,7 +1170,7 @@ namespace Velriren.Api
             // Service-ticket tasks deserialize into Task, not TicketTask as project-ticket tasks
             // do. This file imports no System.Threading.Tasks, so the bare name Task never means
             // that type here. That is why the asynchronous signatures spell it out in full.
-            Velriren.Client.ApiResponse<List<Task>> localVarResponse = GetServiceTicketsByParentIdTasksWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Task>> localVarResponse = GetServiceTicketsByParentIdTasksWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1398,7 +1398,7 @@ namespace Velriren.Api
         {
             // This returns the model Task for one service-ticket task. Filters and paging are
             // forwarded even for this single record.
-            Velriren.Client.ApiResponse<Task> localVarResponse = GetServiceTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Task> localVarResponse = GetServiceTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1628,7 +1628,7 @@ namespace Velriren.Api
         {
             // This returns the Count model for tasks on a service ticket. Use the same conditions
             // as the matching list call.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdTasksCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdTasksCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1846,7 +1846,7 @@ namespace Velriren.Api
         public TicketTask PatchProjectTicketsByParentIdTasksById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the deserialized body is kept, and status and headers are discarded.
-            Velriren.Client.ApiResponse<TicketTask> localVarResponse = PatchProjectTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TicketTask> localVarResponse = PatchProjectTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2002,7 +2002,7 @@ namespace Velriren.Api
         public Task PatchServiceTicketsByParentIdTasksById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // For service tickets the patched task comes back as the model Task.
-            Velriren.Client.ApiResponse<Task> localVarResponse = PatchServiceTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Task> localVarResponse = PatchServiceTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2151,7 +2151,7 @@ namespace Velriren.Api
         {
             // This creates a task under the given project ticket and returns the task from the
             // response body.
-            Velriren.Client.ApiResponse<TicketTask> localVarResponse = PostProjectTicketsByParentIdTasksWithHttpInfo(parentId, clientId, ticketTask);
+            Velriren.Client.ApiResponse<TicketTask> localVarResponse = PostProjectTicketsByParentIdTasksWithHttpInfo(parentId, clientId, ticketTask, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2297,7 +2297,7 @@ namespace Velriren.Api
         {
             // For service tickets the body and the result are the model Task rather than
             // TicketTask.
-            Velriren.Client.ApiResponse<Task> localVarResponse = PostServiceTicketsByParentIdTasksWithHttpInfo(parentId, clientId, task);
+            Velriren.Client.ApiResponse<Task> localVarResponse = PostServiceTicketsByParentIdTasksWithHttpInfo(parentId, clientId, task, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2441,7 +2441,7 @@ namespace Velriren.Api
         {
             // A PUT sends the whole TicketTask as the body, unlike the patch calls, which send
             // only a list of operations.
-            Velriren.Client.ApiResponse<TicketTask> localVarResponse = PutProjectTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, ticketTask);
+            Velriren.Client.ApiResponse<TicketTask> localVarResponse = PutProjectTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, ticketTask, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -2590,7 +2590,7 @@ namespace Velriren.Api
         public Task PutServiceTicketsByParentIdTasksById(int id, int parentId, string clientId, Task task, int operationIndex = 0)
         {
             // A PUT on a service-ticket task sends the whole model Task as the body.
-            Velriren.Client.ApiResponse<Task> localVarResponse = PutServiceTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, task);
+            Velriren.Client.ApiResponse<Task> localVarResponse = PutServiceTicketsByParentIdTasksByIdWithHttpInfo(id, parentId, clientId, task, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -271,7 +271,7 @@ namespace Velriren.Api
         {
             // This is the blocking count form. It returns only the Count body, and the status code
             // and headers of the response are discarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdActivitiesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdActivitiesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -503,7 +503,7 @@ namespace Velriren.Api
         {
             // This is the blocking form of the configuration list. Only Data is returned, and the
             // status code and headers are discarded.
-            Velriren.Client.ApiResponse<List<ConfigurationReference>> localVarResponse = GetServiceTicketsByParentIdConfigurationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ConfigurationReference>> localVarResponse = GetServiceTicketsByParentIdConfigurationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -730,7 +730,7 @@ namespace Velriren.Api
         {
             // This is the blocking single-item form. It returns the ConfigurationReference body
             // only, without the status code or headers.
-            Velriren.Client.ApiResponse<ConfigurationReference> localVarResponse = GetServiceTicketsByParentIdConfigurationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<ConfigurationReference> localVarResponse = GetServiceTicketsByParentIdConfigurationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -167,7 +167,7 @@ namespace Velriren.Api
             // The plain form returns only Data and drops the status code and response headers.
             // That includes the pageid header that the next pageId request needs, so callers
             // paging that way must use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdConfigurationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdConfigurationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The value is whatever the client deserialized from the body. This wrapper adds no
             // check of its own on status or content.
             return localVarResponse.Data;
@@ -439,7 +439,7 @@ namespace Velriren.Api
         {
             // The plain documents call returns only the list. To continue with pageId, call the
             // WithHttpInfo form and read the pageid header.
-            Velriren.Client.ApiResponse<List<DocumentReference>> localVarResponse = GetServiceTicketsByParentIdDocumentsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<DocumentReference>> localVarResponse = GetServiceTicketsByParentIdDocumentsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The list is handed back as deserialized, and this wrapper adds nothing to it.
             return localVarResponse.Data;
         }
@@ -692,7 +692,7 @@ namespace Velriren.Api
         public Count GetServiceTicketsByParentIdDocumentsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // The plain documents count returns only Data. Status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdDocumentsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdDocumentsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -941,7 +941,7 @@ namespace Velriren.Api
         {
             // The plain products call returns only the list, so the pageid header for pageId
             // paging is dropped.
-            Velriren.Client.ApiResponse<List<ProductReference>> localVarResponse = GetServiceTicketsByParentIdProductsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<ProductReference>> localVarResponse = GetServiceTicketsByParentIdProductsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The list is returned as deserialized, with nothing added by this wrapper.
             return localVarResponse.Data;
         }

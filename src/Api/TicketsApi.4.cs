@@ -306,7 +306,7 @@ namespace Velriren.Api
             // Returns only the Count body from the /count endpoint. The same filter parameters as
             // the list call are accepted, so a count can be taken under the same conditions as a
             // list.
-            ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdProductsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdProductsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -559,7 +559,7 @@ namespace Velriren.Api
         {
             // Returns only Data from the schedule entries call, as the product wrappers do. Use
             // the WithHttpInfo form when the status or headers matter.
-            ApiResponse<List<ScheduleEntryReference>> localVarResponse = GetServiceTicketsByParentIdScheduleentriesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<ScheduleEntryReference>> localVarResponse = GetServiceTicketsByParentIdScheduleentriesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -817,7 +817,7 @@ namespace Velriren.Api
         {
             // Returns only the Count body from /scheduleentries/count. It is built from the same
             // filters as the schedule entries list.
-            ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdScheduleentriesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetServiceTicketsByParentIdScheduleentriesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

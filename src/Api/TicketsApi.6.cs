@@ -344,7 +344,7 @@ namespace Velriren.Api
         {
             // Only Data is returned, so a caller that needs the status or headers should use the
             // WithHttpInfo form.
-            Velriren.Client.ApiResponse<Ticket> localVarResponse = PatchServiceTicketsByIdWithHttpInfo(id, clientId, patchOperation, 0);
+            Velriren.Client.ApiResponse<Ticket> localVarResponse = PatchServiceTicketsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -540,7 +540,7 @@ namespace Velriren.Api
         public Ticket PostServiceTickets(string clientId, Ticket ticket, int operationIndex = 0)
         {
             // A thin wrapper that returns only the created Ticket from the full response.
-            Velriren.Client.ApiResponse<Ticket> localVarResponse = PostServiceTicketsWithHttpInfo(clientId, ticket, 0);
+            Velriren.Client.ApiResponse<Ticket> localVarResponse = PostServiceTicketsWithHttpInfo(clientId, ticket, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -736,7 +736,7 @@ namespace Velriren.Api
         public Ticket PostServiceTicketsByIdCopy(int id, string clientId, int operationIndex = 0)
         {
             // Only the copied Ticket is returned from the full response.
-            Velriren.Client.ApiResponse<Ticket> localVarResponse = PostServiceTicketsByIdCopyWithHttpInfo(id, clientId, 0);
+            Velriren.Client.ApiResponse<Ticket> localVarResponse = PostServiceTicketsByIdCopyWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -907,7 +907,7 @@ namespace Velriren.Api
         public SuccessResponse PostServiceTicketsByParentIdAttachChildren(int parentId, string clientId, TicketBundle ticketBundle, int operationIndex = 0)
         {
             // Only the SuccessResponse is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostServiceTicketsByParentIdAttachChildrenWithHttpInfo(parentId, clientId, ticketBundle, 0);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostServiceTicketsByParentIdAttachChildrenWithHttpInfo(parentId, clientId, ticketBundle, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1114,7 +1114,7 @@ namespace Velriren.Api
         public ConfigurationReference PostServiceTicketsByParentIdConfigurations(int parentId, string clientId, ConfigurationReference configurationReference, int operationIndex = 0)
         {
             // Only the returned ConfigurationReference is passed back.
-            Velriren.Client.ApiResponse<ConfigurationReference> localVarResponse = PostServiceTicketsByParentIdConfigurationsWithHttpInfo(parentId, clientId, configurationReference, 0);
+            Velriren.Client.ApiResponse<ConfigurationReference> localVarResponse = PostServiceTicketsByParentIdConfigurationsWithHttpInfo(parentId, clientId, configurationReference, operationIndex);
             return localVarResponse.Data;
         }
 

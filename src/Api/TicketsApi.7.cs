@@ -98,9 +98,7 @@ namespace Velriren.Api
         /// <returns>SuccessResponse</returns>
         public SuccessResponse PostServiceTicketsByParentIdConvert(int parentId, string clientId, ConvertToProject convertToProject, int operationIndex = 0)
         {
-            // The sync wrapper passes only the three payload arguments, so the inner call runs
-            // with its own default operationIndex.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostServiceTicketsByParentIdConvertWithHttpInfo(parentId, clientId, convertToProject);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostServiceTicketsByParentIdConvertWithHttpInfo(parentId, clientId, convertToProject, operationIndex);
             // Only the deserialized body is returned; status and headers are dropped. Use the
             // WithHttpInfo variant when those are needed.
             return localVarResponse.Data;
@@ -268,8 +266,7 @@ namespace Velriren.Api
         /// <returns>SuccessResponse</returns>
         public SuccessResponse PostServiceTicketsByParentIdMerge(int parentId, string clientId, TicketMerge ticketMerge, int operationIndex = 0)
         {
-            // The sync wrapper leaves operationIndex at the inner method's default.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostServiceTicketsByParentIdMergeWithHttpInfo(parentId, clientId, ticketMerge);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostServiceTicketsByParentIdMergeWithHttpInfo(parentId, clientId, ticketMerge, operationIndex);
             // Only the deserialized SuccessResponse is returned.
             return localVarResponse.Data;
         }
@@ -446,8 +443,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Ticket&gt;</returns>
         public List<Ticket> PostServiceTicketsSearch(string clientId, FilterValues filterValues, int operationIndex = 0)
         {
-            // The sync search wrapper leaves operationIndex at the inner method's default.
-            Velriren.Client.ApiResponse<List<Ticket>> localVarResponse = PostServiceTicketsSearchWithHttpInfo(clientId, filterValues);
+            Velriren.Client.ApiResponse<List<Ticket>> localVarResponse = PostServiceTicketsSearchWithHttpInfo(clientId, filterValues, operationIndex);
             // Data is the list of matching tickets as deserialized from the response.
             return localVarResponse.Data;
         }
@@ -655,8 +651,7 @@ namespace Velriren.Api
         /// <returns>Ticket</returns>
         public Ticket PutServiceTicketsById(int id, string clientId, Ticket ticket, int operationIndex = 0)
         {
-            // The sync update wrapper leaves operationIndex at the inner method's default.
-            Velriren.Client.ApiResponse<Ticket> localVarResponse = PutServiceTicketsByIdWithHttpInfo(id, clientId, ticket);
+            Velriren.Client.ApiResponse<Ticket> localVarResponse = PutServiceTicketsByIdWithHttpInfo(id, clientId, ticket, operationIndex);
             // Data is the ticket as the service returns it after the PUT.
             return localVarResponse.Data;
         }

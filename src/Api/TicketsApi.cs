@@ -152,7 +152,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded; errors still surface because the called method
             // throws through the exception factory.
-            DeleteServiceTicketsByIdWithHttpInfo(id, clientId);
+            DeleteServiceTicketsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -304,7 +304,7 @@ namespace Velriren.Api
         {
             // Both ids are required integers; only clientId is checked for null, since value types
             // cannot be null.
-            DeleteServiceTicketsByParentIdConfigurationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteServiceTicketsByParentIdConfigurationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -457,7 +457,7 @@ namespace Velriren.Api
         {
             // Returns only the deserialized list; status code and headers stay on the response
             // wrapper, which the WithHttpInfo method exposes.
-            Client.ApiResponse<List<Ticket>> localVarResponse = GetServiceTicketsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Client.ApiResponse<List<Ticket>> localVarResponse = GetServiceTicketsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The data is returned as deserialized by the client; when no error is thrown this may
             // still be whatever the client produced for an empty body.
             return localVarResponse.Data;
@@ -678,7 +678,7 @@ namespace Velriren.Api
         {
             // Returns a single ticket; the list-style filters and paging are still forwarded as
             // query parameters when set.
-            Client.ApiResponse<Ticket> localVarResponse = GetServiceTicketsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Client.ApiResponse<Ticket> localVarResponse = GetServiceTicketsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -906,7 +906,7 @@ namespace Velriren.Api
         {
             // Activities are listed under the parent ticket id; the same optional filters and
             // paging apply and are forwarded as given.
-            Client.ApiResponse<List<ActivityReference>> localVarResponse = GetServiceTicketsByParentIdActivitiesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Client.ApiResponse<List<ActivityReference>> localVarResponse = GetServiceTicketsByParentIdActivitiesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the list of activity references is returned; the response wrapper with status
             // and headers is discarded.
             return localVarResponse.Data;

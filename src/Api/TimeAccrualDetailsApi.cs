@@ -168,7 +168,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Callers of this method learn about a failed delete only
             // if the exception hook throws.
-            DeleteTimeAccrualsByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteTimeAccrualsByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. The status code and headers are available only from the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<List<TimeAccrualDetail>> localVarResponse = GetTimeAccrualsByParentIdDetailsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TimeAccrualDetail>> localVarResponse = GetTimeAccrualsByParentIdDetailsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -580,7 +580,7 @@ namespace Velriren.Api
         {
             // Returns Data only. Status and headers of the single-record read stay in the
             // WithHttpInfo result.
-            Velriren.Client.ApiResponse<TimeAccrualDetail> localVarResponse = GetTimeAccrualsByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TimeAccrualDetail> localVarResponse = GetTimeAccrualsByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -801,7 +801,7 @@ namespace Velriren.Api
         {
             // Returns the Count model rather than a number. Status and headers stay in the
             // WithHttpInfo result.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeAccrualsByParentIdDetailsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeAccrualsByParentIdDetailsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1008,7 +1008,7 @@ namespace Velriren.Api
         {
             // Returns Data only. The status code of the patch is visible only through the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<TimeAccrualDetail> localVarResponse = PatchTimeAccrualsByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TimeAccrualDetail> localVarResponse = PatchTimeAccrualsByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1178,7 +1178,7 @@ namespace Velriren.Api
         public TimeAccrualDetail PostTimeAccrualsByParentIdDetails(int parentId, string clientId, TimeAccrualDetail timeAccrualDetail, int operationIndex = 0)
         {
             // Returns Data only. Status and headers of the create stay in the WithHttpInfo result.
-            Velriren.Client.ApiResponse<TimeAccrualDetail> localVarResponse = PostTimeAccrualsByParentIdDetailsWithHttpInfo(parentId, clientId, timeAccrualDetail);
+            Velriren.Client.ApiResponse<TimeAccrualDetail> localVarResponse = PostTimeAccrualsByParentIdDetailsWithHttpInfo(parentId, clientId, timeAccrualDetail, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1342,7 +1342,7 @@ namespace Velriren.Api
         {
             // Returns Data only. Status and headers of the replace stay in the WithHttpInfo
             // result.
-            Velriren.Client.ApiResponse<TimeAccrualDetail> localVarResponse = PutTimeAccrualsByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, timeAccrualDetail);
+            Velriren.Client.ApiResponse<TimeAccrualDetail> localVarResponse = PutTimeAccrualsByParentIdDetailsByIdWithHttpInfo(id, parentId, clientId, timeAccrualDetail, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -164,7 +164,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Failures reach the caller only as exceptions from the
             // ExceptionFactory check inside the called method.
-            DeleteTimeAccrualsByIdWithHttpInfo(id, clientId);
+            DeleteTimeAccrualsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// Delete time/accruals/{id}
@@ -340,7 +340,7 @@ namespace Velriren.Api
             // Only Data is returned. Status code and headers are available through the
             // WithHttpInfo variant.
             Velriren.Client.ApiResponse<List<TimeAccrual>> localVarResponse = GetTimeAccrualsWithHttpInfo(clientId,
-                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -586,7 +586,7 @@ namespace Velriren.Api
             // This returns a single record. It accepts the same optional query parameters as the
             // list call and sends them the same way.
             Velriren.Client.ApiResponse<TimeAccrual> localVarResponse = GetTimeAccrualsByIdWithHttpInfo(id, clientId,
-                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -836,7 +836,7 @@ namespace Velriren.Api
             // Count takes the same filters as the list call, so the same conditions give the
             // number of records the list would match.
             Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeAccrualsCountWithHttpInfo(clientId,
-                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+                conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1073,7 +1073,7 @@ namespace Velriren.Api
             // Both the clientId and the patch list must be non-null. They are checked inside the
             // called method before any request is built.
             Velriren.Client.ApiResponse<TimeAccrual> localVarResponse =
-                PatchTimeAccrualsByIdWithHttpInfo(id, clientId, patchOperation);
+                PatchTimeAccrualsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1249,7 +1249,7 @@ namespace Velriren.Api
         {
             // This creates a new record, so no id path parameter is sent. The identity of the
             // record comes back in the returned TimeAccrual.
-            Velriren.Client.ApiResponse<TimeAccrual> localVarResponse = PostTimeAccrualsWithHttpInfo(clientId, timeAccrual);
+            Velriren.Client.ApiResponse<TimeAccrual> localVarResponse = PostTimeAccrualsWithHttpInfo(clientId, timeAccrual, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1419,7 +1419,7 @@ namespace Velriren.Api
             // Put replaces the record at the given id using the full object supplied. Patch, by
             // contrast, sends only a list of operations.
             Velriren.Client.ApiResponse<TimeAccrual> localVarResponse =
-                PutTimeAccrualsByIdWithHttpInfo(id, clientId, timeAccrual);
+                PutTimeAccrualsByIdWithHttpInfo(id, clientId, timeAccrual, operationIndex);
             return localVarResponse.Data;
         }
 

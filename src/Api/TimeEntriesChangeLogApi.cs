@@ -145,7 +145,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteTimeChangelogs(string clientId, int operationIndex = 0)
         {
-            DeleteTimeChangelogsWithHttpInfo(clientId);
+            DeleteTimeChangelogsWithHttpInfo(clientId, operationIndex);
         }
 
         /// <summary>

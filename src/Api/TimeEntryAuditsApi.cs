@@ -165,7 +165,7 @@ namespace Velriren.Api
         {
             // The HTTP metadata is dropped and only the deserialized list is returned. Callers
             // that need status or headers should use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<List<TimeEntryAudit>> localVarResponse = GetTimeEntriesByParentIdAuditsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TimeEntryAudit>> localVarResponse = GetTimeEntriesByParentIdAuditsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -421,7 +421,7 @@ namespace Velriren.Api
         {
             // Only the deserialized audit is returned. A missing or failed response shows up only
             // if the exception factory raises it.
-            Velriren.Client.ApiResponse<TimeEntryAudit> localVarResponse = GetTimeEntriesByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TimeEntryAudit> localVarResponse = GetTimeEntriesByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -662,7 +662,7 @@ namespace Velriren.Api
         {
             // This returns the Count model instead of a list. The same filters apply, so the count
             // matches what the list call would select.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeEntriesByParentIdAuditsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeEntriesByParentIdAuditsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

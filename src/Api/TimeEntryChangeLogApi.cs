@@ -126,7 +126,7 @@ namespace Velriren.Api
         {
             // The blocking form returns only the deserialized body. Status and headers are
             // dropped, so use the WithHttpInfo form when they are needed.
-            ApiResponse<List<TimeEntryChangeLog>> localVarResponse = GetTimeChangelogsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<TimeEntryChangeLog>> localVarResponse = GetTimeChangelogsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -167,7 +167,7 @@ namespace Velriren.Api
         {
             // This wrapper returns only the deserialized body and discards the status code and
             // headers. Callers that need those should call the WithHttpInfo form instead.
-            Velriren.Client.ApiResponse<List<TimeExpense>> localVarResponse = GetSystemMyCompanyTimeExpenseWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TimeExpense>> localVarResponse = GetSystemMyCompanyTimeExpenseWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -390,7 +390,7 @@ namespace Velriren.Api
         {
             // The id is passed straight through and is not checked here, so zero or a negative
             // value still produces a request, and the server decides the outcome.
-            Velriren.Client.ApiResponse<TimeExpense> localVarResponse = GetSystemMyCompanyTimeExpenseByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TimeExpense> localVarResponse = GetSystemMyCompanyTimeExpenseByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -592,7 +592,7 @@ namespace Velriren.Api
         {
             // Only the deserialized Count body is returned to the caller; the status code and
             // headers are discarded.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMyCompanyTimeExpenseCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemMyCompanyTimeExpenseCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -777,7 +777,7 @@ namespace Velriren.Api
         {
             // Returns only the updated entry the server sends back, with no status code or
             // headers.
-            Velriren.Client.ApiResponse<TimeExpense> localVarResponse = PatchSystemMyCompanyTimeExpenseByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TimeExpense> localVarResponse = PatchSystemMyCompanyTimeExpenseByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -942,7 +942,7 @@ namespace Velriren.Api
         public TimeExpense PutSystemMyCompanyTimeExpenseById(int id, string clientId, TimeExpense timeExpense, int operationIndex = 0)
         {
             // Returns only the entry as the server echoes it back.
-            Velriren.Client.ApiResponse<TimeExpense> localVarResponse = PutSystemMyCompanyTimeExpenseByIdWithHttpInfo(id, clientId, timeExpense);
+            Velriren.Client.ApiResponse<TimeExpense> localVarResponse = PutSystemMyCompanyTimeExpenseByIdWithHttpInfo(id, clientId, timeExpense, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -177,7 +177,7 @@ namespace Velriren.Api
             // The response is discarded. A failed delete is reported only if the exception factory
             // returns an exception, so with a null factory the call returns normally whatever the
             // status.
-            DeleteTimeTimePeriodSetupsByIdWithHttpInfo(id, clientId);
+            DeleteTimeTimePeriodSetupsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace Velriren.Api
         {
             // All filter and paging arguments are forwarded unchanged. Only Data is kept, and
             // status and headers are dropped.
-            Velriren.Client.ApiResponse<List<TimePeriodSetup>> localVarResponse = GetTimeTimePeriodSetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TimePeriodSetup>> localVarResponse = GetTimeTimePeriodSetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned exactly as deserialized, with no status check here. When the
             // factory yields no exception for an error response, the caller gets whatever Data
             // holds, which may be null rather than an empty list.
@@ -612,7 +612,7 @@ namespace Velriren.Api
         {
             // The single-item read accepts the same filter and paging arguments as the list call
             // and forwards them all.
-            Velriren.Client.ApiResponse<TimePeriodSetup> localVarResponse = GetTimeTimePeriodSetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TimePeriodSetup> localVarResponse = GetTimeTimePeriodSetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data holds the deserialized TimePeriodSetup, or whatever the client produced when
             // the factory raised nothing.
             return localVarResponse.Data;
@@ -853,7 +853,7 @@ namespace Velriren.Api
         {
             // Count takes the same filter set as the list call. A count and a list built from the
             // same arguments send the same query to their two paths.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeTimePeriodSetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeTimePeriodSetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is the deserialized Count model, not a bare number.
             return localVarResponse.Data;
         }
@@ -1087,7 +1087,7 @@ namespace Velriren.Api
         {
             // The result is typed as Object and not bound to the TimePeriodSetup model. Callers
             // must inspect or convert it themselves.
-            Velriren.Client.ApiResponse<Object> localVarResponse = GetTimeTimePeriodSetupsDefaultWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Object> localVarResponse = GetTimeTimePeriodSetupsDefaultWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1313,7 +1313,7 @@ namespace Velriren.Api
         public TimePeriodSetup PatchTimeTimePeriodSetupsById(int id, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The result is the TimePeriodSetup deserialized from the PATCH response.
-            Velriren.Client.ApiResponse<TimePeriodSetup> localVarResponse = PatchTimeTimePeriodSetupsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TimePeriodSetup> localVarResponse = PatchTimeTimePeriodSetupsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1475,7 +1475,7 @@ namespace Velriren.Api
         {
             // A create takes no id argument and posts to the collection path. The result is the
             // TimePeriodSetup from the response.
-            Velriren.Client.ApiResponse<TimePeriodSetup> localVarResponse = PostTimeTimePeriodSetupsWithHttpInfo(clientId, timePeriodSetup);
+            Velriren.Client.ApiResponse<TimePeriodSetup> localVarResponse = PostTimeTimePeriodSetupsWithHttpInfo(clientId, timePeriodSetup, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1630,7 +1630,7 @@ namespace Velriren.Api
         {
             // The path id selects the record and the whole object is sent as the body. The result
             // is the TimePeriodSetup from the response.
-            Velriren.Client.ApiResponse<TimePeriodSetup> localVarResponse = PutTimeTimePeriodSetupsByIdWithHttpInfo(id, clientId, timePeriodSetup);
+            Velriren.Client.ApiResponse<TimePeriodSetup> localVarResponse = PutTimeTimePeriodSetupsByIdWithHttpInfo(id, clientId, timePeriodSetup, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -160,7 +160,7 @@ namespace Velriren.Api
         {
             // The blocking wrapper returns only Data. Status code and headers are available only
             // through the WithHttpInfo variant.
-            ApiResponse<List<TimePeriod>> localVarResponse = GetTimeTimePeriodSetupsByParentIdPeriodsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<TimePeriod>> localVarResponse = GetTimeTimePeriodSetupsByParentIdPeriodsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -377,7 +377,7 @@ namespace Velriren.Api
         /// <returns>TimePeriod</returns>
         public TimePeriod GetTimeTimePeriodSetupsByParentIdPeriodsById(int id, int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            ApiResponse<TimePeriod> localVarResponse = GetTimeTimePeriodSetupsByParentIdPeriodsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<TimePeriod> localVarResponse = GetTimeTimePeriodSetupsByParentIdPeriodsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -573,7 +573,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetTimeTimePeriodSetupsByParentIdPeriodsCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            ApiResponse<Count> localVarResponse = GetTimeTimePeriodSetupsByParentIdPeriodsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetTimeTimePeriodSetupsByParentIdPeriodsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -156,9 +156,7 @@ namespace Velriren.Api
         /// <returns>List&lt;TimeSheetAudit&gt;</returns>
         public List<TimeSheetAudit> GetTimeSheetsByParentIdAudits(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The operation index is not forwarded here, so the inner call always runs with index
-            // 0 whatever the caller passes.
-            ApiResponse<List<TimeSheetAudit>> localVarResponse = GetTimeSheetsByParentIdAuditsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<TimeSheetAudit>> localVarResponse = GetTimeSheetsByParentIdAuditsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned; status code and headers are dropped, and an
             // error response surfaces through the exception factory before this line.
             return localVarResponse.Data;
@@ -298,8 +296,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;TimeSheetAudit&gt;</returns>
         public async System.Threading.Tasks.Task<List<TimeSheetAudit>> GetTimeSheetsByParentIdAuditsAsync(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
-            // Unlike the blocking wrapper, the operation index and cancellation token are both
-            // forwarded.
+            // The operation index and cancellation token are both forwarded.
             Velriren.Client.ApiResponse<List<TimeSheetAudit>> localVarResponse = await GetTimeSheetsByParentIdAuditsWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // ConfigureAwait(false) above avoids resuming on the caller's synchronization context,
             // which prevents deadlocks when callers block on the task.
@@ -420,8 +417,7 @@ namespace Velriren.Api
         /// <returns>TimeSheetAudit</returns>
         public TimeSheetAudit GetTimeSheetsByParentIdAuditsById(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The operation index is not forwarded here, so the inner call runs with index 0.
-            ApiResponse<TimeSheetAudit> localVarResponse = GetTimeSheetsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<TimeSheetAudit> localVarResponse = GetTimeSheetsByParentIdAuditsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -669,8 +665,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetTimeSheetsByParentIdAuditsCount(int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
-            // The operation index is not forwarded here, so the inner call runs with index 0.
-            ApiResponse<Count> localVarResponse = GetTimeSheetsByParentIdAuditsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetTimeSheetsByParentIdAuditsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Count is returned as its model object, not a bare integer.
             return localVarResponse.Data;
         }

@@ -179,7 +179,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Failures reach the caller only as exceptions, either from
             // the client or from ExceptionFactory.
-            DeleteTimeSheetsByIdWithHttpInfo(id, clientId);
+            DeleteTimeSheetsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. Status code and headers are dropped, and Data is whatever the
             // client deserialized from the body.
-            Velriren.Client.ApiResponse<List<TimeSheet>> localVarResponse = GetTimeSheetsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TimeSheet>> localVarResponse = GetTimeSheetsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -604,7 +604,7 @@ namespace Velriren.Api
         public TimeSheet GetTimeSheetsById(int id, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only Data is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<TimeSheet> localVarResponse = GetTimeSheetsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TimeSheet> localVarResponse = GetTimeSheetsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -850,7 +850,7 @@ namespace Velriren.Api
         public Count GetTimeSheetsCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the Count body is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeSheetsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeSheetsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1081,7 +1081,7 @@ namespace Velriren.Api
         public SuccessResponse PostTimeSheetsByIdApprove(int id, string clientId, TimeSheetTierUpdate timeSheetTierUpdate, int operationIndex = 0)
         {
             // Only the SuccessResponse body is returned. Status and headers are dropped.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostTimeSheetsByIdApproveWithHttpInfo(id, clientId, timeSheetTierUpdate);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostTimeSheetsByIdApproveWithHttpInfo(id, clientId, timeSheetTierUpdate, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1241,7 +1241,7 @@ namespace Velriren.Api
         public SuccessResponse PostTimeSheetsByIdReject(int id, string clientId, int operationIndex = 0)
         {
             // Only the SuccessResponse body is returned.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostTimeSheetsByIdRejectWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostTimeSheetsByIdRejectWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1383,7 +1383,7 @@ namespace Velriren.Api
         public SuccessResponse PostTimeSheetsByIdReverse(int id, string clientId, int operationIndex = 0)
         {
             // Only the SuccessResponse body is returned.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostTimeSheetsByIdReverseWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostTimeSheetsByIdReverseWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1524,7 +1524,7 @@ namespace Velriren.Api
         public SuccessResponse PostTimeSheetsByIdSubmit(int id, string clientId, int operationIndex = 0)
         {
             // Only the SuccessResponse body is returned.
-            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostTimeSheetsByIdSubmitWithHttpInfo(id, clientId);
+            Velriren.Client.ApiResponse<SuccessResponse> localVarResponse = PostTimeSheetsByIdSubmitWithHttpInfo(id, clientId, operationIndex);
             return localVarResponse.Data;
         }
 

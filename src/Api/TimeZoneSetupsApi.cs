@@ -163,7 +163,7 @@ namespace Velriren.Api
         {
             // Only the response is discarded, so any exception from the factory or the client
             // still propagates to the caller.
-            DeleteSystemTimeZoneSetupsByIdWithHttpInfo(id, clientId);
+            DeleteSystemTimeZoneSetupsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace Velriren.Api
         {
             // Data can be null when the body is empty or the factory let an error response
             // through, so callers should not assume a list is always returned.
-            Velriren.Client.ApiResponse<List<TimeZoneSetup>> localVarResponse = GetSystemTimeZoneSetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TimeZoneSetup>> localVarResponse = GetSystemTimeZoneSetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -531,7 +531,7 @@ namespace Velriren.Api
         {
             // A single record is returned. Paging and ordering arguments are still sent if
             // provided, although they act on one record.
-            Velriren.Client.ApiResponse<TimeZoneSetup> localVarResponse = GetSystemTimeZoneSetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TimeZoneSetup> localVarResponse = GetSystemTimeZoneSetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -727,7 +727,7 @@ namespace Velriren.Api
         public Count GetSystemTimeZoneSetupsCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // The Count model is returned instead of a list, using the same filter arguments.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemTimeZoneSetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemTimeZoneSetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -911,7 +911,7 @@ namespace Velriren.Api
         public TimeZoneSetup PatchSystemTimeZoneSetupsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The body is a list of patch operations, and the updated record is returned as Data.
-            Velriren.Client.ApiResponse<TimeZoneSetup> localVarResponse = PatchSystemTimeZoneSetupsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TimeZoneSetup> localVarResponse = PatchSystemTimeZoneSetupsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1058,7 +1058,7 @@ namespace Velriren.Api
         {
             // Creates a record without an id in the path. The server decides the new id, and it
             // comes back in the returned record.
-            Velriren.Client.ApiResponse<TimeZoneSetup> localVarResponse = PostSystemTimeZoneSetupsWithHttpInfo(clientId, timeZoneSetup);
+            Velriren.Client.ApiResponse<TimeZoneSetup> localVarResponse = PostSystemTimeZoneSetupsWithHttpInfo(clientId, timeZoneSetup, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1199,7 +1199,7 @@ namespace Velriren.Api
         {
             // Replaces every attribute of the record named by id with those of the supplied
             // object, so fields left unset in it are sent as unset.
-            Velriren.Client.ApiResponse<TimeZoneSetup> localVarResponse = PutSystemTimeZoneSetupsByIdWithHttpInfo(id, clientId, timeZoneSetup);
+            Velriren.Client.ApiResponse<TimeZoneSetup> localVarResponse = PutSystemTimeZoneSetupsByIdWithHttpInfo(id, clientId, timeZoneSetup, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
             // The sync wrapper ignores the response object. Failures reach the caller only as an
             // exception from the factory.
-            DeleteSystemTodayPageCategoriesByIdWithHttpInfo(id, clientId);
+            DeleteSystemTodayPageCategoriesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -297,8 +297,7 @@ namespace Velriren.Api
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
             localVarRequestOptions.Operation = "TodayPageCategoriesApi.DeleteSystemTodayPageCategoriesById";
 
-            // The index and cancellation token are forwarded from the caller here, unlike the path
-            // through the sync wrapper.
+            // The index and cancellation token are forwarded from the caller here.
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
@@ -338,7 +337,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status and headers are dropped, so use the
             // WithHttpInfo variant when those are needed.
-            Velriren.Client.ApiResponse<List<TodayPageCategory>> localVarResponse = GetSystemTodayPageCategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TodayPageCategory>> localVarResponse = GetSystemTodayPageCategoriesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the body is empty or did not deserialize and the factory did
             // not throw.
             return localVarResponse.Data;
@@ -608,7 +607,7 @@ namespace Velriren.Api
         {
             // Fetching by id still accepts the collection filters and paging values, and sends
             // them when they are non-null.
-            Velriren.Client.ApiResponse<TodayPageCategory> localVarResponse = GetSystemTodayPageCategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TodayPageCategory> localVarResponse = GetSystemTodayPageCategoriesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -868,7 +867,7 @@ namespace Velriren.Api
         {
             // Returns only the Count body. An unmatched filter yields a count object rather than
             // an exception, provided the server answers successfully.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemTodayPageCategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemTodayPageCategoriesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1119,7 +1118,7 @@ namespace Velriren.Api
         {
             // Returns the category as the server reports it after the patch, not the list of
             // operations that was sent.
-            Velriren.Client.ApiResponse<TodayPageCategory> localVarResponse = PatchSystemTodayPageCategoriesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<TodayPageCategory> localVarResponse = PatchSystemTodayPageCategoriesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1292,7 +1291,7 @@ namespace Velriren.Api
         {
             // Returns the created category as echoed by the server, which can carry
             // server-assigned values that were absent in the input.
-            Velriren.Client.ApiResponse<TodayPageCategory> localVarResponse = PostSystemTodayPageCategoriesWithHttpInfo(clientId, todayPageCategory);
+            Velriren.Client.ApiResponse<TodayPageCategory> localVarResponse = PostSystemTodayPageCategoriesWithHttpInfo(clientId, todayPageCategory, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1449,7 +1448,7 @@ namespace Velriren.Api
         {
             // PUT replaces the whole category, so fields left unset in the model are sent as their
             // serialized defaults.
-            Velriren.Client.ApiResponse<TodayPageCategory> localVarResponse = PutSystemTodayPageCategoriesByIdWithHttpInfo(id, clientId, todayPageCategory);
+            Velriren.Client.ApiResponse<TodayPageCategory> localVarResponse = PutSystemTodayPageCategoriesByIdWithHttpInfo(id, clientId, todayPageCategory, operationIndex);
             return localVarResponse.Data;
         }
 

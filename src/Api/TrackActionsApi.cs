@@ -176,7 +176,7 @@ namespace Velriren.Api
         {
              // The blocking wrapper discards the response object, so a caller only learns about a
              // failure if the exception factory throws one.
-             DeleteCompanyTracksByParentIdActionsByIdWithHttpInfo(id, parentId, clientId);
+             DeleteCompanyTracksByParentIdActionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary> 
@@ -354,7 +354,7 @@ namespace Velriren.Api
         {
             // The wrapper passes every filter through to the HTTP-info method. The result's Data
             // may be null if the body could not be turned into a list.
-            Velriren.Client.ApiResponse<List<TrackAction>> localVarResponse = GetCompanyTracksByParentIdActionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<TrackAction>> localVarResponse = GetCompanyTracksByParentIdActionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -584,7 +584,7 @@ namespace Velriren.Api
         {
             // This wrapper returns only Data. Status information is available only from the
             // HTTP-info form.
-            Velriren.Client.ApiResponse<TrackAction> localVarResponse = GetCompanyTracksByParentIdActionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<TrackAction> localVarResponse = GetCompanyTracksByParentIdActionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -798,7 +798,7 @@ namespace Velriren.Api
         {
             // The count endpoint accepts the same filters as the list, so a count matches a list
             // fetched with the same conditions.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyTracksByParentIdActionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyTracksByParentIdActionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -997,7 +997,7 @@ namespace Velriren.Api
         public TrackAction PatchCompanyTracksByParentIdActionsById(int id, int parentId, string clientId, int operationIndex = 0)
         {
             // The wrapper passes only id, parentId and clientId to the HTTP-info method.
-            Velriren.Client.ApiResponse<TrackAction> localVarResponse = PatchCompanyTracksByParentIdActionsByIdWithHttpInfo(id, parentId, clientId);
+            Velriren.Client.ApiResponse<TrackAction> localVarResponse = PatchCompanyTracksByParentIdActionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1149,7 +1149,7 @@ namespace Velriren.Api
         {
             // Both clientId and trackAction must be non-null, or an ApiException carrying code 400
             // is thrown before any request is sent.
-            Velriren.Client.ApiResponse<TrackAction> localVarResponse = PostCompanyTracksByParentIdActionsWithHttpInfo(parentId, clientId, trackAction);
+            Velriren.Client.ApiResponse<TrackAction> localVarResponse = PostCompanyTracksByParentIdActionsWithHttpInfo(parentId, clientId, trackAction, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1312,7 +1312,7 @@ namespace Velriren.Api
         {
             // The action object is required and is sent as the full replacement for the stored
             // action.
-            Velriren.Client.ApiResponse<TrackAction> localVarResponse = PutCompanyTracksByParentIdActionsByIdWithHttpInfo(id, parentId, clientId, trackAction);
+            Velriren.Client.ApiResponse<TrackAction> localVarResponse = PutCompanyTracksByParentIdActionsByIdWithHttpInfo(id, parentId, clientId, trackAction, operationIndex);
             return localVarResponse.Data;
         }
 

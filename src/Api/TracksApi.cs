@@ -150,7 +150,7 @@ namespace Velriren.Api
         {
             // Only the raw response is discarded here; errors still surface through the exception
             // factory inside the call.
-            DeleteCompanyTracksByIdWithHttpInfo(id, clientId);
+            DeleteCompanyTracksByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Track&gt;</returns>
         public List<Track> GetCompanyTracks(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Track>> localVarResponse = GetCompanyTracksWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Track>> localVarResponse = GetCompanyTracksWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned; the status code and headers are available
             // through the WithHttpInfo form.
             return localVarResponse.Data;
@@ -504,7 +504,7 @@ namespace Velriren.Api
         {
             // The by-id read accepts the same filtering and paging arguments as the list read and
             // forwards them as query values.
-            Velriren.Client.ApiResponse<Track> localVarResponse = GetCompanyTracksByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Track> localVarResponse = GetCompanyTracksByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -702,7 +702,7 @@ namespace Velriren.Api
         {
             // Count takes the same filter arguments as the list read, so the same conditions give
             // a count that matches the list.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyTracksCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetCompanyTracksCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -887,7 +887,7 @@ namespace Velriren.Api
         {
             // A patch changes only the fields named in the operations; the updated Track from the
             // response is returned.
-            Velriren.Client.ApiResponse<Track> localVarResponse = PatchCompanyTracksByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Track> localVarResponse = PatchCompanyTracksByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1033,7 +1033,7 @@ namespace Velriren.Api
         {
             // The created Track is returned from the response body, so it carries any values the
             // server sets, such as the id.
-            Velriren.Client.ApiResponse<Track> localVarResponse = PostCompanyTracksWithHttpInfo(clientId, track);
+            Velriren.Client.ApiResponse<Track> localVarResponse = PostCompanyTracksWithHttpInfo(clientId, track, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1173,7 +1173,7 @@ namespace Velriren.Api
         {
             // Put replaces the record at id with the given Track and returns the server's version
             // of it.
-            Velriren.Client.ApiResponse<Track> localVarResponse = PutCompanyTracksByIdWithHttpInfo(id, clientId, track);
+            Velriren.Client.ApiResponse<Track> localVarResponse = PutCompanyTracksByIdWithHttpInfo(id, clientId, track, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -176,7 +176,7 @@ namespace Velriren.Api
             // The ApiResponse is discarded. Any exception raised inside the WithHttpInfo call,
             // including the missing clientId check and the exception factory, still reaches the
             // caller.
-            DeleteProcurementUnitOfMeasuresByParentIdConversionsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteProcurementUnitOfMeasuresByParentIdConversionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace Velriren.Api
         {
             // Only parentId and clientId are required. Every filter and paging argument may be
             // left null and is then omitted from the query string.
-            Velriren.Client.ApiResponse<List<Conversion>> localVarResponse = GetProcurementUnitOfMeasuresByParentIdConversionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Conversion>> localVarResponse = GetProcurementUnitOfMeasuresByParentIdConversionsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Headers and status are dropped and only the deserialized list is returned. A pageId
             // sent back in a response header can only be read through the WithHttpInfo variant.
             return localVarResponse.Data;
@@ -608,7 +608,7 @@ namespace Velriren.Api
         {
             // The single-record read accepts the same filter and paging options as the list call.
             // Each non-null one is sent as a query parameter on the by-id path.
-            Velriren.Client.ApiResponse<Conversion> localVarResponse = GetProcurementUnitOfMeasuresByParentIdConversionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Conversion> localVarResponse = GetProcurementUnitOfMeasuresByParentIdConversionsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // A single Conversion is returned, not a list, despite the summary wording.
             return localVarResponse.Data;
         }
@@ -850,7 +850,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filter and paging arguments as the list. Each non-null
             // one is forwarded as a query value, including page, pageSize and orderBy.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementUnitOfMeasuresByParentIdConversionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementUnitOfMeasuresByParentIdConversionsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The Count model is returned on its own, without response headers or status.
             return localVarResponse.Data;
         }
@@ -1078,7 +1078,7 @@ namespace Velriren.Api
         {
             // Both arguments are required. The patch list becomes the request body, and only the
             // updated Conversion from the response is returned.
-            Velriren.Client.ApiResponse<Conversion> localVarResponse = PatchProcurementUnitOfMeasuresByParentIdConversionsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Conversion> localVarResponse = PatchProcurementUnitOfMeasuresByParentIdConversionsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1240,7 +1240,7 @@ namespace Velriren.Api
         {
             // Create needs parentId, clientId and a non-null Conversion. It returns the Conversion
             // the server sends back.
-            Velriren.Client.ApiResponse<Conversion> localVarResponse = PostProcurementUnitOfMeasuresByParentIdConversionsWithHttpInfo(parentId, clientId, conversion);
+            Velriren.Client.ApiResponse<Conversion> localVarResponse = PostProcurementUnitOfMeasuresByParentIdConversionsWithHttpInfo(parentId, clientId, conversion, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1392,7 +1392,7 @@ namespace Velriren.Api
         {
             // PUT sends a whole Conversion for the record at id. Fields not set on the object are
             // sent as whatever they hold, unlike a patch.
-            Velriren.Client.ApiResponse<Conversion> localVarResponse = PutProcurementUnitOfMeasuresByParentIdConversionsByIdWithHttpInfo(id, parentId, clientId, conversion);
+            Velriren.Client.ApiResponse<Conversion> localVarResponse = PutProcurementUnitOfMeasuresByParentIdConversionsByIdWithHttpInfo(id, parentId, clientId, conversion, operationIndex);
             return localVarResponse.Data;
         }
 

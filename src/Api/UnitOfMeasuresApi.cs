@@ -150,9 +150,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         public void DeleteProcurementUnitOfMeasuresById(int id, string clientId, int operationIndex = 0)
         {
-            // Only id and clientId are passed on, so operationIndex keeps its default in the inner
-            // call.
-            DeleteProcurementUnitOfMeasuresByIdWithHttpInfo(id, clientId);
+            DeleteProcurementUnitOfMeasuresByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -300,7 +298,7 @@ namespace Velriren.Api
         /// <returns>List&lt;UnitOfMeasure&gt;</returns>
         public List<UnitOfMeasure> GetProcurementUnitOfMeasures(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<UnitOfMeasure>> localVarResponse = GetProcurementUnitOfMeasuresWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<UnitOfMeasure>> localVarResponse = GetProcurementUnitOfMeasuresWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the deserialized body. Status and headers are dropped; use the
             // WithHttpInfo form to see them.
             return localVarResponse.Data;
@@ -531,7 +529,7 @@ namespace Velriren.Api
         /// <returns>UnitOfMeasure</returns>
         public UnitOfMeasure GetProcurementUnitOfMeasuresById(int id, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<UnitOfMeasure> localVarResponse = GetProcurementUnitOfMeasuresByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<UnitOfMeasure> localVarResponse = GetProcurementUnitOfMeasuresByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -757,7 +755,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetProcurementUnitOfMeasuresCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementUnitOfMeasuresCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetProcurementUnitOfMeasuresCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -970,9 +968,7 @@ namespace Velriren.Api
         /// <returns>UnitOfMeasure</returns>
         public UnitOfMeasure PatchProcurementUnitOfMeasuresById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // Only id, clientId and the patch list are passed, so operationIndex keeps its default
-            // in the inner call.
-            Velriren.Client.ApiResponse<UnitOfMeasure> localVarResponse = PatchProcurementUnitOfMeasuresByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<UnitOfMeasure> localVarResponse = PatchProcurementUnitOfMeasuresByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1113,7 +1109,7 @@ namespace Velriren.Api
         public UnitOfMeasure PostProcurementUnitOfMeasures(string clientId, UnitOfMeasure unitOfMeasure, int operationIndex = 0)
         {
             // Only clientId and the model are passed on.
-            Velriren.Client.ApiResponse<UnitOfMeasure> localVarResponse = PostProcurementUnitOfMeasuresWithHttpInfo(clientId, unitOfMeasure);
+            Velriren.Client.ApiResponse<UnitOfMeasure> localVarResponse = PostProcurementUnitOfMeasuresWithHttpInfo(clientId, unitOfMeasure, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1249,7 +1245,7 @@ namespace Velriren.Api
         public UnitOfMeasure PutProcurementUnitOfMeasuresById(int id, string clientId, UnitOfMeasure unitOfMeasure, int operationIndex = 0)
         {
             // Only id, clientId and the model are passed on.
-            Velriren.Client.ApiResponse<UnitOfMeasure> localVarResponse = PutProcurementUnitOfMeasuresByIdWithHttpInfo(id, clientId, unitOfMeasure);
+            Velriren.Client.ApiResponse<UnitOfMeasure> localVarResponse = PutProcurementUnitOfMeasuresByIdWithHttpInfo(id, clientId, unitOfMeasure, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -169,7 +169,7 @@ namespace Velriren.Api
             // Only the deserialized body is returned. Status code and headers, including the link
             // headers that carry paging information, are available only through the WithHttpInfo
             // variant.
-            Velriren.Client.ApiResponse<UserDefinedFieldInfo> localVarResponse = GetSystemUserDefinedFieldsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<UserDefinedFieldInfo> localVarResponse = GetSystemUserDefinedFieldsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // If the exception factory is null or returns null for a failed call, Data can be null
             // or default here, and no error is raised.
             return localVarResponse.Data;
@@ -404,7 +404,7 @@ namespace Velriren.Api
         {
             // The list operation returns only the current page as the server delivers it.
             // Following further pages needs the link headers, which this wrapper discards.
-            Velriren.Client.ApiResponse<List<UserDefinedFieldInfo>> localVarResponse = GetSystemUserDefinedFieldsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<UserDefinedFieldInfo>> localVarResponse = GetSystemUserDefinedFieldsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // A successful call with no matches can still yield an empty list here. This code does
             // not turn an empty result into null or into an error.
             return localVarResponse.Data;
@@ -619,7 +619,7 @@ namespace Velriren.Api
         {
             // The count wrapper returns only the Count body. Status and headers stay available
             // through GetSystemUserDefinedFieldsInfoCountWithHttpInfo.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemUserDefinedFieldsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemUserDefinedFieldsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -170,7 +170,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned, so status and headers are dropped. Failures
             // still surface as exceptions from the inner call.
-            Velriren.Client.ApiResponse<List<VelriRenHostedScreen>> localVarResponse = GetSystemVelriRenHostedScreensWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<VelriRenHostedScreen>> localVarResponse = GetSystemVelriRenHostedScreensWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -402,7 +402,7 @@ namespace Velriren.Api
         public VelriRenHostedScreen GetSystemVelriRenHostedScreensById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the body is returned. Failures surface as exceptions from the inner call.
-            Velriren.Client.ApiResponse<VelriRenHostedScreen> localVarResponse = GetSystemVelriRenHostedScreensByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<VelriRenHostedScreen> localVarResponse = GetSystemVelriRenHostedScreensByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -620,7 +620,7 @@ namespace Velriren.Api
         public Count GetSystemVelriRenHostedScreensCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Only the Count body is returned. Failures surface as exceptions from the inner call.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemVelriRenHostedScreensCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemVelriRenHostedScreensCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

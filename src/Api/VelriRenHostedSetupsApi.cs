@@ -170,7 +170,7 @@ namespace Velriren.Api
         {
             // The synchronous wrapper discards the response envelope, so a caller who needs the
             // status code or headers must use the WithHttpInfo variant.
-            DeleteSystemVelrirenhostedsetupsByIdWithHttpInfo(id, clientId);
+            DeleteSystemVelrirenhostedsetupsByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -336,7 +336,7 @@ namespace Velriren.Api
         {
             // The returned list is whatever the envelope carries in Data. No empty list is
             // substituted when Data is absent.
-            Velriren.Client.ApiResponse<List<VelriRenHostedSetup>> localVarResponse = GetSystemVelrirenhostedsetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<VelriRenHostedSetup>> localVarResponse = GetSystemVelrirenhostedsetupsWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Status and headers are dropped at this
             // level.
             return localVarResponse.Data;
@@ -559,7 +559,7 @@ namespace Velriren.Api
         {
             // Single-record reads accept the full filter, sorting and paging set, and forward it
             // exactly as the list call does.
-            Velriren.Client.ApiResponse<VelriRenHostedSetup> localVarResponse = GetSystemVelrirenhostedsetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<VelriRenHostedSetup> localVarResponse = GetSystemVelrirenhostedsetupsByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -764,7 +764,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filter set as the list call, so the two can be used
             // together to size a paged listing.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemVelrirenhostedsetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemVelrirenhostedsetupsCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -953,7 +953,7 @@ namespace Velriren.Api
         public VelriRenHostedSetup PatchSystemVelrirenhostedsetupsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // The patch wrapper returns only the updated record from the envelope.
-            Velriren.Client.ApiResponse<VelriRenHostedSetup> localVarResponse = PatchSystemVelrirenhostedsetupsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<VelriRenHostedSetup> localVarResponse = PatchSystemVelrirenhostedsetupsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1104,7 +1104,7 @@ namespace Velriren.Api
         {
             // The create wrapper returns the record the service sends back, not the object that
             // was passed in.
-            Velriren.Client.ApiResponse<VelriRenHostedSetup> localVarResponse = PostSystemVelrirenhostedsetupsWithHttpInfo(clientId, velriRenHostedSetup);
+            Velriren.Client.ApiResponse<VelriRenHostedSetup> localVarResponse = PostSystemVelrirenhostedsetupsWithHttpInfo(clientId, velriRenHostedSetup, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1248,7 +1248,7 @@ namespace Velriren.Api
         {
             // Put sends the whole record for the given id. The id in the path, not any id inside
             // the body, selects the target.
-            Velriren.Client.ApiResponse<VelriRenHostedSetup> localVarResponse = PutSystemVelrirenhostedsetupsByIdWithHttpInfo(id, clientId, velriRenHostedSetup);
+            Velriren.Client.ApiResponse<VelriRenHostedSetup> localVarResponse = PutSystemVelrirenhostedsetupsByIdWithHttpInfo(id, clientId, velriRenHostedSetup, operationIndex);
             return localVarResponse.Data;
         }
 

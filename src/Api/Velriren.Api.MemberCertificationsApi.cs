@@ -154,7 +154,7 @@ namespace Velriren.Api
         {
             // The response wrapper is discarded, so the caller learns of failure only through an
             // exception from the call or the factory.
-            DeleteSystemMembersByParentIdCertificationsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemMembersByParentIdCertificationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -311,7 +311,7 @@ namespace Velriren.Api
         {
             // Only Data is returned; status code and headers are available from the WithHttpInfo
             // variant.
-            Velriren.Client.ApiResponse<List<Velriren.Model.MemberCertification>> localVarResponse = GetSystemMembersByParentIdCertificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.MemberCertification>> localVarResponse = GetSystemMembersByParentIdCertificationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -551,7 +551,7 @@ namespace Velriren.Api
         {
             // Only the deserialized record is returned; use the WithHttpInfo variant for status
             // and headers.
-            Velriren.Client.ApiResponse<Velriren.Model.MemberCertification> localVarResponse = GetSystemMembersByParentIdCertificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.MemberCertification> localVarResponse = GetSystemMembersByParentIdCertificationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -783,7 +783,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetSystemMembersByParentIdCertificationsCount(int parentId, string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Only the deserialized Count model is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemMembersByParentIdCertificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemMembersByParentIdCertificationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1002,7 +1002,7 @@ namespace Velriren.Api
         public Velriren.Model.MemberCertification PatchSystemMembersByParentIdCertificationsById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated record from the response body is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.MemberCertification> localVarResponse = PatchSystemMembersByParentIdCertificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.MemberCertification> localVarResponse = PatchSystemMembersByParentIdCertificationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1149,7 +1149,7 @@ namespace Velriren.Api
         public Velriren.Model.MemberCertification PostSystemMembersByParentIdCertifications(int parentId, string clientId, Velriren.Model.MemberCertification memberCertification, int operationIndex = 0)
         {
             // Only the created record from the response body is returned.
-            Velriren.Client.ApiResponse<Velriren.Model.MemberCertification> localVarResponse = PostSystemMembersByParentIdCertificationsWithHttpInfo(parentId, clientId, memberCertification);
+            Velriren.Client.ApiResponse<Velriren.Model.MemberCertification> localVarResponse = PostSystemMembersByParentIdCertificationsWithHttpInfo(parentId, clientId, memberCertification, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1294,7 +1294,7 @@ namespace Velriren.Api
         public Velriren.Model.MemberCertification PutSystemMembersByParentIdCertificationsById(int id, int parentId, string clientId, Velriren.Model.MemberCertification memberCertification, int operationIndex = 0)
         {
             // Only the record returned in the response body is given back.
-            Velriren.Client.ApiResponse<Velriren.Model.MemberCertification> localVarResponse = PutSystemMembersByParentIdCertificationsByIdWithHttpInfo(id, parentId, clientId, memberCertification);
+            Velriren.Client.ApiResponse<Velriren.Model.MemberCertification> localVarResponse = PutSystemMembersByParentIdCertificationsByIdWithHttpInfo(id, parentId, clientId, memberCertification, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -186,7 +186,7 @@ namespace Velriren.Api
             // Only Data is kept; status code and headers are discarded, so callers that need them
             // use the WithHttpInfo form. Errors reach the caller only as exceptions raised below
             // this call.
-            ApiResponse<WarehouseBinInfo> localVarResponse = GetProcurementWarehouseBinsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<WarehouseBinInfo> localVarResponse = GetProcurementWarehouseBinsByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -433,7 +433,7 @@ namespace Velriren.Api
             // Only the deserialized list is returned; status and headers are dropped. A caller
             // that needs them, for example to inspect paging behaviour, calls the WithHttpInfo
             // form directly.
-            ApiResponse<List<WarehouseBinInfo>> localVarResponse = GetProcurementWarehouseBinsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<WarehouseBinInfo>> localVarResponse = GetProcurementWarehouseBinsInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -651,7 +651,7 @@ namespace Velriren.Api
         {
             // The Count object is returned without its status or headers. Exceptions from the
             // missing-clientId check or from the exception factory propagate from here unchanged.
-            ApiResponse<Count> localVarResponse = GetProcurementWarehouseBinsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetProcurementWarehouseBinsInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -161,7 +161,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned. Status code and headers stay on the
             // ApiResponse, so callers that need them should use the WithHttpInfo form.
-            Velriren.Client.ApiResponse<Velriren.Model.WarehouseInfo> localVarResponse = GetProcurementWarehousesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.WarehouseInfo> localVarResponse = GetProcurementWarehousesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -404,7 +404,7 @@ namespace Velriren.Api
         {
             // Only the deserialized list is returned; an empty result arrives as whatever the
             // client layer deserializes, and this wrapper passes it through unchanged.
-            Velriren.Client.ApiResponse<List<Velriren.Model.WarehouseInfo>> localVarResponse = GetProcurementWarehousesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.WarehouseInfo>> localVarResponse = GetProcurementWarehousesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -621,7 +621,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetProcurementWarehousesInfoCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // Returns only the Count body; use the WithHttpInfo form for status and headers.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementWarehousesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetProcurementWarehousesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -161,10 +161,9 @@ namespace Velriren.Api
         /// <returns></returns>
         public void DeleteTimeWorkRolesByParentIdLocationsById(int id, int parentId, string clientId, int operationIndex = 0)
         {
-            // Only the id, parentId and clientId are forwarded, so the WithHttpInfo call runs with
-            // its own default operationIndex. Errors come out only as exceptions, either the
-            // ApiException thrown for a null clientId or whatever the factory returns.
-            DeleteTimeWorkRolesByParentIdLocationsByIdWithHttpInfo(id, parentId, clientId);
+            // Errors come out only as exceptions, either the ApiException thrown for a null
+            // clientId or whatever the factory returns.
+            DeleteTimeWorkRolesByParentIdLocationsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
             return;
         }
 
@@ -333,9 +332,7 @@ namespace Velriren.Api
         /// <returns>List&lt;WorkRoleLocation&gt;</returns>
         public List<WorkRoleLocation> GetTimeWorkRolesByParentIdLocations(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
-            // Only the filter and paging values are forwarded, not operationIndex, so the
-            // WithHttpInfo call runs with its default index.
-            Velriren.Client.ApiResponse<List<WorkRoleLocation>> localVarResponse = GetTimeWorkRolesByParentIdLocationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<WorkRoleLocation>> localVarResponse = GetTimeWorkRolesByParentIdLocationsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized. It can be null when the factory lets a
             // response through without a body.
             return localVarResponse.Data;
@@ -438,8 +435,7 @@ namespace Velriren.Api
         /// <returns>Task of List&lt;WorkRoleLocation&gt;</returns>
         public async System.Threading.Tasks.Task<List<WorkRoleLocation>> GetTimeWorkRolesByParentIdLocationsAsync(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            // The asynchronous wrapper forwards operationIndex and the token, unlike the
-            // synchronous wrapper.
+            // The asynchronous wrapper forwards operationIndex and the token.
             Velriren.Client.ApiResponse<List<WorkRoleLocation>> localVarResponse = await GetTimeWorkRolesByParentIdLocationsWithHttpInfoAsync(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             // Data can be null when the factory returns no exception for an error response.
             return localVarResponse.Data;
@@ -536,7 +532,7 @@ namespace Velriren.Api
         {
             // Paging and filter values are forwarded for a single-item fetch as well. The server
             // determines what they mean here.
-            Velriren.Client.ApiResponse<WorkRoleLocation> localVarResponse = GetTimeWorkRolesByParentIdLocationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<WorkRoleLocation> localVarResponse = GetTimeWorkRolesByParentIdLocationsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -724,7 +720,7 @@ namespace Velriren.Api
         {
             // The count call takes the same filters as the list call, so passing identical
             // conditions gives the total that the paged list draws from.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeWorkRolesByParentIdLocationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeWorkRolesByParentIdLocationsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -901,7 +897,7 @@ namespace Velriren.Api
         {
             // The patch operation list is forwarded, and a null list is rejected before any
             // request is made.
-            Velriren.Client.ApiResponse<WorkRoleLocation> localVarResponse = PatchTimeWorkRolesByParentIdLocationsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<WorkRoleLocation> localVarResponse = PatchTimeWorkRolesByParentIdLocationsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1058,7 +1054,7 @@ namespace Velriren.Api
         {
             // Create requires a non-null WorkRoleLocation. Null is rejected with ApiException 400
             // before any request.
-            Velriren.Client.ApiResponse<WorkRoleLocation> localVarResponse = PostTimeWorkRolesByParentIdLocationsWithHttpInfo(parentId, clientId, workRoleLocation);
+            Velriren.Client.ApiResponse<WorkRoleLocation> localVarResponse = PostTimeWorkRolesByParentIdLocationsWithHttpInfo(parentId, clientId, workRoleLocation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1210,7 +1206,7 @@ namespace Velriren.Api
         {
             // Put replaces the item named by id and parentId with the supplied model. The id
             // inside the model is not compared with the path id here.
-            Velriren.Client.ApiResponse<WorkRoleLocation> localVarResponse = PutTimeWorkRolesByParentIdLocationsByIdWithHttpInfo(id, parentId, clientId, workRoleLocation);
+            Velriren.Client.ApiResponse<WorkRoleLocation> localVarResponse = PutTimeWorkRolesByParentIdLocationsByIdWithHttpInfo(id, parentId, clientId, workRoleLocation, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -176,7 +176,7 @@ namespace Velriren.Api
         {
             // The ApiResponse is discarded. Failure reaches the caller only as the
             // missing-parameter ApiException or as whatever the factory raises.
-            DeleteTimeWorkRolesByIdWithHttpInfo(id, clientId);
+            DeleteTimeWorkRolesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -354,7 +354,7 @@ namespace Velriren.Api
         {
             // Only Data leaves this method. Status code and headers stay in the ApiResponse, so
             // callers needing them use GetTimeWorkRolesWithHttpInfo.
-            Velriren.Client.ApiResponse<List<WorkRole>> localVarResponse = GetTimeWorkRolesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<WorkRole>> localVarResponse = GetTimeWorkRolesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // If the factory raised nothing, Data is returned exactly as the response holds it. No
             // emptiness or null check is applied here.
             return localVarResponse.Data;
@@ -595,7 +595,7 @@ namespace Velriren.Api
         {
             // Only the WorkRole in Data is returned. To see the status code, call
             // GetTimeWorkRolesByIdWithHttpInfo.
-            Velriren.Client.ApiResponse<WorkRole> localVarResponse = GetTimeWorkRolesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<WorkRole> localVarResponse = GetTimeWorkRolesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check is made on Data. What the response holds is what the caller gets.
             return localVarResponse.Data;
         }
@@ -833,7 +833,7 @@ namespace Velriren.Api
         {
             // Returns only the WorkRoleInfo from Data. The status code is available from the
             // WithHttpInfo form.
-            Velriren.Client.ApiResponse<WorkRoleInfo> localVarResponse = GetTimeWorkRolesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<WorkRoleInfo> localVarResponse = GetTimeWorkRolesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned as held, with no null check.
             return localVarResponse.Data;
         }
@@ -1066,7 +1066,7 @@ namespace Velriren.Api
         {
             // Returns only the list of Usage records. An empty list and a null Data are both
             // passed through as is.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeWorkRolesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeWorkRolesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check is made; callers should not assume a non-null list.
             return localVarResponse.Data;
         }
@@ -1297,7 +1297,7 @@ namespace Velriren.Api
         {
             // Returns the Usage list read from the "/usages/list" route. The return type is the
             // same as GetTimeWorkRolesByIdUsages; only the route differs.
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeWorkRolesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeWorkRolesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a null check.
             return localVarResponse.Data;
         }
@@ -1527,7 +1527,7 @@ namespace Velriren.Api
         {
             // Returns only the Count object. Its contents are whatever the response deserialized
             // into.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeWorkRolesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeWorkRolesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check is made on the Count.
             return localVarResponse.Data;
         }
@@ -1750,7 +1750,7 @@ namespace Velriren.Api
         {
             // Returns a list of WorkRoleInfo, not WorkRole. The route is the literal
             // "/time/workRoles/info", not an id-based one.
-            Velriren.Client.ApiResponse<List<WorkRoleInfo>> localVarResponse = GetTimeWorkRolesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<WorkRoleInfo>> localVarResponse = GetTimeWorkRolesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is returned without a null check.
             return localVarResponse.Data;
         }
@@ -1971,7 +1971,7 @@ namespace Velriren.Api
         public Count GetTimeWorkRolesInfoCount(string clientId, string conditions = default(string), string childConditions = default(string), string customFieldConditions = default(string), string orderBy = default(string), string fields = default(string), int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // Returns only the Count for the info route, read from "/time/workRoles/info/count".
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeWorkRolesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeWorkRolesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // No null check is made on the Count.
             return localVarResponse.Data;
         }
@@ -2186,7 +2186,7 @@ namespace Velriren.Api
         public WorkRole PatchTimeWorkRolesById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the WorkRole from Data as the server sent it after the patch.
-            Velriren.Client.ApiResponse<WorkRole> localVarResponse = PatchTimeWorkRolesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<WorkRole> localVarResponse = PatchTimeWorkRolesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             // Data is returned without a null check.
             return localVarResponse.Data;
         }
@@ -2355,7 +2355,7 @@ namespace Velriren.Api
         {
             // Returns the created WorkRole as the server sent it back, which may differ from the
             // object passed in.
-            Velriren.Client.ApiResponse<WorkRole> localVarResponse = PostTimeWorkRolesWithHttpInfo(clientId, workRole);
+            Velriren.Client.ApiResponse<WorkRole> localVarResponse = PostTimeWorkRolesWithHttpInfo(clientId, workRole, operationIndex);
             // Data is returned without a null check.
             return localVarResponse.Data;
         }
@@ -2518,7 +2518,7 @@ namespace Velriren.Api
         public WorkRole PutTimeWorkRolesById(int id, string clientId, WorkRole workRole, int operationIndex = 0)
         {
             // Returns the WorkRole the server sent back after the replacement.
-            Velriren.Client.ApiResponse<WorkRole> localVarResponse = PutTimeWorkRolesByIdWithHttpInfo(id, clientId, workRole);
+            Velriren.Client.ApiResponse<WorkRole> localVarResponse = PutTimeWorkRolesByIdWithHttpInfo(id, clientId, workRole, operationIndex);
             // Data is returned without a null check.
             return localVarResponse.Data;
         }

@@ -172,7 +172,7 @@ namespace Velriren.Api
             // Only Data is returned, so the status code and headers are dropped. Use the
             // WithHttpInfo overload when they are needed. Failures still surface as exceptions
             // from that call.
-            Velriren.Client.ApiResponse<WorkTypeInfo> localVarResponse = GetTimeWorkTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<WorkTypeInfo> localVarResponse = GetTimeWorkTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data can be null when the factory accepts a response with no body.
             return localVarResponse.Data;
         }
@@ -393,7 +393,7 @@ namespace Velriren.Api
         {
             // Only Data is returned. An accepted response without a body yields null rather than
             // an empty list.
-            Velriren.Client.ApiResponse<List<WorkTypeInfo>> localVarResponse = GetTimeWorkTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<WorkTypeInfo>> localVarResponse = GetTimeWorkTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -586,7 +586,7 @@ namespace Velriren.Api
         {
             // The count result is returned as a Count object, and it may be null if the factory
             // accepts a response without a body.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeWorkTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeWorkTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

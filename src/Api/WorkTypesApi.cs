@@ -169,7 +169,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so its status code and headers are available only through
             // DeleteTimeWorkTypesByIdWithHttpInfo.
-            DeleteTimeWorkTypesByIdWithHttpInfo(id, clientId);
+            DeleteTimeWorkTypesByIdWithHttpInfo(id, clientId, operationIndex);
         }
 
         /// <summary>
@@ -318,7 +318,7 @@ namespace Velriren.Api
         /// <returns>List&lt;WorkType&gt;</returns>
         public List<WorkType> GetTimeWorkTypes(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<WorkType>> localVarResponse = GetTimeWorkTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<WorkType>> localVarResponse = GetTimeWorkTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned. Callers that need the status code or headers
             // must use GetTimeWorkTypesWithHttpInfo.
             return localVarResponse.Data;
@@ -524,7 +524,7 @@ namespace Velriren.Api
         /// <returns>WorkType</returns>
         public WorkType GetTimeWorkTypesById(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<WorkType> localVarResponse = GetTimeWorkTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<WorkType> localVarResponse = GetTimeWorkTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the WorkType body is returned. A failure surfaces as an exception from the
             // factory or the client, not as a null check here.
             return localVarResponse.Data;
@@ -716,7 +716,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Usage&gt;</returns>
         public List<Usage> GetTimeWorkTypesByIdUsages(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeWorkTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeWorkTypesByIdUsagesWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the usage list is returned, and the status code and headers are dropped.
             return localVarResponse.Data;
         }
@@ -907,7 +907,7 @@ namespace Velriren.Api
         /// <returns>List&lt;Usage&gt;</returns>
         public List<Usage> GetTimeWorkTypesByIdUsagesList(int id, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeWorkTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Usage>> localVarResponse = GetTimeWorkTypesByIdUsagesListWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Same as the usages wrapper but for the /usages/list endpoint, returning only Data.
             return localVarResponse.Data;
         }
@@ -1095,7 +1095,7 @@ namespace Velriren.Api
         /// <returns>Count</returns>
         public Count GetTimeWorkTypesCount(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeWorkTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetTimeWorkTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The returned Count is the deserialized body only.
             return localVarResponse.Data;
         }
@@ -1274,7 +1274,7 @@ namespace Velriren.Api
         {
             // Only the patched WorkType body is returned to the caller. Use the WithHttpInfo form
             // for the status code and headers.
-            Velriren.Client.ApiResponse<WorkType> localVarResponse = PatchTimeWorkTypesByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<WorkType> localVarResponse = PatchTimeWorkTypesByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1421,7 +1421,7 @@ namespace Velriren.Api
         {
             // The created record is returned as deserialized from the response body, and status
             // and headers are dropped.
-            Velriren.Client.ApiResponse<WorkType> localVarResponse = PostTimeWorkTypesWithHttpInfo(clientId, workType);
+            Velriren.Client.ApiResponse<WorkType> localVarResponse = PostTimeWorkTypesWithHttpInfo(clientId, workType, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1562,7 +1562,7 @@ namespace Velriren.Api
         {
             // Only the body of the response is returned. The WithHttpInfo form also exposes the
             // status code.
-            Velriren.Client.ApiResponse<WorkType> localVarResponse = PutTimeWorkTypesByIdWithHttpInfo(id, clientId, workType);
+            Velriren.Client.ApiResponse<WorkType> localVarResponse = PutTimeWorkTypesByIdWithHttpInfo(id, clientId, workType, operationIndex);
             return localVarResponse.Data;
         }
 

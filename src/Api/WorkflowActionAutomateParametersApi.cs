@@ -173,7 +173,7 @@ namespace Velriren.Api
             // This wrapper returns nothing. Without a factory exception it cannot tell a
             // successful delete from one the server refused, so callers that need the status code
             // should use the WithHttpInfo form.
-            DeleteSystemWorkflowActionsByParentIdAutomateParametersByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemWorkflowActionsByParentIdAutomateParametersByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace Velriren.Api
             // This returns Data without looking at the status code. With a null factory, or one
             // that returns null for this response, the caller gets whatever Data the client
             // produced for that response.
-            Velriren.Client.ApiResponse<List<Velriren.Model.WorkflowActionAutomateParameter>> localVarResponse = GetSystemWorkflowActionsByParentIdAutomateParametersWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Velriren.Model.WorkflowActionAutomateParameter>> localVarResponse = GetSystemWorkflowActionsByParentIdAutomateParametersWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -601,7 +601,7 @@ namespace Velriren.Api
         {
             // This unwraps the single record. A response the factory does not turn into an
             // exception can give a null Data.
-            Velriren.Client.ApiResponse<Velriren.Model.WorkflowActionAutomateParameter> localVarResponse = GetSystemWorkflowActionsByParentIdAutomateParametersByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.WorkflowActionAutomateParameter> localVarResponse = GetSystemWorkflowActionsByParentIdAutomateParametersByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -846,7 +846,7 @@ namespace Velriren.Api
         public Velriren.Model.Count GetSystemWorkflowActionsByParentIdAutomateParametersCount(int parentId, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = null, int? pageSize = null, int? pageId = null, int operationIndex = 0)
         {
             // This returns the Count model as the client deserialized it.
-            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemWorkflowActionsByParentIdAutomateParametersCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Velriren.Model.Count> localVarResponse = GetSystemWorkflowActionsByParentIdAutomateParametersCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1076,7 +1076,7 @@ namespace Velriren.Api
         public Velriren.Model.WorkflowActionAutomateParameter PatchSystemWorkflowActionsByParentIdAutomateParametersById(int id, int parentId, string clientId, List<Velriren.Model.PatchOperation> patchOperation, int operationIndex = 0)
         {
             // This returns the record as the server sent it back after the patch.
-            Velriren.Client.ApiResponse<Velriren.Model.WorkflowActionAutomateParameter> localVarResponse = PatchSystemWorkflowActionsByParentIdAutomateParametersByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<Velriren.Model.WorkflowActionAutomateParameter> localVarResponse = PatchSystemWorkflowActionsByParentIdAutomateParametersByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1236,7 +1236,7 @@ namespace Velriren.Api
         public Velriren.Model.WorkflowActionAutomateParameter PostSystemWorkflowActionsByParentIdAutomateParameters(int parentId, string clientId, Velriren.Model.WorkflowActionAutomateParameter workflowActionAutomateParameter, int operationIndex = 0)
         {
             // This returns the created record as the server sent it back.
-            Velriren.Client.ApiResponse<Velriren.Model.WorkflowActionAutomateParameter> localVarResponse = PostSystemWorkflowActionsByParentIdAutomateParametersWithHttpInfo(parentId, clientId, workflowActionAutomateParameter);
+            Velriren.Client.ApiResponse<Velriren.Model.WorkflowActionAutomateParameter> localVarResponse = PostSystemWorkflowActionsByParentIdAutomateParametersWithHttpInfo(parentId, clientId, workflowActionAutomateParameter, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1391,7 +1391,7 @@ namespace Velriren.Api
         public Velriren.Model.WorkflowActionAutomateParameter PutSystemWorkflowActionsByParentIdAutomateParametersById(int id, int parentId, string clientId, Velriren.Model.WorkflowActionAutomateParameter workflowActionAutomateParameter, int operationIndex = 0)
         {
             // This returns the record as the server sent it back after the full update.
-            Velriren.Client.ApiResponse<Velriren.Model.WorkflowActionAutomateParameter> localVarResponse = PutSystemWorkflowActionsByParentIdAutomateParametersByIdWithHttpInfo(id, parentId, clientId, workflowActionAutomateParameter);
+            Velriren.Client.ApiResponse<Velriren.Model.WorkflowActionAutomateParameter> localVarResponse = PutSystemWorkflowActionsByParentIdAutomateParametersByIdWithHttpInfo(id, parentId, clientId, workflowActionAutomateParameter, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -153,7 +153,7 @@ namespace Velriren.Api
         {
             // The response is discarded, so this form only reports failure through exceptions from
             // the required-parameter check, the client or the exception factory.
-            DeleteSystemWorkflowsUserdefinedfieldsActionsByParentIdWithHttpInfo(parentId, clientId);
+            DeleteSystemWorkflowsUserdefinedfieldsActionsByParentIdWithHttpInfo(parentId, clientId, operationIndex);
         }
 
         /// <exception cref="Velriren.Client.ApiException">Thrown when fails to make API call</exception>
@@ -311,7 +311,7 @@ namespace Velriren.Api
         {
             // Only the deserialized body is returned; the status code and headers are dropped, so
             // use the WithHttpInfo form when those are needed.
-            Velriren.Client.ApiResponse<List<WorkflowActionUserDefinedField>> localVarResponse = GetSystemWorkflowsUserdefinedfieldsByGrandparentIdActionsByParentIdWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<WorkflowActionUserDefinedField>> localVarResponse = GetSystemWorkflowsUserdefinedfieldsByGrandparentIdActionsByParentIdWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -524,7 +524,7 @@ namespace Velriren.Api
         public WorkflowActionUserDefinedField PatchSystemWorkflowsUserdefinedfieldsById(int id, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Only the updated object from the response body is returned.
-            Velriren.Client.ApiResponse<WorkflowActionUserDefinedField> localVarResponse = PatchSystemWorkflowsUserdefinedfieldsByIdWithHttpInfo(id, clientId, patchOperation);
+            Velriren.Client.ApiResponse<WorkflowActionUserDefinedField> localVarResponse = PatchSystemWorkflowsUserdefinedfieldsByIdWithHttpInfo(id, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -676,7 +676,7 @@ namespace Velriren.Api
         public WorkflowActionUserDefinedField PostSystemWorkflowsUserdefinedfieldsEventsByGrandparentId(int grandparentId, string clientId, WorkflowActionUserDefinedField workflowActionUserDefinedField, int operationIndex = 0)
         {
             // Only the created object from the response body is returned.
-            Velriren.Client.ApiResponse<WorkflowActionUserDefinedField> localVarResponse = PostSystemWorkflowsUserdefinedfieldsEventsByGrandparentIdWithHttpInfo(grandparentId, clientId, workflowActionUserDefinedField);
+            Velriren.Client.ApiResponse<WorkflowActionUserDefinedField> localVarResponse = PostSystemWorkflowsUserdefinedfieldsEventsByGrandparentIdWithHttpInfo(grandparentId, clientId, workflowActionUserDefinedField, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -826,7 +826,7 @@ namespace Velriren.Api
         public WorkflowActionUserDefinedField PutSystemWorkflowsUserdefinedfieldsById(int id, string clientId, WorkflowActionUserDefinedField workflowActionUserDefinedField, int operationIndex = 0)
         {
             // Only the replaced object from the response body is returned.
-            Velriren.Client.ApiResponse<WorkflowActionUserDefinedField> localVarResponse = PutSystemWorkflowsUserdefinedfieldsByIdWithHttpInfo(id, clientId, workflowActionUserDefinedField);
+            Velriren.Client.ApiResponse<WorkflowActionUserDefinedField> localVarResponse = PutSystemWorkflowsUserdefinedfieldsByIdWithHttpInfo(id, clientId, workflowActionUserDefinedField, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -174,7 +174,7 @@ namespace Velriren.Api
         {
             // Blocking delete. The response from the WithHttpInfo call is dropped. A caller sees
             // either a normal return or an exception, whether from the hook or from the client.
-            DeleteSystemWorkflowsByGrandparentIdEventsByParentIdActionsByIdWithHttpInfo(id, parentId, grandparentId, clientId);
+            DeleteSystemWorkflowsByGrandparentIdEventsByParentIdActionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -367,7 +367,7 @@ namespace Velriren.Api
         {
             // Returns only Data. The status code and headers from the full response are not passed
             // on.
-            Velriren.Client.ApiResponse<System.Collections.Generic.List<WorkflowAction>> localVarResponse = GetSystemWorkflowsByGrandparentIdEventsByParentIdActionsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<System.Collections.Generic.List<WorkflowAction>> localVarResponse = GetSystemWorkflowsByGrandparentIdEventsByParentIdActionsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Data is whatever the client deserialized for List<WorkflowAction>. The caller gets
             // no other view of the response.
             return localVarResponse.Data;
@@ -738,7 +738,7 @@ namespace Velriren.Api
         {
             // The single-record fetch accepts the same filter and paging arguments as the list
             // call. They are forwarded to the full call and end up as query parameters.
-            Velriren.Client.ApiResponse<WorkflowAction> localVarResponse = GetSystemWorkflowsByGrandparentIdEventsByParentIdActionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<WorkflowAction> localVarResponse = GetSystemWorkflowsByGrandparentIdEventsByParentIdActionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized record is returned. The status and headers of the response are
             // dropped.
             return localVarResponse.Data;
@@ -1093,7 +1093,7 @@ namespace Velriren.Api
         {
             // Count takes the same filter and paging arguments as the list. Only the deserialized
             // Count model is returned.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemWorkflowsByGrandparentIdEventsByParentIdActionsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemWorkflowsByGrandparentIdEventsByParentIdActionsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // The status and headers of the count response are dropped here.
             return localVarResponse.Data;
         }
@@ -1411,7 +1411,7 @@ namespace Velriren.Api
         {
             // Partial update. The whole list of patch operations is forwarded, and only the
             // updated record is returned.
-            Velriren.Client.ApiResponse<WorkflowAction> localVarResponse = PatchSystemWorkflowsByGrandparentIdEventsByParentIdActionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<WorkflowAction> localVarResponse = PatchSystemWorkflowsByGrandparentIdEventsByParentIdActionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1580,7 +1580,7 @@ namespace Velriren.Api
         {
             // Create. Only the record returned by the service is handed back, and the status and
             // headers are dropped.
-            Velriren.Client.ApiResponse<WorkflowAction> localVarResponse = PostSystemWorkflowsByGrandparentIdEventsByParentIdActionsWithHttpInfo(parentId, grandparentId, clientId, workflowAction);
+            Velriren.Client.ApiResponse<WorkflowAction> localVarResponse = PostSystemWorkflowsByGrandparentIdEventsByParentIdActionsWithHttpInfo(parentId, grandparentId, clientId, workflowAction, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1737,7 +1737,7 @@ namespace Velriren.Api
         {
             // Full replacement. A whole WorkflowAction is sent, unlike the patch methods, which
             // send a list of operations to the same path.
-            Velriren.Client.ApiResponse<WorkflowAction> localVarResponse = PutSystemWorkflowsByGrandparentIdEventsByParentIdActionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, workflowAction);
+            Velriren.Client.ApiResponse<WorkflowAction> localVarResponse = PutSystemWorkflowsByGrandparentIdEventsByParentIdActionsByIdWithHttpInfo(id, parentId, grandparentId, clientId, workflowAction, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -177,7 +177,7 @@ namespace Velriren.Api
         {
             // The response is discarded. Failure is reported only by an exception from the
             // WithHttpInfo call, and only when ExceptionFactory yields one for the response.
-            DeleteSystemWorkflowsByParentIdEventsByIdWithHttpInfo(id, parentId, clientId);
+            DeleteSystemWorkflowsByParentIdEventsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
         }
 
         /// <summary>
@@ -362,7 +362,7 @@ namespace Velriren.Api
         {
             // Only the body is returned; status code and headers are dropped. Use the WithHttpInfo
             // variant to read them.
-            Velriren.Client.ApiResponse<List<WorkflowEvent>> localVarResponse = GetSystemWorkflowsByParentIdEventsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<WorkflowEvent>> localVarResponse = GetSystemWorkflowsByParentIdEventsWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -594,7 +594,7 @@ namespace Velriren.Api
         public WorkflowEvent GetSystemWorkflowsByParentIdEventsById(int id, int parentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Only the body is returned; status and headers are dropped.
-            Velriren.Client.ApiResponse<WorkflowEvent> localVarResponse = GetSystemWorkflowsByParentIdEventsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<WorkflowEvent> localVarResponse = GetSystemWorkflowsByParentIdEventsByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -820,7 +820,7 @@ namespace Velriren.Api
         {
             // The body is read as a list of string-keyed dictionaries. Rows carry no typed model,
             // and values arrive as Object for the caller to cast.
-            Velriren.Client.ApiResponse<List<Dictionary<string, Object>>> localVarResponse = GetSystemWorkflowsByParentIdEventsByIdTestWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<Dictionary<string, Object>>> localVarResponse = GetSystemWorkflowsByParentIdEventsByIdTestWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1046,7 +1046,7 @@ namespace Velriren.Api
         {
             // The body maps to the Count model rather than to a list. Ordering, field and paging
             // arguments are still sent if given.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemWorkflowsByParentIdEventsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemWorkflowsByParentIdEventsCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1259,7 +1259,7 @@ namespace Velriren.Api
         public WorkflowEvent PatchSystemWorkflowsByParentIdEventsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // Returns the event from the response body, not a locally patched copy.
-            Velriren.Client.ApiResponse<WorkflowEvent> localVarResponse = PatchSystemWorkflowsByParentIdEventsByIdWithHttpInfo(id, parentId, clientId, patchOperation);
+            Velriren.Client.ApiResponse<WorkflowEvent> localVarResponse = PatchSystemWorkflowsByParentIdEventsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1439,7 +1439,7 @@ namespace Velriren.Api
         public WorkflowEvent PostSystemWorkflowsByParentIdEvents(int parentId, string clientId, WorkflowEvent workflowEvent, int operationIndex = 0)
         {
             // Returns the event from the server's response, not the object passed in.
-            Velriren.Client.ApiResponse<WorkflowEvent> localVarResponse = PostSystemWorkflowsByParentIdEventsWithHttpInfo(parentId, clientId, workflowEvent);
+            Velriren.Client.ApiResponse<WorkflowEvent> localVarResponse = PostSystemWorkflowsByParentIdEventsWithHttpInfo(parentId, clientId, workflowEvent, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1611,7 +1611,7 @@ namespace Velriren.Api
         public WorkflowEvent PostSystemWorkflowsByParentIdEventsByIdCopy(int id, int parentId, string clientId, int operationIndex = 0)
         {
             // Returns the new copy from the response body, not the source event.
-            Velriren.Client.ApiResponse<WorkflowEvent> localVarResponse = PostSystemWorkflowsByParentIdEventsByIdCopyWithHttpInfo(id, parentId, clientId);
+            Velriren.Client.ApiResponse<WorkflowEvent> localVarResponse = PostSystemWorkflowsByParentIdEventsByIdCopyWithHttpInfo(id, parentId, clientId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1772,7 +1772,7 @@ namespace Velriren.Api
         public WorkflowEvent PutSystemWorkflowsByParentIdEventsById(int id, int parentId, string clientId, WorkflowEvent workflowEvent, int operationIndex = 0)
         {
             // Returns the event from the response body after replacement.
-            Velriren.Client.ApiResponse<WorkflowEvent> localVarResponse = PutSystemWorkflowsByParentIdEventsByIdWithHttpInfo(id, parentId, clientId, workflowEvent);
+            Velriren.Client.ApiResponse<WorkflowEvent> localVarResponse = PutSystemWorkflowsByParentIdEventsByIdWithHttpInfo(id, parentId, clientId, workflowEvent, operationIndex);
             return localVarResponse.Data;
         }
 

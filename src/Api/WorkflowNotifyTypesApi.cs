@@ -190,7 +190,7 @@ namespace Velriren.Api
         {
             // Blocking list form. It delegates to the WithHttpInfo variant, which makes the
             // request and applies the exception factory.
-            ApiResponse<List<WorkflowNotifyType>> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<WorkflowNotifyType>> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Only the deserialized body is returned, and the status code and headers are dropped.
             // The WithHttpInfo form keeps them.
             return localVarResponse.Data;
@@ -444,7 +444,7 @@ namespace Velriren.Api
         {
             // Blocking single-record form. It delegates to the WithHttpInfo variant, which builds
             // the request and maps failures.
-            ApiResponse<WorkflowNotifyType> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<WorkflowNotifyType> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesByIdWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the body, a single WorkflowNotifyType, without status or headers.
             return localVarResponse.Data;
         }
@@ -693,7 +693,7 @@ namespace Velriren.Api
         {
             // Blocking form for the summary view of one record. The path adds /info after the id,
             // and the body type is WorkflowNotifyTypeInfo, not WorkflowNotifyType.
-            ApiResponse<WorkflowNotifyTypeInfo> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesByIdInfoWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<WorkflowNotifyTypeInfo> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesByIdInfoWithHttpInfo(id, parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the summary body.
             return localVarResponse.Data;
         }
@@ -931,7 +931,7 @@ namespace Velriren.Api
         {
             // Blocking count of notify types under one parent. The body is a Count object, not a
             // list.
-            ApiResponse<Count> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the Count body.
             return localVarResponse.Data;
         }
@@ -1164,7 +1164,7 @@ namespace Velriren.Api
         {
             // Blocking list of summary views. The path adds /info after notifyTypes, and each
             // element is a WorkflowNotifyTypeInfo.
-            ApiResponse<List<WorkflowNotifyTypeInfo>> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<WorkflowNotifyTypeInfo>> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesInfoWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the list body.
             return localVarResponse.Data;
         }
@@ -1392,7 +1392,7 @@ namespace Velriren.Api
         {
             // Blocking count over the summary view. The path is /notifyTypes/info/count, not
             // /notifyTypes/count.
-            ApiResponse<Count> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetSystemWorkflowsByParentIdNotifyTypesInfoCountWithHttpInfo(parentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // Returns only the Count body.
             return localVarResponse.Data;
         }

@@ -181,7 +181,7 @@ namespace Velriren.Api
             // Returns only the body of the WithHttpInfo call. Use that variant when the status
             // code or headers are needed, for example the link header that, per the pageId doc,
             // carries the paging value.
-            Velriren.Client.ApiResponse<List<WorkflowTableType>> localVarResponse = GetSystemWorkflowsTableTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<WorkflowTableType>> localVarResponse = GetSystemWorkflowsTableTypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -464,7 +464,7 @@ namespace Velriren.Api
         {
             // id is an int, so it can never be missing. Only clientId is checked for null in the
             // WithHttpInfo variant.
-            Velriren.Client.ApiResponse<WorkflowTableType> localVarResponse = GetSystemWorkflowsTableTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<WorkflowTableType> localVarResponse = GetSystemWorkflowsTableTypesByIdWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -715,7 +715,7 @@ namespace Velriren.Api
         {
             // Returns the info record for one table type. It is read from the /{id}/info path as
             // WorkflowTableTypeInfo, not as WorkflowTableType.
-            Velriren.Client.ApiResponse<WorkflowTableTypeInfo> localVarResponse = GetSystemWorkflowsTableTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<WorkflowTableTypeInfo> localVarResponse = GetSystemWorkflowsTableTypesByIdInfoWithHttpInfo(id, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -961,7 +961,7 @@ namespace Velriren.Api
         public Count GetSystemWorkflowsTableTypesCount(string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // The result is the deserialized Count model, not a plain integer.
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemWorkflowsTableTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemWorkflowsTableTypesCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1205,7 +1205,7 @@ namespace Velriren.Api
         {
             // Lists info records rather than table types. The list is read from
             // "/system/workflows/tableTypes/info" as WorkflowTableTypeInfo entries.
-            Velriren.Client.ApiResponse<List<WorkflowTableTypeInfo>> localVarResponse = GetSystemWorkflowsTableTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<List<WorkflowTableTypeInfo>> localVarResponse = GetSystemWorkflowsTableTypesInfoWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1449,7 +1449,7 @@ namespace Velriren.Api
         {
             // Counts info records. The result is the Count model read from
             // "/system/workflows/tableTypes/info/count".
-            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemWorkflowsTableTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            Velriren.Client.ApiResponse<Count> localVarResponse = GetSystemWorkflowsTableTypesInfoCountWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 

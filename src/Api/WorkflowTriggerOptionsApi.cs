@@ -146,7 +146,7 @@ namespace Velriren.Api
         {
             // Blocking form. It returns only the body and drops the status code and headers that
             // the WithHttpInfo variant exposes.
-            ApiResponse<List<WorkflowTriggerOption>> localVarResponse = GetSystemWorkflowsByGrandparentIdTriggersByParentIdOptionsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<List<WorkflowTriggerOption>> localVarResponse = GetSystemWorkflowsByGrandparentIdTriggersByParentIdOptionsWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // When the exception factory returns no exception for a failed response, this can be
             // null or empty instead of an error reaching the caller.
             return localVarResponse.Data;
@@ -398,7 +398,7 @@ namespace Velriren.Api
         public Count GetSystemWorkflowsByGrandparentIdTriggersByParentIdOptionsCount(int parentId, int grandparentId, string clientId, string conditions = default, string childConditions = default, string customFieldConditions = default, string orderBy = default, string fields = default, int? page = default, int? pageSize = default, int? pageId = default, int operationIndex = 0)
         {
             // Blocking count form. It hands back only the Count body from the response.
-            ApiResponse<Count> localVarResponse = GetSystemWorkflowsByGrandparentIdTriggersByParentIdOptionsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId);
+            ApiResponse<Count> localVarResponse = GetSystemWorkflowsByGrandparentIdTriggersByParentIdOptionsCountWithHttpInfo(parentId, grandparentId, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             // This can be null when the factory lets a failed response through.
             return localVarResponse.Data;
         }
