@@ -908,10 +908,10 @@ namespace Velriren.Api
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
             // The bool is formatted by ParameterToString; the exact text for true and false is
             // decided in ClientUtils.
-            localVarRequestOptions.PathParameters.Add("useDefaultFlag", Velriren.Client.ClientUtils.ParameterToString(useDefaultFlag)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "useDefaultFlag", useDefaultFlag)); // query parameter
             // lastModified is passed through as the caller's string, without parsing or format
             // checks on this side.
-            localVarRequestOptions.PathParameters.Add("lastModified", Velriren.Client.ClientUtils.ParameterToString(lastModified)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "lastModified", lastModified)); // query parameter
             // Optional filters follow the usual null-only rule.
             if (conditions != null)
                 localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions)); // query parameter
@@ -1038,9 +1038,9 @@ namespace Velriren.Api
             // Fills {id}.
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
             // Same formatting as the sync form, so both paths send identical text for the flag.
-            localVarRequestOptions.PathParameters.Add("useDefaultFlag", Velriren.Client.ClientUtils.ParameterToString(useDefaultFlag)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "useDefaultFlag", useDefaultFlag)); // query parameter
             // Passed through unparsed.
-            localVarRequestOptions.PathParameters.Add("lastModified", Velriren.Client.ClientUtils.ParameterToString(lastModified)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "lastModified", lastModified)); // query parameter
             // Null-only rule.
             if (conditions != null)
                 localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions)); // query parameter

@@ -783,8 +783,8 @@ namespace Velriren.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("lastmodified", Velriren.Client.ClientUtils.ParameterToString(lastmodified)); // path parameter
-            localVarRequestOptions.PathParameters.Add("largeFlag", Velriren.Client.ClientUtils.ParameterToString(largeFlag)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "lastmodified", lastmodified)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "largeFlag", largeFlag)); // query parameter
             // The optional filter and paging arguments are added here under the same null rules as
             // the list call.
             if (conditions != null)
@@ -893,8 +893,8 @@ namespace Velriren.Api
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("lastmodified", Velriren.Client.ClientUtils.ParameterToString(lastmodified)); // path parameter
-            localVarRequestOptions.PathParameters.Add("largeFlag", Velriren.Client.ClientUtils.ParameterToString(largeFlag)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "lastmodified", lastmodified)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "largeFlag", largeFlag)); // query parameter
             if (conditions != null)
             {
                 localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions));

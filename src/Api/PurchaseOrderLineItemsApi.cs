@@ -223,7 +223,7 @@ namespace Velriren.Api
             // Fills the {parentId} placeholder in the route, which selects the purchase order
             // whose line items are addressed.
             localVarRequestOptions.PathParameters.Add("parentId", Velriren.Client.ClientUtils.ParameterToString(parentId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "id", id)); // query parameter
             // clientId travels as an HTTP header named clientId, never as a path or query value.
             // This holds for every operation in this class.
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
@@ -307,7 +307,7 @@ namespace Velriren.Api
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             localVarRequestOptions.PathParameters.Add("parentId", Velriren.Client.ClientUtils.ParameterToString(parentId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("id", Velriren.Client.ClientUtils.ParameterToString(id)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "id", id)); // query parameter
             // Same header-borne clientId as every other operation.
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
             localVarRequestOptions.Operation = "PurchaseOrderLineItemsApi.DeleteProcurementPurchaseordersByParentIdLineitems";

@@ -2314,7 +2314,7 @@ namespace Velriren.Api
             string localVarAccept = Velriren.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            localVarRequestOptions.PathParameters.Add("url", Velriren.Client.ClientUtils.ParameterToString(url)); // path parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "url", url)); // query parameter
             // The query building matches the sync test call, with the same null-only rule.
             if (conditions != null)
             {

@@ -877,13 +877,13 @@ namespace Velriren.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            // The ids are registered as path parameters, one each, always present.
-            localVarRequestOptions.PathParameters.Add("productId", Velriren.Client.ClientUtils.ParameterToString(productId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("billingLogId", Velriren.Client.ClientUtils.ParameterToString(billingLogId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("ticketId", Velriren.Client.ClientUtils.ParameterToString(ticketId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("projectId", Velriren.Client.ClientUtils.ParameterToString(projectId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("salesOrderId", Velriren.Client.ClientUtils.ParameterToString(salesOrderId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("companyId", Velriren.Client.ClientUtils.ParameterToString(companyId)); // path parameter
+            // The ids are registered as query parameters, one each, always present.
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "productId", productId)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "billingLogId", billingLogId)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "ticketId", ticketId)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "projectId", projectId)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "salesOrderId", salesOrderId)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "companyId", companyId)); // query parameter
             // Each optional value is sent only when not null.
             if (conditions != null) localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions)); // query parameter
             if (childConditions != null) localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "childConditions", childConditions)); // query parameter
@@ -972,13 +972,13 @@ namespace Velriren.Api
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            // The ids are registered as path parameters, one each, always present.
-            localVarRequestOptions.PathParameters.Add("productId", Velriren.Client.ClientUtils.ParameterToString(productId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("billingLogId", Velriren.Client.ClientUtils.ParameterToString(billingLogId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("ticketId", Velriren.Client.ClientUtils.ParameterToString(ticketId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("projectId", Velriren.Client.ClientUtils.ParameterToString(projectId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("salesOrderId", Velriren.Client.ClientUtils.ParameterToString(salesOrderId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("companyId", Velriren.Client.ClientUtils.ParameterToString(companyId)); // path parameter
+            // The ids are registered as query parameters, one each, always present.
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "productId", productId)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "billingLogId", billingLogId)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "ticketId", ticketId)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "projectId", projectId)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "salesOrderId", salesOrderId)); // query parameter
+            localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "companyId", companyId)); // query parameter
             if (conditions != null) localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "conditions", conditions)); // query parameter
             if (childConditions != null) localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "childConditions", childConditions)); // query parameter
             if (customFieldConditions != null) localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "customFieldConditions", customFieldConditions)); // query parameter
