@@ -26,6 +26,11 @@ namespace VelrirenServer
         /// </summary>
         public string BaseUrl { get; }
 
+        /// <summary>
+        /// The method, path and query string of the last request answered, e.g. "GET /company/companies?page=2".
+        /// </summary>
+        public string LastRequest { get; private set; }
+
         private StandInServer(int port)
         {
             var builder = WebApplication.CreateSlimBuilder();
@@ -75,6 +80,7 @@ namespace VelrirenServer
         private async Task HandleAsync(HttpContext context)
         {
             var request = context.Request;
+            LastRequest = request.Method + " " + request.Path + request.QueryString;
             if (string.IsNullOrEmpty(request.Headers["clientId"]))
             {
                 await ErrorAsync(context, 400, "BadRequest", "The clientId header is required.");

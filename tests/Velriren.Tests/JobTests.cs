@@ -29,6 +29,12 @@ namespace Velriren.Tests
                 (c, r) => api.PostCompanyCompanies(c, r), c => api.GetCompanyCompanies(c), c => api.GetCompanyCompaniesCount(c),
                 (id, c) => api.GetCompanyCompaniesById(id, c), (id, c, r) => api.PutCompanyCompaniesById(id, c, r),
                 (id, c, p) => api.PatchCompanyCompaniesById(id, c, p), (id, c) => api.DeleteCompanyCompaniesById(id, c));
+
+            // Deleting a contact names the contact that takes over its records.
+            var contacts = new ContactsApi(Config);
+            var contact = contacts.PostCompanyContacts(Jobs.ClientId, new Contact(name: "Ann"));
+            contacts.DeleteCompanyContactsById(contact.Id, Jobs.ClientId, 7);
+            Assert.Equal("DELETE /company/contacts/1?transferContactId=7", _server.LastRequest);
         }
 
         [Fact]
