@@ -57,12 +57,12 @@ namespace Velriren.Api
         /// <summary>
         /// Patches an action of a track.
         /// </summary>
-        System.Threading.Tasks.Task<TrackAction> PatchCompanyTracksByParentIdActionsByIdAsync(int id, int parentId, string clientId, int operationIndex = 0, CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<TrackAction> PatchCompanyTracksByParentIdActionsByIdAsync(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0, CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>
         /// Patches an action of a track and returns the full response.
         /// </summary>
-        System.Threading.Tasks.Task<ApiResponse<TrackAction>> PatchCompanyTracksByParentIdActionsByIdWithHttpInfoAsync(int id, int parentId, string clientId, int operationIndex = 0, CancellationToken cancellationToken = default(CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<TrackAction>> PatchCompanyTracksByParentIdActionsByIdWithHttpInfoAsync(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0, CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>
         /// Creates an action on a track.

@@ -55,12 +55,12 @@ namespace Velriren.Api
         /// <summary>
         /// Patches an action of a track.
         /// </summary>
-        TrackAction PatchCompanyTracksByParentIdActionsById(int id, int parentId, string clientId, int operationIndex = 0);
+        TrackAction PatchCompanyTracksByParentIdActionsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0);
 
         /// <summary>
         /// Patches an action of a track and returns the full response.
         /// </summary>
-        ApiResponse<TrackAction> PatchCompanyTracksByParentIdActionsByIdWithHttpInfo(int id, int parentId, string clientId, int operationIndex = 0);
+        ApiResponse<TrackAction> PatchCompanyTracksByParentIdActionsByIdWithHttpInfo(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0);
 
         /// <summary>
         /// Creates an action on a track.

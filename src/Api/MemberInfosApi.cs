@@ -744,11 +744,11 @@ namespace Velriren.Api
         /// <param name="pageId"> (optional)</param>
         /// <param name="operationIndex">Index associated with the operation.</param>
         /// <returns>MemberInfo</returns>
-        public MemberInfo GetSystemInfoMembersmemberIdentifierregextypes(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
+        public MemberInfo GetSystemInfoMembersmemberIdentifierregextypes(string memberIdentifier, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // This wrapper returns only the deserialized MemberInfo from the identifier-based
             // request.
-            Velriren.Client.ApiResponse<MemberInfo> localVarResponse = GetSystemInfoMembersmemberIdentifierregextypesWithHttpInfo(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
+            Velriren.Client.ApiResponse<MemberInfo> localVarResponse = GetSystemInfoMembersmemberIdentifierregextypesWithHttpInfo(memberIdentifier, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -767,7 +767,7 @@ namespace Velriren.Api
         /// <param name="pageId"> (optional)</param>
         /// <param name="operationIndex">Index associated with the operation.</param>
         /// <returns>ApiResponse of MemberInfo</returns>
-        public Velriren.Client.ApiResponse<MemberInfo> GetSystemInfoMembersmemberIdentifierregextypesWithHttpInfo(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
+        public Velriren.Client.ApiResponse<MemberInfo> GetSystemInfoMembersmemberIdentifierregextypesWithHttpInfo(string memberIdentifier, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0)
         {
             // verify the required parameter 'clientId' is set
             if (clientId == null)
@@ -799,6 +799,7 @@ namespace Velriren.Api
             if (page != null) localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "page", page)); // query parameter
             if (pageSize != null) localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize)); // query parameter
             if (pageId != null) localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "pageId", pageId)); // query parameter
+            localVarRequestOptions.PathParameters.Add("memberIdentifier", Velriren.Client.ClientUtils.ParameterToString(memberIdentifier)); // path parameter
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
 
             // The operation label repeats the method name exactly, so logs and handlers keyed on
@@ -807,7 +808,7 @@ namespace Velriren.Api
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<MemberInfo>("/system/info/members/{memberIdentifier:regex(^(types. |(", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<MemberInfo>("/system/info/members/{memberIdentifier}", localVarRequestOptions, this.Configuration);
 
             if (ExceptionFactory != null)
             {
@@ -836,11 +837,11 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
         /// <returns>Task of MemberInfo</returns>
-        public async System.Threading.Tasks.Task<MemberInfo> GetSystemInfoMembersmemberIdentifierregextypesAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<MemberInfo> GetSystemInfoMembersmemberIdentifierregextypesAsync(string memberIdentifier, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // The async wrapper forwards the cancellation token and operation index to the inner
             // call unchanged.
-            Velriren.Client.ApiResponse<MemberInfo> localVarResponse = await GetSystemInfoMembersmemberIdentifierregextypesWithHttpInfoAsync(clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
+            Velriren.Client.ApiResponse<MemberInfo> localVarResponse = await GetSystemInfoMembersmemberIdentifierregextypesWithHttpInfoAsync(memberIdentifier, clientId, conditions, childConditions, customFieldConditions, orderBy, fields, page, pageSize, pageId, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -861,7 +862,7 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         /// <param name="cancellationToken">Token that enables callers to cancel the request.</param>
         /// <returns>Task of ApiResponse (MemberInfo)</returns>
-        public async System.Threading.Tasks.Task<Velriren.Client.ApiResponse<MemberInfo>> GetSystemInfoMembersmemberIdentifierregextypesWithHttpInfoAsync(string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<Velriren.Client.ApiResponse<MemberInfo>> GetSystemInfoMembersmemberIdentifierregextypesWithHttpInfoAsync(string memberIdentifier, string clientId, string conditions = null, string childConditions = null, string customFieldConditions = null, string orderBy = null, string fields = null, int? page = default(int?), int? pageSize = default(int?), int? pageId = default(int?), int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'clientId' is set
             if (clientId == null)
@@ -898,13 +899,14 @@ namespace Velriren.Api
             if (pageId != null) localVarRequestOptions.QueryParameters.Add(Velriren.Client.ClientUtils.ParameterToMultiMap("", "pageId", pageId)); // query parameter
             // The clientId header is set last but before the request is sent, so its position
             // among the parameters does not matter.
+            localVarRequestOptions.PathParameters.Add("memberIdentifier", Velriren.Client.ClientUtils.ParameterToString(memberIdentifier)); // path parameter
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
 
             localVarRequestOptions.Operation = "MemberInfosApi.GetSystemInfoMembersmemberIdentifierregextypes";
             localVarRequestOptions.OperationIndex = operationIndex;
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<MemberInfo>("/system/info/members/{memberIdentifier:regex(^(types. |(", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<MemberInfo>("/system/info/members/{memberIdentifier}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // As in the other async methods, error detection happens only after the awaited call
             // returns successfully at the transport level.

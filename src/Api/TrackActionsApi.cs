@@ -994,10 +994,9 @@ namespace Velriren.Api
         /// <param name="clientId">clientId</param>
         /// <param name="operationIndex">Index associated with the operation.</param>
         /// <returns>TrackAction</returns>
-        public TrackAction PatchCompanyTracksByParentIdActionsById(int id, int parentId, string clientId, int operationIndex = 0)
+        public TrackAction PatchCompanyTracksByParentIdActionsById(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
-            // The wrapper passes only id, parentId and clientId to the HTTP-info method.
-            Velriren.Client.ApiResponse<TrackAction> localVarResponse = PatchCompanyTracksByParentIdActionsByIdWithHttpInfo(id, parentId, clientId, operationIndex);
+            Velriren.Client.ApiResponse<TrackAction> localVarResponse = PatchCompanyTracksByParentIdActionsByIdWithHttpInfo(id, parentId, clientId, patchOperation, operationIndex);
             return localVarResponse.Data;
         }
 
@@ -1010,17 +1009,16 @@ namespace Velriren.Api
         /// <param name="clientId">clientId</param>
         /// <param name="operationIndex">Index associated with the operation.</param>
         /// <returns>ApiResponse of TrackAction</returns>
-        public Velriren.Client.ApiResponse<TrackAction> PatchCompanyTracksByParentIdActionsByIdWithHttpInfo(int id, int parentId, string clientId, int operationIndex = 0)
+        public Velriren.Client.ApiResponse<TrackAction> PatchCompanyTracksByParentIdActionsByIdWithHttpInfo(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0)
         {
             // verify the required parameter 'clientId' is set
             if (clientId == null)
                 throw new Velriren.Client.ApiException(400, "Missing required parameter 'clientId' when calling TrackActionsApi->PatchCompanyTracksByParentIdActionsById");
 
-            // No Data is assigned on this options object and no content type is listed, so the
-            // PATCH request goes out without a body.
             Velriren.Client.RequestOptions localVarRequestOptions = new Velriren.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
+                    "application/json"
             };
 
             // to determine the Accept header
@@ -1028,8 +1026,6 @@ namespace Velriren.Api
                     "application/vnd.velriren.com+json; version=2024.8"
             };
 
-            // No content types are listed, so whether a Content-Type header is sent depends on the
-            // selector.
             var localVarContentType = Velriren.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
@@ -1043,6 +1039,7 @@ namespace Velriren.Api
             localVarRequestOptions.PathParameters.Add("parentId", Velriren.Client.ClientUtils.ParameterToString(parentId)); // path parameter
             // The client identifier goes in a header.
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
+            localVarRequestOptions.Data = patchOperation;
             // The operation name identifies the partial update for handling code further down.
             localVarRequestOptions.Operation = "TrackActionsApi.PatchCompanyTracksByParentIdActionsById";
             localVarRequestOptions.OperationIndex = operationIndex;
@@ -1070,10 +1067,10 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of TrackAction</returns>
-        public async System.Threading.Tasks.Task<TrackAction> PatchCompanyTracksByParentIdActionsByIdAsync(int id, int parentId, string clientId, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<TrackAction> PatchCompanyTracksByParentIdActionsByIdAsync(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
             // This passes the token through and returns only Data.
-            Velriren.Client.ApiResponse<TrackAction> localVarResponse = await PatchCompanyTracksByParentIdActionsByIdWithHttpInfoAsync(id, parentId, clientId, operationIndex, cancellationToken).ConfigureAwait(false);
+            Velriren.Client.ApiResponse<TrackAction> localVarResponse = await PatchCompanyTracksByParentIdActionsByIdWithHttpInfoAsync(id, parentId, clientId, patchOperation, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1088,16 +1085,16 @@ namespace Velriren.Api
         /// <param name="operationIndex">Index associated with the operation.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (TrackAction)</returns>
-        public async System.Threading.Tasks.Task<Velriren.Client.ApiResponse<TrackAction>> PatchCompanyTracksByParentIdActionsByIdWithHttpInfoAsync(int id, int parentId, string clientId, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<Velriren.Client.ApiResponse<TrackAction>> PatchCompanyTracksByParentIdActionsByIdWithHttpInfoAsync(int id, int parentId, string clientId, List<PatchOperation> patchOperation, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'clientId' is set
             if (clientId == null)
                 throw new Velriren.Client.ApiException(400, "Missing required parameter 'clientId' when calling TrackActionsApi->PatchCompanyTracksByParentIdActionsById");
 
-            // This mirrors the blocking PATCH, which also assigns no body.
             Velriren.Client.RequestOptions localVarRequestOptions = new Velriren.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
+                    "application/json"
             };
 
             // to determine the Accept header
@@ -1119,6 +1116,7 @@ namespace Velriren.Api
             localVarRequestOptions.PathParameters.Add("parentId", Velriren.Client.ClientUtils.ParameterToString(parentId)); // path parameter
             // The client identifier goes in a header.
             localVarRequestOptions.HeaderParameters.Add("clientId", Velriren.Client.ClientUtils.ParameterToString(clientId)); // header parameter
+            localVarRequestOptions.Data = patchOperation;
             localVarRequestOptions.Operation = "TrackActionsApi.PatchCompanyTracksByParentIdActionsById";
             localVarRequestOptions.OperationIndex = operationIndex;
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Velriren.Api;
@@ -35,6 +36,12 @@ namespace Velriren.Tests
             var contact = contacts.PostCompanyContacts(Jobs.ClientId, new Contact(name: "Ann"));
             contacts.DeleteCompanyContactsById(contact.Id, Jobs.ClientId, 7);
             Assert.Equal("DELETE /company/contacts/1?transferContactId=7", _server.LastRequest);
+
+            // A track action's patch carries its operations.
+            var actions = new TrackActionsApi(Config);
+            var action = actions.PostCompanyTracksByParentIdActions(2, Jobs.ClientId, new TrackAction(name: "Call"));
+            var rename = new List<PatchOperation> { new PatchOperation(op: "replace", path: "/name", value: "Visit") };
+            Assert.Equal("Visit", actions.PatchCompanyTracksByParentIdActionsById(action.Id, 2, Jobs.ClientId, rename).Name);
         }
 
         [Fact]
@@ -144,6 +151,10 @@ namespace Velriren.Tests
                 (c, r) => api.PostSystemDepartments(c, r), c => api.GetSystemDepartments(c), c => api.GetSystemDepartmentsCount(c),
                 (id, c) => api.GetSystemDepartmentsById(id, c), (id, c, r) => api.PutSystemDepartmentsById(id, c, r),
                 (id, c, p) => api.PatchSystemDepartmentsById(id, c, p), (id, c) => api.DeleteSystemDepartmentsById(id, c));
+
+            // A member is looked up by its identifier.
+            new MemberInfosApi(Config).GetSystemInfoMembersmemberIdentifierregextypes("jsmith", Jobs.ClientId);
+            Assert.Equal("GET /system/info/members/jsmith", _server.LastRequest);
         }
 
         [Fact]
